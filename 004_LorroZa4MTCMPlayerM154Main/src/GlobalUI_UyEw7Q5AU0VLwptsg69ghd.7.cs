@@ -1,0 +1,344 @@
+namespace _LorroZa4MTCMPlayerM1_5_4_.Main
+{
+	#pragma warning disable 1591 // ignore missing XML comments
+
+	public sealed partial class GlobalUI_UyEw7Q5AU0VLwptsg69ghd : VL.Core.PatchedObject<GlobalUI_UyEw7Q5AU0VLwptsg69ghd>, System.IDisposable
+	{
+		/// <summary>
+		/// Applies a full set of field values to this object and returns the object that holds
+		/// them. Every field the class keeps here has one parameter of the same type, in the same
+		/// order as the comparison and assignment lists below. If the context is immutable, this
+		/// object is never written to, so callers must always use the returned reference. If it is
+		/// mutable, the returned reference is this object itself. Taking the return value works in
+		/// both modes.
+		/// </summary>
+		internal GlobalUI_UyEw7Q5AU0VLwptsg69ghd __WITH__(System.Boolean __slot_L30qwKqDqBbMTae3iROSYL, System.Boolean __slot_N3Ah0IGCwf1ON2fiqk74af, global::Stride.Engine.Entity __slot_M4r5FVZrU4MQd9D2SysVhw, System.Boolean __slot_FA9BnRDourUPZSG3oxzakM, global::_VL_Elementa_Core_.Elementa.Core.IElementum_I __slot_EATI6BnBuT0NcM06jkzqKG, global::Stride.Core.Mathematics.Color4 __slot_O0jUDjor5geMpMJNUsBRyJ, global::_VL_Elementa_Core_.Elementa.Core.IElementum_I __slot_SNnaocZK1sNQTnRl5G2p7v, global::VL.Skia.ILayer __slot_F5GCB6klWHqMbquybd037w, global::_VL_Elementa_Core_.Elementa.Core.IElementum_I __slot_C3i9KC018xiQcx9dUvAGiw, global::_VL_Elementa_Core_.Elementa.Core.IElementum_I __slot_C8LFmUxqq7PPilfCoDGhrU, global::_VL_Elementa_Core_.Elementa.Core.IElementum_I __slot_BQDsNCW4xotP9P9tOz5gMj, global::_VL_Elementa_Core_.Elementa.Core.IElementum_I __slot_NmA1KnnQd45QAio6W2iB2J, global::_VL_Elementa_Core_.Elementa.Core.IElementum_I __slot_SuakAH3TDmUPwxsRtOk0o9, global::_VL_Elementa_Core_.Elementa.Core.IElementum_I __slot_Rn5X7Y7oAfWMrLzcUyclrU, global::_VL_Elementa_Core_.Elementa.Core.IElementum_I __slot_QAvG68N2ND8PUiWMrU0m9V, System.String Projectpath, System.Boolean Exit, System.Boolean Refresh, System.String ProjectName, System.String NewProjectnameedit, global::SkiaSharp.SKShader BakgroundGradient, VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4> GlobalColors, VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4> GradientColors, global::Stride.Core.Mathematics.Vector2 GlobalUIPose, System.Double ClockPosition, VL.Lib.Collections.Spread<global::Stride.Graphics.Texture> TexturesSpread, global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Image_DKr3qkRmju4OOtqvvJ1G6o __p_RUs99MasUOWP7tNyWm40eY, global::_VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1 __p_Sn8jSTcTqw5PgSxHlaCknQ, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C __p_PhzTJNtMfVfMSsezcxy7uT, global::_VL_Elementa_Component_Selectable_.Elementa.Component.Selectable_C __p_GGiG7JIg47AQBnKG4O5xxW, VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I> __pin_group_Component_In_RUs99MasUOWP7tNyWm40eY, global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM __p_M3HNXRCWdReNvOhQ5pUiaM, global::_VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog_OOzuo9zQlCtM4QzFUfgTJt __p_N5B0KNPLzlNPLmNiqKELLX, VL.Lib.Collections.Spread<global::VL.Lib.IO.Path> __pin_group_Input_In_F8penil3RgqNWA0RzXOi2Y, global::_CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz __p_G28K8iGf4yjPKsQ2D9uS1x, global::_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<global::VL.Lib.IO.Path> __p_DWBXskumXmHLoFsLdimizP, global::_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G __p_NhrP5xgPnrUQKTb0koXvnE, global::_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G __p_DDm1iD01recMSXEDqqVnWZ, global::_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr __p_SvPf887LbWsLsSBX7PsBkn, global::_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G __p_VYvBKgZBxMNOHWc3Xpuxtr, VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I> __pin_group_Input_In_JkzBlOxXrZ3PCvFFX8VqM8, global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 __p_IFwvxB7NM6iL3ARweOKqyl, VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2> __pin_group_Input_In_JmfCHRwvI1uL4TUVFFffOq, VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I> __pin_group_Input_In_AkfHSqPajHkLroOK5mkJNw, global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 __p_PEJYCxAn362MqesC1g3KkS, global::_VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl __p_B5qrJ52kFiQOIrQPYbJpaL, global::VL.Skia.Console __p_Ig4s9ifVrFgPP7dYERuu7w, global::_VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy __p_IBJ83xXL3XeQNP7YvNAPij, VL.Lib.Collections.Spread<global::VL.Skia.ILayer> __pin_group_Input_In_IBJ83xXL3XeQNP7YvNAPij, global::_VL_Stride_Rendering_.Stride.Rendering.SkiaRenderer_H4aOoOGhRWXL53Od1IAoCC __p_CnI7gpVsoy0P3pq8oDPv5W, global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r __p_M7atiyHXKCqPSR0fhkPfDV, global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager __loop_S1NUEMHFkchMa7RgWvGJyK, VL.Lib.Collections.Spread<global::Stride.Engine.Entity> __cp_MYaYjCci7AtM8zDx7Tej7Y, global::_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX __p_F612f145FBZLprI7vzJmQA, global::_VL_Stride_Engine_.Stride.RootScene_GcBzJdp7uHFN7DqiDqkHlb __p_LGxMZaXP5zKLZMhI04FVTB, VL.Lib.Collections.Spread<global::Stride.Engine.Entity> __pin_group_Child_In_LGxMZaXP5zKLZMhI04FVTB, global::_VL_Stride_Engine_.Stride.SceneWindow_Hcvhp04ldd6NeZxLwOrv9k __p_PdPA4r6ZfBTLB4ryeiFwna, global::_VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleableProcessorSettings_C __p_VyGN7F6O38aP3zD7XlB32g, VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IProcessorSettings_I> __pin_group_Component_Processor_Settings_In_B5qrJ52kFiQOIrQPYbJpaL, global::_VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t __p_MeW9N4GDxeyMsVZZlDTO0J, global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_TRbE2f7g9QmP19AKDiQJnO, global::_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz __p_A1drOlIUGo8Qa1i8J8wUZI, global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector2> __p_MhtNIet7PNnOtczGkgEq4K, global::_VL_Stride_Engine_.Stride.Windowing.SetWindowState_CQ3b19fgqbALCHnftJDcxp __p_Q72c4AMUUcRMjyFGV9WjpY, global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM __p_HiySyUoZpDrOOyyC0ksNWp, global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4 __p_A83m5OtzTNdOHHDe9LF4kV, VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I> __pin_group_Input_In_Tg6vFEpbDmRPbA4UfGviyY, global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 __p_KijaUMIVXfQPDJODUmOloc, global::_VL_Stride_Engine_.Stride.Cameras.FlatCamera_BPN5LxaBM7ZNZvJc9SaoF4 __p_JHyIanm0iu9P6iklekEk0K, global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM __p_H2igMkGTuiQP8uUhcFrPNa, global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4 __p_IX7JGZ1lI2EP3uL73DxQ88, global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V __p_GTK5c7fAeDKLS6epIXAngI, VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4> __cp_Ow31tigwAynNjbs174XyTd, VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4> __cp_I4iDva61OldMKw9GbAWulu, VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4> __cp_FoVE5cY7GTxMKCgYq3bawI, VL.Lib.Collections.Spread<global::System.Collections.Generic.IEnumerable<global::Stride.Core.Mathematics.Color4>> __pin_group_Input_In_UlHa5IsZMcfMRCDFT0AdRg, VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4> __pin_group_Input_In_BfyGPkgZDDKOvVePj0ePjF, global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_SvgxTJZ3lXsOTfneTNceji __p_AtGeJt3mCBhNVhGxyy37uD, global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb __p_Arw0edyJw1APk0FLNmQeig, global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT __p_DFWpYUGtqXWQZMevnyVO4o, global::_VL_Skia_.Graphics.Skia.Paint.DropShadow_JPSDFyhw2edQJMfB46nSz2 __p_I9TQRiEf5hlOScYCGuh5rj, global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF __p_RWzKktcD1J2PVlQu3hpfXD, global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb __p_HkvifMYpemeNrX49qbqZGt, global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT __p_OuIQQDiM5MVPizQsbLyO73, global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF __p_KR1VpriEruQPser4ISlR4r, VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> __pin_group_Rule_In_AtGeJt3mCBhNVhGxyy37uD, global::_VL_Skia_.Graphics.Skia.Paint.Shaders.LinearGradient_V3CJqBhcxesM3sTgreJOlz __p_UVTL3BXfGS9L8VKjOkJ2kg, global::_VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh __p_P8tFIxPOhxAOVi20HgJNVd, global::_VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC __p_BjXXdkdn0r4OqRhGNSDCdi)
+		{
+			// The result starts as this object. It is replaced only in the immutable branch, and
+			// only when at least one argument differs from the stored value.
+			var c = this;
+			// The context decides between copy-on-change and update-in-place. Both branches must
+			// stay in step: a field added to one list but not the other would behave differently
+			// in the two modes.
+			if (__GetContext__().IsImmutable)
+			{
+				// In the immutable branch, s ends up as either this object or a fresh copy. It is
+				// never left unassigned, because both arms of the if set it.
+				GlobalUI_UyEw7Q5AU0VLwptsg69ghd s;
+				if (__slot_L30qwKqDqBbMTae3iROSYL == this.__slot_L30qwKqDqBbMTae3iROSYL
+					&& __slot_N3Ah0IGCwf1ON2fiqk74af == this.__slot_N3Ah0IGCwf1ON2fiqk74af
+					&& System.Collections.Generic.EqualityComparer<global::Stride.Engine.Entity>.Default.Equals(__slot_M4r5FVZrU4MQd9D2SysVhw,this.__slot_M4r5FVZrU4MQd9D2SysVhw)
+					&& __slot_FA9BnRDourUPZSG3oxzakM == this.__slot_FA9BnRDourUPZSG3oxzakM
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>.Default.Equals(__slot_EATI6BnBuT0NcM06jkzqKG,this.__slot_EATI6BnBuT0NcM06jkzqKG)
+					&& System.Collections.Generic.EqualityComparer<global::Stride.Core.Mathematics.Color4>.Default.Equals(__slot_O0jUDjor5geMpMJNUsBRyJ,this.__slot_O0jUDjor5geMpMJNUsBRyJ)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>.Default.Equals(__slot_SNnaocZK1sNQTnRl5G2p7v,this.__slot_SNnaocZK1sNQTnRl5G2p7v)
+					&& System.Collections.Generic.EqualityComparer<global::VL.Skia.ILayer>.Default.Equals(__slot_F5GCB6klWHqMbquybd037w,this.__slot_F5GCB6klWHqMbquybd037w)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>.Default.Equals(__slot_C3i9KC018xiQcx9dUvAGiw,this.__slot_C3i9KC018xiQcx9dUvAGiw)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>.Default.Equals(__slot_C8LFmUxqq7PPilfCoDGhrU,this.__slot_C8LFmUxqq7PPilfCoDGhrU)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>.Default.Equals(__slot_BQDsNCW4xotP9P9tOz5gMj,this.__slot_BQDsNCW4xotP9P9tOz5gMj)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>.Default.Equals(__slot_NmA1KnnQd45QAio6W2iB2J,this.__slot_NmA1KnnQd45QAio6W2iB2J)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>.Default.Equals(__slot_SuakAH3TDmUPwxsRtOk0o9,this.__slot_SuakAH3TDmUPwxsRtOk0o9)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>.Default.Equals(__slot_Rn5X7Y7oAfWMrLzcUyclrU,this.__slot_Rn5X7Y7oAfWMrLzcUyclrU)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>.Default.Equals(__slot_QAvG68N2ND8PUiWMrU0m9V,this.__slot_QAvG68N2ND8PUiWMrU0m9V)
+					&& (Projectpath == this.Projectpath)
+					&& Exit == this.Exit
+					&& Refresh == this.Refresh
+					&& (ProjectName == this.ProjectName)
+					&& (NewProjectnameedit == this.NewProjectnameedit)
+					&& System.Collections.Generic.EqualityComparer<global::SkiaSharp.SKShader>.Default.Equals(BakgroundGradient,this.BakgroundGradient)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4>>.Default.Equals(GlobalColors,this.GlobalColors)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4>>.Default.Equals(GradientColors,this.GradientColors)
+					&& (GlobalUIPose == this.GlobalUIPose)
+					&& ClockPosition == this.ClockPosition
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Stride.Graphics.Texture>>.Default.Equals(TexturesSpread,this.TexturesSpread)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Image_DKr3qkRmju4OOtqvvJ1G6o>.Default.Equals(__p_RUs99MasUOWP7tNyWm40eY,this.__p_RUs99MasUOWP7tNyWm40eY)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1>.Default.Equals(__p_Sn8jSTcTqw5PgSxHlaCknQ,this.__p_Sn8jSTcTqw5PgSxHlaCknQ)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(__p_PhzTJNtMfVfMSsezcxy7uT,this.__p_PhzTJNtMfVfMSsezcxy7uT)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Selectable_.Elementa.Component.Selectable_C>.Default.Equals(__p_GGiG7JIg47AQBnKG4O5xxW,this.__p_GGiG7JIg47AQBnKG4O5xxW)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(__pin_group_Component_In_RUs99MasUOWP7tNyWm40eY,this.__pin_group_Component_In_RUs99MasUOWP7tNyWm40eY)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(__p_M3HNXRCWdReNvOhQ5pUiaM,this.__p_M3HNXRCWdReNvOhQ5pUiaM)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog_OOzuo9zQlCtM4QzFUfgTJt>.Default.Equals(__p_N5B0KNPLzlNPLmNiqKELLX,this.__p_N5B0KNPLzlNPLmNiqKELLX)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::VL.Lib.IO.Path>>.Default.Equals(__pin_group_Input_In_F8penil3RgqNWA0RzXOi2Y,this.__pin_group_Input_In_F8penil3RgqNWA0RzXOi2Y)
+					&& System.Collections.Generic.EqualityComparer<global::_CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz>.Default.Equals(__p_G28K8iGf4yjPKsQ2D9uS1x,this.__p_G28K8iGf4yjPKsQ2D9uS1x)
+					&& System.Collections.Generic.EqualityComparer<global::_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<global::VL.Lib.IO.Path>>.Default.Equals(__p_DWBXskumXmHLoFsLdimizP,this.__p_DWBXskumXmHLoFsLdimizP)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G>.Default.Equals(__p_NhrP5xgPnrUQKTb0koXvnE,this.__p_NhrP5xgPnrUQKTb0koXvnE)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G>.Default.Equals(__p_DDm1iD01recMSXEDqqVnWZ,this.__p_DDm1iD01recMSXEDqqVnWZ)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(__p_SvPf887LbWsLsSBX7PsBkn,this.__p_SvPf887LbWsLsSBX7PsBkn)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G>.Default.Equals(__p_VYvBKgZBxMNOHWc3Xpuxtr,this.__p_VYvBKgZBxMNOHWc3Xpuxtr)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(__pin_group_Input_In_JkzBlOxXrZ3PCvFFX8VqM8,this.__pin_group_Input_In_JkzBlOxXrZ3PCvFFX8VqM8)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(__p_IFwvxB7NM6iL3ARweOKqyl,this.__p_IFwvxB7NM6iL3ARweOKqyl)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>.Default.Equals(__pin_group_Input_In_JmfCHRwvI1uL4TUVFFffOq,this.__pin_group_Input_In_JmfCHRwvI1uL4TUVFFffOq)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(__pin_group_Input_In_AkfHSqPajHkLroOK5mkJNw,this.__pin_group_Input_In_AkfHSqPajHkLroOK5mkJNw)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(__p_PEJYCxAn362MqesC1g3KkS,this.__p_PEJYCxAn362MqesC1g3KkS)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl>.Default.Equals(__p_B5qrJ52kFiQOIrQPYbJpaL,this.__p_B5qrJ52kFiQOIrQPYbJpaL)
+					&& System.Collections.Generic.EqualityComparer<global::VL.Skia.Console>.Default.Equals(__p_Ig4s9ifVrFgPP7dYERuu7w,this.__p_Ig4s9ifVrFgPP7dYERuu7w)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy>.Default.Equals(__p_IBJ83xXL3XeQNP7YvNAPij,this.__p_IBJ83xXL3XeQNP7YvNAPij)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::VL.Skia.ILayer>>.Default.Equals(__pin_group_Input_In_IBJ83xXL3XeQNP7YvNAPij,this.__pin_group_Input_In_IBJ83xXL3XeQNP7YvNAPij)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Stride_Rendering_.Stride.Rendering.SkiaRenderer_H4aOoOGhRWXL53Od1IAoCC>.Default.Equals(__p_CnI7gpVsoy0P3pq8oDPv5W,this.__p_CnI7gpVsoy0P3pq8oDPv5W)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r>.Default.Equals(__p_M7atiyHXKCqPSR0fhkPfDV,this.__p_M7atiyHXKCqPSR0fhkPfDV)
+					&& System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(__loop_S1NUEMHFkchMa7RgWvGJyK,this.__loop_S1NUEMHFkchMa7RgWvGJyK)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Stride.Engine.Entity>>.Default.Equals(__cp_MYaYjCci7AtM8zDx7Tej7Y,this.__cp_MYaYjCci7AtM8zDx7Tej7Y)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX>.Default.Equals(__p_F612f145FBZLprI7vzJmQA,this.__p_F612f145FBZLprI7vzJmQA)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.RootScene_GcBzJdp7uHFN7DqiDqkHlb>.Default.Equals(__p_LGxMZaXP5zKLZMhI04FVTB,this.__p_LGxMZaXP5zKLZMhI04FVTB)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Stride.Engine.Entity>>.Default.Equals(__pin_group_Child_In_LGxMZaXP5zKLZMhI04FVTB,this.__pin_group_Child_In_LGxMZaXP5zKLZMhI04FVTB)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.SceneWindow_Hcvhp04ldd6NeZxLwOrv9k>.Default.Equals(__p_PdPA4r6ZfBTLB4ryeiFwna,this.__p_PdPA4r6ZfBTLB4ryeiFwna)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleableProcessorSettings_C>.Default.Equals(__p_VyGN7F6O38aP3zD7XlB32g,this.__p_VyGN7F6O38aP3zD7XlB32g)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IProcessorSettings_I>>.Default.Equals(__pin_group_Component_Processor_Settings_In_B5qrJ52kFiQOIrQPYbJpaL,this.__pin_group_Component_Processor_Settings_In_B5qrJ52kFiQOIrQPYbJpaL)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t>.Default.Equals(__p_MeW9N4GDxeyMsVZZlDTO0J,this.__p_MeW9N4GDxeyMsVZZlDTO0J)
+					&& System.Collections.Generic.EqualityComparer<global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(__p_TRbE2f7g9QmP19AKDiQJnO,this.__p_TRbE2f7g9QmP19AKDiQJnO)
+					&& System.Collections.Generic.EqualityComparer<global::_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz>.Default.Equals(__p_A1drOlIUGo8Qa1i8J8wUZI,this.__p_A1drOlIUGo8Qa1i8J8wUZI)
+					&& System.Collections.Generic.EqualityComparer<global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector2>>.Default.Equals(__p_MhtNIet7PNnOtczGkgEq4K,this.__p_MhtNIet7PNnOtczGkgEq4K)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Windowing.SetWindowState_CQ3b19fgqbALCHnftJDcxp>.Default.Equals(__p_Q72c4AMUUcRMjyFGV9WjpY,this.__p_Q72c4AMUUcRMjyFGV9WjpY)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(__p_HiySyUoZpDrOOyyC0ksNWp,this.__p_HiySyUoZpDrOOyyC0ksNWp)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4>.Default.Equals(__p_A83m5OtzTNdOHHDe9LF4kV,this.__p_A83m5OtzTNdOHHDe9LF4kV)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(__pin_group_Input_In_Tg6vFEpbDmRPbA4UfGviyY,this.__pin_group_Input_In_Tg6vFEpbDmRPbA4UfGviyY)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(__p_KijaUMIVXfQPDJODUmOloc,this.__p_KijaUMIVXfQPDJODUmOloc)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Cameras.FlatCamera_BPN5LxaBM7ZNZvJc9SaoF4>.Default.Equals(__p_JHyIanm0iu9P6iklekEk0K,this.__p_JHyIanm0iu9P6iklekEk0K)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(__p_H2igMkGTuiQP8uUhcFrPNa,this.__p_H2igMkGTuiQP8uUhcFrPNa)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4>.Default.Equals(__p_IX7JGZ1lI2EP3uL73DxQ88,this.__p_IX7JGZ1lI2EP3uL73DxQ88)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V>.Default.Equals(__p_GTK5c7fAeDKLS6epIXAngI,this.__p_GTK5c7fAeDKLS6epIXAngI)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4>>.Default.Equals(__cp_Ow31tigwAynNjbs174XyTd,this.__cp_Ow31tigwAynNjbs174XyTd)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4>>.Default.Equals(__cp_I4iDva61OldMKw9GbAWulu,this.__cp_I4iDva61OldMKw9GbAWulu)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4>>.Default.Equals(__cp_FoVE5cY7GTxMKCgYq3bawI,this.__cp_FoVE5cY7GTxMKCgYq3bawI)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::System.Collections.Generic.IEnumerable<global::Stride.Core.Mathematics.Color4>>>.Default.Equals(__pin_group_Input_In_UlHa5IsZMcfMRCDFT0AdRg,this.__pin_group_Input_In_UlHa5IsZMcfMRCDFT0AdRg)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4>>.Default.Equals(__pin_group_Input_In_BfyGPkgZDDKOvVePj0ePjF,this.__pin_group_Input_In_BfyGPkgZDDKOvVePj0ePjF)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_SvgxTJZ3lXsOTfneTNceji>.Default.Equals(__p_AtGeJt3mCBhNVhGxyy37uD,this.__p_AtGeJt3mCBhNVhGxyy37uD)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb>.Default.Equals(__p_Arw0edyJw1APk0FLNmQeig,this.__p_Arw0edyJw1APk0FLNmQeig)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>.Default.Equals(__p_DFWpYUGtqXWQZMevnyVO4o,this.__p_DFWpYUGtqXWQZMevnyVO4o)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Skia_.Graphics.Skia.Paint.DropShadow_JPSDFyhw2edQJMfB46nSz2>.Default.Equals(__p_I9TQRiEf5hlOScYCGuh5rj,this.__p_I9TQRiEf5hlOScYCGuh5rj)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF>.Default.Equals(__p_RWzKktcD1J2PVlQu3hpfXD,this.__p_RWzKktcD1J2PVlQu3hpfXD)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb>.Default.Equals(__p_HkvifMYpemeNrX49qbqZGt,this.__p_HkvifMYpemeNrX49qbqZGt)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>.Default.Equals(__p_OuIQQDiM5MVPizQsbLyO73,this.__p_OuIQQDiM5MVPizQsbLyO73)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF>.Default.Equals(__p_KR1VpriEruQPser4ISlR4r,this.__p_KR1VpriEruQPser4ISlR4r)
+					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(__pin_group_Rule_In_AtGeJt3mCBhNVhGxyy37uD,this.__pin_group_Rule_In_AtGeJt3mCBhNVhGxyy37uD)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Skia_.Graphics.Skia.Paint.Shaders.LinearGradient_V3CJqBhcxesM3sTgreJOlz>.Default.Equals(__p_UVTL3BXfGS9L8VKjOkJ2kg,this.__p_UVTL3BXfGS9L8VKjOkJ2kg)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh>.Default.Equals(__p_P8tFIxPOhxAOVi20HgJNVd,this.__p_P8tFIxPOhxAOVi20HgJNVd)
+					&& System.Collections.Generic.EqualityComparer<global::_VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC>.Default.Equals(__p_BjXXdkdn0r4OqRhGNSDCdi,this.__p_BjXXdkdn0r4OqRhGNSDCdi))
+					s = c;
+				else
+				{
+					// Any single difference copies everything. For example, if Exit goes from
+					// false to true and all other arguments equal the stored values, the result is
+					// a new instance with Exit true, while this object keeps Exit false. The copy
+					// is built from this object, and each listed field is then overwritten from
+					// the arguments below. The result therefore holds exactly the passed values
+					// for every field this method takes.
+					s = new GlobalUI_UyEw7Q5AU0VLwptsg69ghd(this);
+					// From here on, every parameter is written to the copy, including the ones
+					// that matched. This keeps one rule for all fields: after the call, the
+					// result's field equals the argument, with no per-field merge. Reference-typed
+					// values, such as the Entity, the SKShader, the widget and layout nodes and
+					// the spreads, are stored as references. The old and new instances therefore
+					// point at the same objects rather than at separate copies of them.
+					s.__slot_L30qwKqDqBbMTae3iROSYL = __slot_L30qwKqDqBbMTae3iROSYL;
+					s.__slot_N3Ah0IGCwf1ON2fiqk74af = __slot_N3Ah0IGCwf1ON2fiqk74af;
+					s.__slot_M4r5FVZrU4MQd9D2SysVhw = __slot_M4r5FVZrU4MQd9D2SysVhw;
+					s.__slot_FA9BnRDourUPZSG3oxzakM = __slot_FA9BnRDourUPZSG3oxzakM;
+					s.__slot_EATI6BnBuT0NcM06jkzqKG = __slot_EATI6BnBuT0NcM06jkzqKG;
+					s.__slot_O0jUDjor5geMpMJNUsBRyJ = __slot_O0jUDjor5geMpMJNUsBRyJ;
+					s.__slot_SNnaocZK1sNQTnRl5G2p7v = __slot_SNnaocZK1sNQTnRl5G2p7v;
+					s.__slot_F5GCB6klWHqMbquybd037w = __slot_F5GCB6klWHqMbquybd037w;
+					s.__slot_C3i9KC018xiQcx9dUvAGiw = __slot_C3i9KC018xiQcx9dUvAGiw;
+					s.__slot_C8LFmUxqq7PPilfCoDGhrU = __slot_C8LFmUxqq7PPilfCoDGhrU;
+					s.__slot_BQDsNCW4xotP9P9tOz5gMj = __slot_BQDsNCW4xotP9P9tOz5gMj;
+					s.__slot_NmA1KnnQd45QAio6W2iB2J = __slot_NmA1KnnQd45QAio6W2iB2J;
+					s.__slot_SuakAH3TDmUPwxsRtOk0o9 = __slot_SuakAH3TDmUPwxsRtOk0o9;
+					s.__slot_Rn5X7Y7oAfWMrLzcUyclrU = __slot_Rn5X7Y7oAfWMrLzcUyclrU;
+					s.__slot_QAvG68N2ND8PUiWMrU0m9V = __slot_QAvG68N2ND8PUiWMrU0m9V;
+					// The strings are stored as the passed references. Because they were compared
+					// by text above, a different instance with the same text would not have
+					// triggered this copy on its own.
+					s.Projectpath = Projectpath;
+					s.Exit = Exit;
+					s.Refresh = Refresh;
+					s.ProjectName = ProjectName;
+					s.NewProjectnameedit = NewProjectnameedit;
+					// The shader is stored by reference, so the old and new instances draw with
+					// the same SKShader object.
+					s.BakgroundGradient = BakgroundGradient;
+					s.GlobalColors = GlobalColors;
+					s.GradientColors = GradientColors;
+					// GlobalUIPose is a Vector2, a struct, so the copy gets its own value. Later
+					// changes to the pose on one instance do not show on the other.
+					s.GlobalUIPose = GlobalUIPose;
+					// This is the one double field. It is the one value for which the NaN rule in
+					// the comparison above applies.
+					s.ClockPosition = ClockPosition;
+					s.TexturesSpread = TexturesSpread;
+					s.__p_RUs99MasUOWP7tNyWm40eY = __p_RUs99MasUOWP7tNyWm40eY;
+					s.__p_Sn8jSTcTqw5PgSxHlaCknQ = __p_Sn8jSTcTqw5PgSxHlaCknQ;
+					s.__p_PhzTJNtMfVfMSsezcxy7uT = __p_PhzTJNtMfVfMSsezcxy7uT;
+					s.__p_GGiG7JIg47AQBnKG4O5xxW = __p_GGiG7JIg47AQBnKG4O5xxW;
+					s.__pin_group_Component_In_RUs99MasUOWP7tNyWm40eY = __pin_group_Component_In_RUs99MasUOWP7tNyWm40eY;
+					s.__p_M3HNXRCWdReNvOhQ5pUiaM = __p_M3HNXRCWdReNvOhQ5pUiaM;
+					s.__p_N5B0KNPLzlNPLmNiqKELLX = __p_N5B0KNPLzlNPLmNiqKELLX;
+					s.__pin_group_Input_In_F8penil3RgqNWA0RzXOi2Y = __pin_group_Input_In_F8penil3RgqNWA0RzXOi2Y;
+					s.__p_G28K8iGf4yjPKsQ2D9uS1x = __p_G28K8iGf4yjPKsQ2D9uS1x;
+					s.__p_DWBXskumXmHLoFsLdimizP = __p_DWBXskumXmHLoFsLdimizP;
+					s.__p_NhrP5xgPnrUQKTb0koXvnE = __p_NhrP5xgPnrUQKTb0koXvnE;
+					s.__p_DDm1iD01recMSXEDqqVnWZ = __p_DDm1iD01recMSXEDqqVnWZ;
+					s.__p_SvPf887LbWsLsSBX7PsBkn = __p_SvPf887LbWsLsSBX7PsBkn;
+					s.__p_VYvBKgZBxMNOHWc3Xpuxtr = __p_VYvBKgZBxMNOHWc3Xpuxtr;
+					s.__pin_group_Input_In_JkzBlOxXrZ3PCvFFX8VqM8 = __pin_group_Input_In_JkzBlOxXrZ3PCvFFX8VqM8;
+					s.__p_IFwvxB7NM6iL3ARweOKqyl = __p_IFwvxB7NM6iL3ARweOKqyl;
+					s.__pin_group_Input_In_JmfCHRwvI1uL4TUVFFffOq = __pin_group_Input_In_JmfCHRwvI1uL4TUVFFffOq;
+					s.__pin_group_Input_In_AkfHSqPajHkLroOK5mkJNw = __pin_group_Input_In_AkfHSqPajHkLroOK5mkJNw;
+					s.__p_PEJYCxAn362MqesC1g3KkS = __p_PEJYCxAn362MqesC1g3KkS;
+					s.__p_B5qrJ52kFiQOIrQPYbJpaL = __p_B5qrJ52kFiQOIrQPYbJpaL;
+					s.__p_Ig4s9ifVrFgPP7dYERuu7w = __p_Ig4s9ifVrFgPP7dYERuu7w;
+					s.__p_IBJ83xXL3XeQNP7YvNAPij = __p_IBJ83xXL3XeQNP7YvNAPij;
+					s.__pin_group_Input_In_IBJ83xXL3XeQNP7YvNAPij = __pin_group_Input_In_IBJ83xXL3XeQNP7YvNAPij;
+					s.__p_CnI7gpVsoy0P3pq8oDPv5W = __p_CnI7gpVsoy0P3pq8oDPv5W;
+					s.__p_M7atiyHXKCqPSR0fhkPfDV = __p_M7atiyHXKCqPSR0fhkPfDV;
+					// The lifetime manager is carried over by reference. The old and new instances
+					// share it rather than each holding its own.
+					s.__loop_S1NUEMHFkchMa7RgWvGJyK = __loop_S1NUEMHFkchMa7RgWvGJyK;
+					s.__cp_MYaYjCci7AtM8zDx7Tej7Y = __cp_MYaYjCci7AtM8zDx7Tej7Y;
+					s.__p_F612f145FBZLprI7vzJmQA = __p_F612f145FBZLprI7vzJmQA;
+					s.__p_LGxMZaXP5zKLZMhI04FVTB = __p_LGxMZaXP5zKLZMhI04FVTB;
+					s.__pin_group_Child_In_LGxMZaXP5zKLZMhI04FVTB = __pin_group_Child_In_LGxMZaXP5zKLZMhI04FVTB;
+					s.__p_PdPA4r6ZfBTLB4ryeiFwna = __p_PdPA4r6ZfBTLB4ryeiFwna;
+					s.__p_VyGN7F6O38aP3zD7XlB32g = __p_VyGN7F6O38aP3zD7XlB32g;
+					s.__pin_group_Component_Processor_Settings_In_B5qrJ52kFiQOIrQPYbJpaL = __pin_group_Component_Processor_Settings_In_B5qrJ52kFiQOIrQPYbJpaL;
+					s.__p_MeW9N4GDxeyMsVZZlDTO0J = __p_MeW9N4GDxeyMsVZZlDTO0J;
+					s.__p_TRbE2f7g9QmP19AKDiQJnO = __p_TRbE2f7g9QmP19AKDiQJnO;
+					s.__p_A1drOlIUGo8Qa1i8J8wUZI = __p_A1drOlIUGo8Qa1i8J8wUZI;
+					s.__p_MhtNIet7PNnOtczGkgEq4K = __p_MhtNIet7PNnOtczGkgEq4K;
+					s.__p_Q72c4AMUUcRMjyFGV9WjpY = __p_Q72c4AMUUcRMjyFGV9WjpY;
+					s.__p_HiySyUoZpDrOOyyC0ksNWp = __p_HiySyUoZpDrOOyyC0ksNWp;
+					s.__p_A83m5OtzTNdOHHDe9LF4kV = __p_A83m5OtzTNdOHHDe9LF4kV;
+					s.__pin_group_Input_In_Tg6vFEpbDmRPbA4UfGviyY = __pin_group_Input_In_Tg6vFEpbDmRPbA4UfGviyY;
+					s.__p_KijaUMIVXfQPDJODUmOloc = __p_KijaUMIVXfQPDJODUmOloc;
+					s.__p_JHyIanm0iu9P6iklekEk0K = __p_JHyIanm0iu9P6iklekEk0K;
+					s.__p_H2igMkGTuiQP8uUhcFrPNa = __p_H2igMkGTuiQP8uUhcFrPNa;
+					s.__p_IX7JGZ1lI2EP3uL73DxQ88 = __p_IX7JGZ1lI2EP3uL73DxQ88;
+					s.__p_GTK5c7fAeDKLS6epIXAngI = __p_GTK5c7fAeDKLS6epIXAngI;
+					s.__cp_Ow31tigwAynNjbs174XyTd = __cp_Ow31tigwAynNjbs174XyTd;
+					s.__cp_I4iDva61OldMKw9GbAWulu = __cp_I4iDva61OldMKw9GbAWulu;
+					s.__cp_FoVE5cY7GTxMKCgYq3bawI = __cp_FoVE5cY7GTxMKCgYq3bawI;
+					s.__pin_group_Input_In_UlHa5IsZMcfMRCDFT0AdRg = __pin_group_Input_In_UlHa5IsZMcfMRCDFT0AdRg;
+					s.__pin_group_Input_In_BfyGPkgZDDKOvVePj0ePjF = __pin_group_Input_In_BfyGPkgZDDKOvVePj0ePjF;
+					s.__p_AtGeJt3mCBhNVhGxyy37uD = __p_AtGeJt3mCBhNVhGxyy37uD;
+					s.__p_Arw0edyJw1APk0FLNmQeig = __p_Arw0edyJw1APk0FLNmQeig;
+					s.__p_DFWpYUGtqXWQZMevnyVO4o = __p_DFWpYUGtqXWQZMevnyVO4o;
+					s.__p_I9TQRiEf5hlOScYCGuh5rj = __p_I9TQRiEf5hlOScYCGuh5rj;
+					s.__p_RWzKktcD1J2PVlQu3hpfXD = __p_RWzKktcD1J2PVlQu3hpfXD;
+					s.__p_HkvifMYpemeNrX49qbqZGt = __p_HkvifMYpemeNrX49qbqZGt;
+					s.__p_OuIQQDiM5MVPizQsbLyO73 = __p_OuIQQDiM5MVPizQsbLyO73;
+					s.__p_KR1VpriEruQPser4ISlR4r = __p_KR1VpriEruQPser4ISlR4r;
+					s.__pin_group_Rule_In_AtGeJt3mCBhNVhGxyy37uD = __pin_group_Rule_In_AtGeJt3mCBhNVhGxyy37uD;
+					s.__p_UVTL3BXfGS9L8VKjOkJ2kg = __p_UVTL3BXfGS9L8VKjOkJ2kg;
+					s.__p_P8tFIxPOhxAOVi20HgJNVd = __p_P8tFIxPOhxAOVi20HgJNVd;
+					s.__p_BjXXdkdn0r4OqRhGNSDCdi = __p_BjXXdkdn0r4OqRhGNSDCdi;
+				}
+				// This is the only place where the result can become a different object from this
+				// one.
+				c = s;
+			}
+			else
+			{
+				// Mutable context: all values are written straight into this object with no
+				// comparison. Passing the current values is harmless but still rewrites every
+				// field. Anyone holding a reference to this object sees the new values at once. No
+				// copy is made, and nothing here tells whether anything actually changed.
+				this.__slot_L30qwKqDqBbMTae3iROSYL = __slot_L30qwKqDqBbMTae3iROSYL;
+				this.__slot_N3Ah0IGCwf1ON2fiqk74af = __slot_N3Ah0IGCwf1ON2fiqk74af;
+				this.__slot_M4r5FVZrU4MQd9D2SysVhw = __slot_M4r5FVZrU4MQd9D2SysVhw;
+				this.__slot_FA9BnRDourUPZSG3oxzakM = __slot_FA9BnRDourUPZSG3oxzakM;
+				this.__slot_EATI6BnBuT0NcM06jkzqKG = __slot_EATI6BnBuT0NcM06jkzqKG;
+				this.__slot_O0jUDjor5geMpMJNUsBRyJ = __slot_O0jUDjor5geMpMJNUsBRyJ;
+				this.__slot_SNnaocZK1sNQTnRl5G2p7v = __slot_SNnaocZK1sNQTnRl5G2p7v;
+				this.__slot_F5GCB6klWHqMbquybd037w = __slot_F5GCB6klWHqMbquybd037w;
+				this.__slot_C3i9KC018xiQcx9dUvAGiw = __slot_C3i9KC018xiQcx9dUvAGiw;
+				this.__slot_C8LFmUxqq7PPilfCoDGhrU = __slot_C8LFmUxqq7PPilfCoDGhrU;
+				this.__slot_BQDsNCW4xotP9P9tOz5gMj = __slot_BQDsNCW4xotP9P9tOz5gMj;
+				this.__slot_NmA1KnnQd45QAio6W2iB2J = __slot_NmA1KnnQd45QAio6W2iB2J;
+				this.__slot_SuakAH3TDmUPwxsRtOk0o9 = __slot_SuakAH3TDmUPwxsRtOk0o9;
+				this.__slot_Rn5X7Y7oAfWMrLzcUyclrU = __slot_Rn5X7Y7oAfWMrLzcUyclrU;
+				this.__slot_QAvG68N2ND8PUiWMrU0m9V = __slot_QAvG68N2ND8PUiWMrU0m9V;
+				// ProjectName and NewProjectnameedit are set independently, in the same way as in
+				// the copy branch. Changing one never touches the other here.
+				this.Projectpath = Projectpath;
+				this.Exit = Exit;
+				this.Refresh = Refresh;
+				this.ProjectName = ProjectName;
+				this.NewProjectnameedit = NewProjectnameedit;
+				this.BakgroundGradient = BakgroundGradient;
+				this.GlobalColors = GlobalColors;
+				// GlobalColors and GradientColors are replaced as whole references, not merged
+				// with their old contents, in either branch.
+				this.GradientColors = GradientColors;
+				this.GlobalUIPose = GlobalUIPose;
+				this.ClockPosition = ClockPosition;
+				this.TexturesSpread = TexturesSpread;
+				this.__p_RUs99MasUOWP7tNyWm40eY = __p_RUs99MasUOWP7tNyWm40eY;
+				this.__p_Sn8jSTcTqw5PgSxHlaCknQ = __p_Sn8jSTcTqw5PgSxHlaCknQ;
+				this.__p_PhzTJNtMfVfMSsezcxy7uT = __p_PhzTJNtMfVfMSsezcxy7uT;
+				this.__p_GGiG7JIg47AQBnKG4O5xxW = __p_GGiG7JIg47AQBnKG4O5xxW;
+				this.__pin_group_Component_In_RUs99MasUOWP7tNyWm40eY = __pin_group_Component_In_RUs99MasUOWP7tNyWm40eY;
+				this.__p_M3HNXRCWdReNvOhQ5pUiaM = __p_M3HNXRCWdReNvOhQ5pUiaM;
+				this.__p_N5B0KNPLzlNPLmNiqKELLX = __p_N5B0KNPLzlNPLmNiqKELLX;
+				this.__pin_group_Input_In_F8penil3RgqNWA0RzXOi2Y = __pin_group_Input_In_F8penil3RgqNWA0RzXOi2Y;
+				this.__p_G28K8iGf4yjPKsQ2D9uS1x = __p_G28K8iGf4yjPKsQ2D9uS1x;
+				this.__p_DWBXskumXmHLoFsLdimizP = __p_DWBXskumXmHLoFsLdimizP;
+				this.__p_NhrP5xgPnrUQKTb0koXvnE = __p_NhrP5xgPnrUQKTb0koXvnE;
+				this.__p_DDm1iD01recMSXEDqqVnWZ = __p_DDm1iD01recMSXEDqqVnWZ;
+				this.__p_SvPf887LbWsLsSBX7PsBkn = __p_SvPf887LbWsLsSBX7PsBkn;
+				this.__p_VYvBKgZBxMNOHWc3Xpuxtr = __p_VYvBKgZBxMNOHWc3Xpuxtr;
+				this.__pin_group_Input_In_JkzBlOxXrZ3PCvFFX8VqM8 = __pin_group_Input_In_JkzBlOxXrZ3PCvFFX8VqM8;
+				this.__p_IFwvxB7NM6iL3ARweOKqyl = __p_IFwvxB7NM6iL3ARweOKqyl;
+				this.__pin_group_Input_In_JmfCHRwvI1uL4TUVFFffOq = __pin_group_Input_In_JmfCHRwvI1uL4TUVFFffOq;
+				this.__pin_group_Input_In_AkfHSqPajHkLroOK5mkJNw = __pin_group_Input_In_AkfHSqPajHkLroOK5mkJNw;
+				this.__p_PEJYCxAn362MqesC1g3KkS = __p_PEJYCxAn362MqesC1g3KkS;
+				this.__p_B5qrJ52kFiQOIrQPYbJpaL = __p_B5qrJ52kFiQOIrQPYbJpaL;
+				this.__p_Ig4s9ifVrFgPP7dYERuu7w = __p_Ig4s9ifVrFgPP7dYERuu7w;
+				this.__p_IBJ83xXL3XeQNP7YvNAPij = __p_IBJ83xXL3XeQNP7YvNAPij;
+				this.__pin_group_Input_In_IBJ83xXL3XeQNP7YvNAPij = __pin_group_Input_In_IBJ83xXL3XeQNP7YvNAPij;
+				this.__p_CnI7gpVsoy0P3pq8oDPv5W = __p_CnI7gpVsoy0P3pq8oDPv5W;
+				this.__p_M7atiyHXKCqPSR0fhkPfDV = __p_M7atiyHXKCqPSR0fhkPfDV;
+				this.__loop_S1NUEMHFkchMa7RgWvGJyK = __loop_S1NUEMHFkchMa7RgWvGJyK;
+				this.__cp_MYaYjCci7AtM8zDx7Tej7Y = __cp_MYaYjCci7AtM8zDx7Tej7Y;
+				this.__p_F612f145FBZLprI7vzJmQA = __p_F612f145FBZLprI7vzJmQA;
+				this.__p_LGxMZaXP5zKLZMhI04FVTB = __p_LGxMZaXP5zKLZMhI04FVTB;
+				this.__pin_group_Child_In_LGxMZaXP5zKLZMhI04FVTB = __pin_group_Child_In_LGxMZaXP5zKLZMhI04FVTB;
+				this.__p_PdPA4r6ZfBTLB4ryeiFwna = __p_PdPA4r6ZfBTLB4ryeiFwna;
+				this.__p_VyGN7F6O38aP3zD7XlB32g = __p_VyGN7F6O38aP3zD7XlB32g;
+				this.__pin_group_Component_Processor_Settings_In_B5qrJ52kFiQOIrQPYbJpaL = __pin_group_Component_Processor_Settings_In_B5qrJ52kFiQOIrQPYbJpaL;
+				this.__p_MeW9N4GDxeyMsVZZlDTO0J = __p_MeW9N4GDxeyMsVZZlDTO0J;
+				this.__p_TRbE2f7g9QmP19AKDiQJnO = __p_TRbE2f7g9QmP19AKDiQJnO;
+				this.__p_A1drOlIUGo8Qa1i8J8wUZI = __p_A1drOlIUGo8Qa1i8J8wUZI;
+				this.__p_MhtNIet7PNnOtczGkgEq4K = __p_MhtNIet7PNnOtczGkgEq4K;
+				this.__p_Q72c4AMUUcRMjyFGV9WjpY = __p_Q72c4AMUUcRMjyFGV9WjpY;
+				this.__p_HiySyUoZpDrOOyyC0ksNWp = __p_HiySyUoZpDrOOyyC0ksNWp;
+				this.__p_A83m5OtzTNdOHHDe9LF4kV = __p_A83m5OtzTNdOHHDe9LF4kV;
+				this.__pin_group_Input_In_Tg6vFEpbDmRPbA4UfGviyY = __pin_group_Input_In_Tg6vFEpbDmRPbA4UfGviyY;
+				this.__p_KijaUMIVXfQPDJODUmOloc = __p_KijaUMIVXfQPDJODUmOloc;
+				this.__p_JHyIanm0iu9P6iklekEk0K = __p_JHyIanm0iu9P6iklekEk0K;
+				this.__p_H2igMkGTuiQP8uUhcFrPNa = __p_H2igMkGTuiQP8uUhcFrPNa;
+				this.__p_IX7JGZ1lI2EP3uL73DxQ88 = __p_IX7JGZ1lI2EP3uL73DxQ88;
+				this.__p_GTK5c7fAeDKLS6epIXAngI = __p_GTK5c7fAeDKLS6epIXAngI;
+				this.__cp_Ow31tigwAynNjbs174XyTd = __cp_Ow31tigwAynNjbs174XyTd;
+				this.__cp_I4iDva61OldMKw9GbAWulu = __cp_I4iDva61OldMKw9GbAWulu;
+				this.__cp_FoVE5cY7GTxMKCgYq3bawI = __cp_FoVE5cY7GTxMKCgYq3bawI;
+				this.__pin_group_Input_In_UlHa5IsZMcfMRCDFT0AdRg = __pin_group_Input_In_UlHa5IsZMcfMRCDFT0AdRg;
+				this.__pin_group_Input_In_BfyGPkgZDDKOvVePj0ePjF = __pin_group_Input_In_BfyGPkgZDDKOvVePj0ePjF;
+				this.__p_AtGeJt3mCBhNVhGxyy37uD = __p_AtGeJt3mCBhNVhGxyy37uD;
+				this.__p_Arw0edyJw1APk0FLNmQeig = __p_Arw0edyJw1APk0FLNmQeig;
+				this.__p_DFWpYUGtqXWQZMevnyVO4o = __p_DFWpYUGtqXWQZMevnyVO4o;
+				this.__p_I9TQRiEf5hlOScYCGuh5rj = __p_I9TQRiEf5hlOScYCGuh5rj;
+				this.__p_RWzKktcD1J2PVlQu3hpfXD = __p_RWzKktcD1J2PVlQu3hpfXD;
+				this.__p_HkvifMYpemeNrX49qbqZGt = __p_HkvifMYpemeNrX49qbqZGt;
+				this.__p_OuIQQDiM5MVPizQsbLyO73 = __p_OuIQQDiM5MVPizQsbLyO73;
+				this.__p_KR1VpriEruQPser4ISlR4r = __p_KR1VpriEruQPser4ISlR4r;
+				this.__pin_group_Rule_In_AtGeJt3mCBhNVhGxyy37uD = __pin_group_Rule_In_AtGeJt3mCBhNVhGxyy37uD;
+				this.__p_UVTL3BXfGS9L8VKjOkJ2kg = __p_UVTL3BXfGS9L8VKjOkJ2kg;
+				this.__p_P8tFIxPOhxAOVi20HgJNVd = __p_P8tFIxPOhxAOVi20HgJNVd;
+				this.__p_BjXXdkdn0r4OqRhGNSDCdi = __p_BjXXdkdn0r4OqRhGNSDCdi;
+			}
+			// This returns this object in two cases: in the mutable case, and in the immutable
+			// case when nothing differed. Otherwise it returns the new copy. It never returns
+			// null.
+			return c;
+		}
+	};
+}
