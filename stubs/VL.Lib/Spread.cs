@@ -27,7 +27,7 @@ namespace VL.Lib.Collections
 
         public ReadOnlySpan<T> AsSpan() => items.AsSpan();
 
-        public SpreadBuilder<T> ToBuilder() => new SpreadBuilder<T>(this, items.Length);
+        public VL.Core.Utils.CollectionBuilders.SpreadBuilder<T> ToBuilder() => new VL.Core.Utils.CollectionBuilders.SpreadBuilder<T>(this, items.Length);
 
         public ImmutableArray<T>.Enumerator GetEnumerator() => items.GetEnumerator();
 
@@ -38,46 +38,11 @@ namespace VL.Lib.Collections
         public override string ToString() => $"Spread<{typeof(T).Name}>[{items.Length}]";
     }
 
-    public static class Spread
+    public static partial class Spread
     {
         public static Spread<T> Create<T>(T[] items) => items.Length == 0 ? Spread<T>.Empty : new Spread<T>(ImmutableArray.Create(items));
 
         public static Spread<T> ToSpread<T>(this IEnumerable<T> items) => items as Spread<T> ?? Create(System.Linq.Enumerable.ToArray(items));
-    }
-
-    /// <summary>Collects items; on commit it hands back the previous spread when nothing differs from it.</summary>
-    public sealed class SpreadBuilder<T>
-    {
-        readonly Spread<T> previous;
-        readonly ImmutableArray<T>.Builder items;
-
-        internal SpreadBuilder(Spread<T> previous, int capacity)
-        {
-            this.previous = previous;
-            items = ImmutableArray.CreateBuilder<T>(Math.Max(capacity, 0));
-        }
-
-        public int Count => items.Count;
-
-        public void Add(T item) => items.Add(item);
-
-        public void AddRange(IEnumerable<T> range) => items.AddRange(range);
-
-        public void Clear() => items.Clear();
-
-        public Spread<T> Commit()
-        {
-            if (previous != null && previous.Count == items.Count)
-            {
-                var same = true;
-                var comparer = EqualityComparer<T>.Default;
-                for (int i = 0; i < items.Count && same; i++)
-                    same = comparer.Equals(previous[i], items[i]);
-                if (same)
-                    return previous;
-            }
-            return items.Count == 0 ? Spread<T>.Empty : new Spread<T>(items.ToImmutable());
-        }
     }
 }
 
@@ -85,6 +50,41 @@ namespace VL.Core.Utils
 {
     public static class CollectionBuilders
     {
+        /// <summary>Collects items; on commit it hands back the previous spread when nothing differs from it.</summary>
+        public sealed class SpreadBuilder<T>
+        {
+            readonly Spread<T> previous;
+            readonly ImmutableArray<T>.Builder items;
+
+            internal SpreadBuilder(Spread<T> previous, int capacity)
+            {
+                this.previous = previous;
+                items = ImmutableArray.CreateBuilder<T>(Math.Max(capacity, 0));
+            }
+
+            public int Count => items.Count;
+
+            public void Add(T item) => items.Add(item);
+
+            public void AddRange(IEnumerable<T> range) => items.AddRange(range);
+
+            public void Clear() => items.Clear();
+
+            public Spread<T> Commit()
+            {
+                if (previous != null && previous.Count == items.Count)
+                {
+                    var same = true;
+                    var comparer = EqualityComparer<T>.Default;
+                    for (int i = 0; i < items.Count && same; i++)
+                        same = comparer.Equals(previous[i], items[i]);
+                    if (same)
+                        return previous;
+                }
+                return items.Count == 0 ? Spread<T>.Empty : new Spread<T>(items.ToImmutable());
+            }
+        }
+
         /// <summary>A builder that commits to the given spread again when the same items are added.</summary>
         public static SpreadBuilder<T> GetBuilder<T>(Spread<T> previous, int capacity) => new SpreadBuilder<T>(previous, capacity);
     }
