@@ -1,0 +1,108 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using _LorroZa4MTCMPlayerM1_5_1_.Main;
+using _VL_IO_OSC_.IO.OSC;
+using Stride.Core.Mathematics;
+using VL.Lib.Collections;
+using Xunit;
+
+namespace Player.Tests
+{
+    public class OscTests
+    {
+        static void Send(int port, string address, params object[] args)
+        {
+            using var udp = new UdpClient();
+            var packet = OscCodec.EncodeMessage(address, args);
+            udp.Send(packet, packet.Length, new IPEndPoint(IPAddress.Loopback, port));
+        }
+
+        /// <summary>Runs frames until the condition holds or two seconds have passed.</summary>
+        static void RunUntil(Func<bool> frame)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!frame() && watch.ElapsedMilliseconds < 2000)
+                Thread.Sleep(10);
+        }
+
+        [Fact]
+        public void BeatsSentToTheBeatsPortComeOutAsBangsImpulsesAndReactionTimes()
+        {
+            using var host = new TestHost();
+            var receiver = TCOscBeatsReceiver_LKdi6ASlPvqPgUfZUZB90V.Create(host.Context);
+            Spread<int> bangs = null;
+            Spread<float> impulses = null, times = null;
+            receiver = receiver.Update("127.0.0.1", out bangs, out impulses, out times);
+
+            Send(TCOscBeatsReceiver_LKdi6ASlPvqPgUfZUZB90V.__slot_HkGi9FYSvc6OHFjkuQrDv5, "/A4TCBang2", 1);
+            Send(4498, "/A4TCADSR2", 0.75f);
+            Send(4498, "/A4TCTime2", 0.5f);
+            RunUntil(() =>
+            {
+                receiver = receiver.Update("127.0.0.1", out bangs, out impulses, out times);
+                return times.Count == 8 && times[2] == 0.5f;
+            });
+            ((IDisposable)receiver).Dispose();
+
+            Assert.Equal(new[] { 0, 0, 1, 0, 0, 0, 0, 0 }, bangs.ToArray());
+            Assert.Equal(0.75f, impulses[2]);
+            Assert.Equal(0.5f, times[2]);
+        }
+
+        [Fact]
+        public void ProgramChangesComeOutAsThePatternSelectionAndUnknownAddressesChangeNothing()
+        {
+            using var host = new TestHost();
+            var receiver = TCOscProgramChangeReceiver_PU0MoYOlSBDQR5lxnE1UJF.Create(host.Context);
+            receiver = receiver.Update("127.0.0.1", out var before);
+
+            Send(4491, "/A4TCNoSuchField", 9);
+            Send(4491, "/A4TCTexture", 9);
+            var selection = before;
+            for (int i = 0; i < 20; i++)
+            {
+                Thread.Sleep(10);
+                receiver = receiver.Update("127.0.0.1", out selection);
+            }
+            Assert.Same(before, selection);
+
+            Send(4491, "/A4TCTexture3", 5);
+            Send(4491, "/A4TCGlobal", 2);
+            RunUntil(() =>
+            {
+                receiver = receiver.Update("127.0.0.1", out selection);
+                return selection[8] == 2;
+            });
+            ((IDisposable)receiver).Dispose();
+
+            Assert.Equal(new[] { 0, 0, 5, 0, 0, 0, 0, 0, 2 }, selection.ToArray());
+        }
+
+        [Fact]
+        public void CameraPoseAndNearPlaneAreSentToTheExternalAddress()
+        {
+            using var host = new TestHost();
+            using var listener = new UdpClient(new IPEndPoint(IPAddress.Loopback, 4495));
+            listener.Client.ReceiveTimeout = 2000;
+            var sender = oscsender_Lh4me0RS6L3N6GXsMndaC8.Create(host.Context);
+            var pose = Spread.Create(new[] { new Vector3(1, 2, 3) });
+            var near = Spread.Create(new[] { 0.25f });
+
+            // The address given is taken over by ExternalIp; values go out on the call after they are handed in.
+            sender = sender.ExternalIp();
+            sender = sender.Update("127.0.0.1", near, pose);
+            sender = sender.ExternalIp();
+            sender = sender.Update("127.0.0.1", near, pose);
+            sender.Dispose();
+
+            var remote = new IPEndPoint(IPAddress.Any, 0);
+            var messages = OscCodec.Decode(listener.Receive(ref remote)).Concat(OscCodec.Decode(listener.Receive(ref remote))).ToList();
+            Assert.Equal(new object[] { 1f, 2f, 3f }, messages.Single(m => m.Address == "/LorroZa4ISCamPose").Arguments);
+            Assert.Equal(new object[] { 0.25f }, messages.Single(m => m.Address == "/LorroZa4ISCamnear").Arguments);
+        }
+    }
+}
