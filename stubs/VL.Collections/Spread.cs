@@ -52,8 +52,9 @@ namespace _VL_Collections_.Collections.Spread
             result = isEmpty ? defaultValue : input;
         }
 
-        /// <summary>Makes a spread of the items of the pin group.</summary>
-        public static void Cons<T>(IEnumerable<T> input, out Spread<T> output) => output = ToSpread(input);
+        /// <summary>The spread of the pin group's inputs (the same spread when it is one).</summary>
+        public static void Cons<T>(IEnumerable<T> input, out Spread<T> output)
+            => output = input as Spread<T> ?? (input is null ? Spread<T>.Empty : ToSpread(input));
 
         /// <summary>Hands the items of the spread out as one spread.</summary>
         public static void Decons<T>(Spread<T> input, out Spread<T> items) => items = input ?? Spread<T>.Empty;
