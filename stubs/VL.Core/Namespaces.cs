@@ -5,13 +5,10 @@ namespace VL.Lib.Basics.Video { internal static class NamespaceMarker { } }
 namespace VL.Lib.Basics.Resources { internal static class NamespaceMarker { } }
 namespace VL.Lib.Basics.Imaging { internal static class NamespaceMarker { } }
 namespace VL.Lib.Animations { internal static class NamespaceMarker { } }
-namespace VL.Skia { internal static class NamespaceMarker { } }
 namespace Stride.Engine { internal static class NamespaceMarker { } }
 namespace Stride.Rendering { internal static class NamespaceMarker { } }
 namespace VL.Lib.Animation { internal static class NamespaceMarker { } }
 namespace VL.Lib.Control { internal static class NamespaceMarker { } }
-namespace VL.Lib.Mathematics { internal static class NamespaceMarker { } }
-namespace VL.Lib.Reactive { internal static class NamespaceMarker { } }
 namespace VL.Lib.Text { internal static class NamespaceMarker { } }
 namespace VL.Stride { internal static class NamespaceMarker { } }
 namespace Stride.Rendering.Lights { internal static class NamespaceMarker { } }

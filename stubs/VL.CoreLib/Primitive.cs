@@ -139,3 +139,25 @@ namespace _CoreLibBasics_.Primitive.Tuple__2_Items
         }
     }
 }
+
+namespace _CoreLibBasics_.Primitive.IDisposable
+{
+    public static partial class _Operations_
+    {
+        /// <summary>Disposes the input (when there is one) and hands it on.</summary>
+        public static void Dispose(global::System.IDisposable input, out global::System.IDisposable output)
+        {
+            input?.Dispose();
+            output = input;
+        }
+    }
+}
+
+namespace VL.Lib.Primitive
+{
+    /// <summary>How long what a node holds is kept.</summary>
+    public enum ProcessLifespan
+    {
+        Long,
+    }
+}

@@ -1,0 +1,28 @@
+// Stand-in for the 2D nodes of VL.CoreLib (_CoreLibBasics_._2D) and the rectangle anchor of VL.Lib.Mathematics.
+using Stride.Core.Mathematics;
+using VL.Lib.Mathematics;
+
+namespace VL.Lib.Mathematics
+{
+    /// <summary>Which point of a rectangle its position names (y grows downwards: Top is the smaller y).</summary>
+    public enum RectangleAnchor
+    {
+        TopLeft,
+        MiddleLeft,
+        Center,
+    }
+}
+
+namespace _CoreLibBasics_._2D.Rectangle
+{
+    public static partial class _Operations_
+    {
+        /// <summary>The rectangle of the given size whose anchor point is at the position.</summary>
+        public static void Rectangle_Join(Vector2 position, Vector2 size, RectangleAnchor anchor, out RectangleF output)
+        {
+            var left = anchor == RectangleAnchor.Center ? position.X - size.X / 2 : position.X;
+            var top = anchor == RectangleAnchor.TopLeft ? position.Y : position.Y - size.Y / 2;
+            output = new RectangleF(left, top, size.X, size.Y);
+        }
+    }
+}
