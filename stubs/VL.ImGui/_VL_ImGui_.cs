@@ -27,42 +27,28 @@ namespace _VL_ImGui_.ReGui
 namespace _VL_ImGui_.ImGui.Widgets
 {
     /// <summary>The main menu bar: what its region draws goes into the bar.</summary>
-    public sealed class MainMenuBar_P
+    public sealed class MainMenuBar_P : ContextRegionNode<MainMenuBar_P>
     {
-        public static MainMenuBar_P Create(NodeContext nodeContext) => new MainMenuBar_P();
-
-        public static MainMenuBar_P CreateDefault() => new MainMenuBar_P();
-
-        public MainMenuBar_P Update(Context context, IStyle style, ICustomRegion region, out Context output)
-        {
-            Regions.Run(this, context, region);
-            output = context;
-            return this;
-        }
     }
 
     /// <summary>A group: what its region draws is laid out as one item.</summary>
-    public sealed class Group_P
+    public sealed class Group_P : ContextRegionNode<Group_P>
     {
-        public static Group_P Create(NodeContext nodeContext) => new Group_P();
-
-        public static Group_P CreateDefault() => new Group_P();
-
-        public Group_P Update(Context context, IStyle style, ICustomRegion region, out Context output)
-        {
-            Regions.Run(this, context, region);
-            output = context;
-            return this;
-        }
     }
 
-    static class Regions
+    /// <summary>A node that runs its region on a context: it is recorded in the context, then the region runs with the context as first input.</summary>
+    public abstract class ContextRegionNode<T> where T : ContextRegionNode<T>, new()
     {
-        /// <summary>Records the node in the context, then runs its region with the context as first input.</summary>
-        internal static void Run(object node, Context context, ICustomRegion region)
+        public static T Create(NodeContext nodeContext) => new T();
+
+        public static T CreateDefault() => new T();
+
+        public T Update(Context context, IStyle style, ICustomRegion region, out Context output)
         {
-            context?.Record(node);
+            context?.Record(this);
             region?.Run(context);
+            output = context;
+            return (T)this;
         }
     }
 }
