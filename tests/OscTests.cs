@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using _LorroZa4MTCMPlayerM1_5_1_.Main;
+using _LorroZa4MTCMPlayerM1_5_4_.Main;
 using _VL_IO_OSC_.IO.OSC;
 using Stride.Core.Mathematics;
 using VL.Lib.Collections;
@@ -103,6 +104,36 @@ namespace Player.Tests
             var messages = OscCodec.Decode(listener.Receive(ref remote)).Concat(OscCodec.Decode(listener.Receive(ref remote))).ToList();
             Assert.Equal(new object[] { 1f, 2f, 3f }, messages.Single(m => m.Address == "/LorroZa4ISCamPose").Arguments);
             Assert.Equal(new object[] { 0.25f }, messages.Single(m => m.Address == "/LorroZa4ISCamnear").Arguments);
+        }
+
+        [Fact]
+        public void MacrosSentInDifferentFramesComeOutTogetherAsTheEightValues()
+        {
+            using var host = new TestHost();
+            var receiver = OscMacroReceiver_HvP7YdujEjYNGo0Sog5lbu.Create(host.Context);
+            receiver = receiver.Update("127.0.0.1", out var macros);
+            Assert.Equal(new float[8], macros.ToArray());
+
+            for (int i = 1; i <= 4; i++)
+                Send(OscMacroReceiver_HvP7YdujEjYNGo0Sog5lbu.__slot_PqMBNOiUVvPO0tZIxsedg6, "/A4TCMacro" + i, i / 10f);
+            RunUntil(() =>
+            {
+                receiver = receiver.Update("127.0.0.1", out macros);
+                return macros[3] == 0.4f;
+            });
+            // Frames without messages keep the values received before.
+            for (int i = 0; i < 5; i++)
+                receiver = receiver.Update("127.0.0.1", out macros);
+            for (int i = 5; i <= 8; i++)
+                Send(4489, "/A4TCMacro" + i, i / 10f);
+            RunUntil(() =>
+            {
+                receiver = receiver.Update("127.0.0.1", out macros);
+                return macros[7] == 0.8f;
+            });
+            ((IDisposable)receiver).Dispose();
+
+            Assert.Equal(new[] { 0.1f, 0.2f, 0.3f, 0.4f, 0.5f, 0.6f, 0.7f, 0.8f }, macros.ToArray());
         }
     }
 }

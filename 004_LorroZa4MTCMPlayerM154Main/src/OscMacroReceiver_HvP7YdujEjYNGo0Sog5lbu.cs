@@ -22,6 +22,7 @@ namespace _LorroZa4MTCMPlayerM1_5_4_.Main
     using VL.AppServices.CompilerServices.Utils;
     using VL.Lib;
     using VL.Lib.Basics.Resources;
+    using _LorroZa4MTCMPlayerM1_5_2_;
     
     /// <summary>
     /// This node runs an OSC server on a fixed port, decodes each message into an OscMacro record,
@@ -130,8 +131,8 @@ namespace _LorroZa4MTCMPlayerM1_5_4_.Main
             
             
             
-            // OscMacro is never changed by Update. It only changes through creation, the copy
-            // constructor, or __WITH__.
+            // The record received last frame goes in; the record coming out is stored back into
+            // OscMacro below, so a macro keeps its value until a new message changes it.
             var macroInput = OscMacro;
            #pragma warning disable 1695, 1685, 1690
             // The server always gets Enabled and Close On Exit set to true. Its port comes from
@@ -175,10 +176,11 @@ namespace _LorroZa4MTCMPlayerM1_5_4_.Main
                 // when the host string or one of the owned node states differs from the stored
                 // one, so a frame where nothing changed returns this same object. The reference
                 // identity of the result therefore signals whether the state changed.
-                if (RSIP_In != this.__slot_Rrb5xhnfhwGQChIw2G7jq7 || !System.Collections.Generic.EqualityComparer<_VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O>.Default.Equals(oscServer, this.__p_Ue9sfnx9KIuNS2fGTRRmvP) || !System.Collections.Generic.EqualityComparer<_VL_IO_OSC_.IO.OSC.OSCReceiver_Object_AKfBQM1rHROOSkC4eccZoy<VL.Lib.Collections.Spread<_VL_IO_OSC_.IO.OSC.OSCMessage_R>, OscMacro_R>>.Default.Equals(oscReceiver, this.__p_PELvUehxkexQWnuyYZKqac) || !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(macros, this.__pin_group_Input_In_LsIcEiZWLGPNPSzOAztm1V) || !System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto>.Default.Equals(send, this.__p_KouGku9KwTqLe5sVy3hpGR))
+                if (RSIP_In != this.__slot_Rrb5xhnfhwGQChIw2G7jq7 || !System.Collections.Generic.EqualityComparer<OscMacro_R>.Default.Equals(OutputStructured, this.OscMacro) || !System.Collections.Generic.EqualityComparer<_VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O>.Default.Equals(oscServer, this.__p_Ue9sfnx9KIuNS2fGTRRmvP) || !System.Collections.Generic.EqualityComparer<_VL_IO_OSC_.IO.OSC.OSCReceiver_Object_AKfBQM1rHROOSkC4eccZoy<VL.Lib.Collections.Spread<_VL_IO_OSC_.IO.OSC.OSCMessage_R>, OscMacro_R>>.Default.Equals(oscReceiver, this.__p_PELvUehxkexQWnuyYZKqac) || !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(macros, this.__pin_group_Input_In_LsIcEiZWLGPNPSzOAztm1V) || !System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto>.Default.Equals(send, this.__p_KouGku9KwTqLe5sVy3hpGR))
                 {
                     __inst__ = new OscMacroReceiver_HvP7YdujEjYNGo0Sog5lbu(this);
                     __inst__.__slot_Rrb5xhnfhwGQChIw2G7jq7 = RSIP_In;
+                    __inst__.OscMacro = OutputStructured;
                     __inst__.__p_Ue9sfnx9KIuNS2fGTRRmvP = oscServer;
                     __inst__.__p_PELvUehxkexQWnuyYZKqac = oscReceiver;
                     __inst__.__pin_group_Input_In_LsIcEiZWLGPNPSzOAztm1V = macros;
@@ -190,6 +192,7 @@ namespace _LorroZa4MTCMPlayerM1_5_4_.Main
                 // In a mutable context the fields are overwritten in place and this same instance
                 // is always returned.
                 __slot_Rrb5xhnfhwGQChIw2G7jq7 = RSIP_In;
+                OscMacro = OutputStructured;
                 __p_Ue9sfnx9KIuNS2fGTRRmvP = oscServer;
                 __p_PELvUehxkexQWnuyYZKqac = oscReceiver;
                 __pin_group_Input_In_LsIcEiZWLGPNPSzOAztm1V = macros;
@@ -306,8 +309,7 @@ namespace _LorroZa4MTCMPlayerM1_5_4_.Main
             if (this.__GetContext__().IsImmutable)
             {
                 // The same rule applies here as in Update: in an immutable context a copy is made
-                // only when some field differs. Unlike Update, OscMacro is part of this comparison
-                // as well.
+                // only when some field differs.
                 if (__slot_Rrb5xhnfhwGQChIw2G7jq7 != this.__slot_Rrb5xhnfhwGQChIw2G7jq7 || !System.Collections.Generic.EqualityComparer<OscMacro_R>.Default.Equals(OscMacro, this.OscMacro) || !System.Collections.Generic.EqualityComparer<_VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O>.Default.Equals(__p_Ue9sfnx9KIuNS2fGTRRmvP, this.__p_Ue9sfnx9KIuNS2fGTRRmvP) || !System.Collections.Generic.EqualityComparer<_VL_IO_OSC_.IO.OSC.OSCReceiver_Object_AKfBQM1rHROOSkC4eccZoy<VL.Lib.Collections.Spread<_VL_IO_OSC_.IO.OSC.OSCMessage_R>, OscMacro_R>>.Default.Equals(__p_PELvUehxkexQWnuyYZKqac, this.__p_PELvUehxkexQWnuyYZKqac) || !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(__pin_group_Input_In_LsIcEiZWLGPNPSzOAztm1V, this.__pin_group_Input_In_LsIcEiZWLGPNPSzOAztm1V) || !System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto>.Default.Equals(__p_KouGku9KwTqLe5sVy3hpGR, this.__p_KouGku9KwTqLe5sVy3hpGR))
                 {
                     __inst__ = new OscMacroReceiver_HvP7YdujEjYNGo0Sog5lbu(this);

@@ -23,3 +23,13 @@ namespace VL.Lang { internal static class NamespaceMarker { } }
 namespace VL.Lib.Collections.Frozen { internal static class NamespaceMarker { } }
 namespace VL.Model { internal static class NamespaceMarker { } }
 namespace _VL_CoreLib_TypeExtension_ { internal static class NamespaceMarker { } }
+namespace VL.Lib.Collections.TimeSeries { internal static class NamespaceMarker { } }
+namespace VL.Lib.IO.Image { internal static class NamespaceMarker { } }
+namespace VL.Lib.IO.Midi { internal static class NamespaceMarker { } }
+namespace VL.Lib.IO.Notifications { internal static class NamespaceMarker { } }
+namespace VL.Lib.IO.OSC { internal static class NamespaceMarker { } }
+namespace VL.Lib.IO.Video { internal static class NamespaceMarker { } }
+namespace VL.Lib.Math { internal static class NamespaceMarker { } }
+namespace VL.Core.Reflection { internal static class NamespaceMarker { } }
+namespace System.Windows.Forms { internal static class NamespaceMarker { } }
+namespace VL.AppServices.CompilerServices.Utils { internal static class NamespaceMarker { } }
