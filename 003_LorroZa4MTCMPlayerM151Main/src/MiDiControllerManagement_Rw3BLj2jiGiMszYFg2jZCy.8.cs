@@ -7,10 +7,6 @@ using VL.Lib.Collections;
 
 namespace _LorroZa4MTCMPlayerM1_5_1_.Main
 {
-	[Serializable]
-	[VL.AppServices.CompilerServices.Element(TracingId = 194180u, DocumentId = "ClYyDiNdfmsMrSWWCJlKXf", PersistentId = "Rw3BLj2jiGiMszYFg2jZCy", Name = "MiDiControllerManagement")]
-	[VL.Core.CompilerServices.Name("MiDiControllerManagement")]
-	[VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)8)]
 	public sealed partial class MiDiControllerManagement_Rw3BLj2jiGiMszYFg2jZCy : PatchedObject<MiDiControllerManagement_Rw3BLj2jiGiMszYFg2jZCy>, IDisposable
 	{
 		[Serializable]

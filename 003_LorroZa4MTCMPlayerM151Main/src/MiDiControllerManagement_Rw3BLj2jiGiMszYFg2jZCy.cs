@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using VL.Lib.Collections;
 using VL.Core;
-using _CoreLibBasics_ = VL.CoreLib.Basics;
 using Stride.Core.Mathematics;
 using VL.Lib.IO.Midi;
 namespace _LorroZa4MTCMPlayerM1_5_1_.Main

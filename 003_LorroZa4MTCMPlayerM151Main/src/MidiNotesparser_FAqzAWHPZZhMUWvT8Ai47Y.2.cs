@@ -1,8 +1,4 @@
 namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
-    [System.Serializable]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 195133u, DocumentId = "ClYyDiNdfmsMrSWWCJlKXf", PersistentId = "FAqzAWHPZZhMUWvT8Ai47Y", Name = "MidiNotesparser")]
-    [VL.Core.CompilerServices.NameAttribute("MidiNotesparser")]
-    [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
     public sealed partial class MidiNotesparser_FAqzAWHPZZhMUWvT8Ai47Y : VL.Core.PatchedObject<MidiNotesparser_FAqzAWHPZZhMUWvT8Ai47Y>, System.IDisposable {
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
         public MidiNotesparser_FAqzAWHPZZhMUWvT8Ai47Y __Create__(VL.Core.NodeContext Node_Context) {

@@ -8,10 +8,6 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
 {
     #pragma warning disable 1591
 
-    [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell.HasState))]
-    [System.Serializable]
-    [VL.Core.CompilerServices.NameAttribute("MidiNotesparser")]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId=195133u, DocumentId="ClYyDiNdfmsMrSWWCJlKXf", PersistentId="FAqzAWHPZZhMUWvT8Ai47Y", Name="MidiNotesparser")]
     public sealed partial class MidiNotesparser_FAqzAWHPZZhMUWvT8Ai47Y : VL.Core.PatchedObject<MidiNotesparser_FAqzAWHPZZhMUWvT8Ai47Y>, System.IDisposable
     {
         /// <summary>
@@ -138,7 +134,6 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
       }
  
 
-      [System.Serializable]
       sealed partial class __IY6KiAOc1QSPWwZCmky6px : System.IDisposable
       {
          /// <summary>

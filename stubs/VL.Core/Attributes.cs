@@ -67,7 +67,7 @@ namespace VL.Core.CompilerServices
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
     public sealed class ShowCategoryAttribute : Attribute
     {
-        public ShowCategoryAttribute(bool visible) { Visible = visible; }
+        public ShowCategoryAttribute(bool visible = true) { Visible = visible; }
         public bool Visible { get; }
     }
 

@@ -25,7 +25,6 @@ namespace VL.Model { internal static class NamespaceMarker { } }
 namespace _VL_CoreLib_TypeExtension_ { internal static class NamespaceMarker { } }
 namespace VL.Lib.Collections.TimeSeries { internal static class NamespaceMarker { } }
 namespace VL.Lib.IO.Image { internal static class NamespaceMarker { } }
-namespace VL.Lib.IO.Midi { internal static class NamespaceMarker { } }
 namespace VL.Lib.IO.Notifications { internal static class NamespaceMarker { } }
 namespace VL.Lib.IO.OSC { internal static class NamespaceMarker { } }
 namespace VL.Lib.IO.Video { internal static class NamespaceMarker { } }
@@ -33,3 +32,9 @@ namespace VL.Lib.Math { internal static class NamespaceMarker { } }
 namespace VL.Core.Reflection { internal static class NamespaceMarker { } }
 namespace System.Windows.Forms { internal static class NamespaceMarker { } }
 namespace VL.AppServices.CompilerServices.Utils { internal static class NamespaceMarker { } }
+namespace VL.Lib.Basics.Streams { internal static class NamespaceMarker { } }
+namespace VL.Lib.Basics.Numerics { internal static class NamespaceMarker { } }
+namespace VL.Lib.Basics.Interaction { internal static class NamespaceMarker { } }
+namespace VL.Lib.Devices { internal static class NamespaceMarker { } }
+namespace VL.Core { /// <summary>Imported with 'using static' by files that use none of its members.</summary>
+    public static class Spreads { } }
