@@ -896,6 +896,9 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             // Slice 1 of the MIDI control flags becomes the load request that goes to the
             // reader/saver on the next call. An empty flag spread gives false.
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(midiControlsout, false, 1, out bool newLoad);
+            // Slice 0 is the save request: the reader/saver writes the assignments on the next
+            // call. The assignments it hands back are the ones saved again.
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(midiControlsout, false, 0, out bool newSave);
 
             global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int> trackChange = __p_RoWNIq6jmgpNn9mx6H6d96;
             // The reset flag is true only on a call where the selected track differs from the
@@ -1009,6 +1012,8 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                     && Same(trackGroupsInputs, __pin_group_Input_In_D0Ih5RL9sAzQTYpxnaAuue)
                     && Same(newMainControls, MainControls)
                     && newLoad == Load
+                    && newSave == Save
+                    && Same(assignements, MidiAssignements)
                     && Same(trackChange, __p_RoWNIq6jmgpNn9mx6H6d96)
                     && newResetIncrease == ResetIncrease
                     && Same(newLivePaternPlaying, LivePaternPlaying)
@@ -1105,6 +1110,8 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             result.__pin_group_Input_In_D0Ih5RL9sAzQTYpxnaAuue = trackGroupsInputs;
             result.MainControls = newMainControls;
             result.Load = newLoad;
+            result.Save = newSave;
+            result.MidiAssignements = assignements;
             result.__p_RoWNIq6jmgpNn9mx6H6d96 = trackChange;
             result.ResetIncrease = newResetIncrease;
             result.LivePaternPlaying = newLivePaternPlaying;
