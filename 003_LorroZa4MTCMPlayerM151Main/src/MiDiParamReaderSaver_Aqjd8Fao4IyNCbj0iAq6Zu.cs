@@ -108,6 +108,8 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             var writer = __p_XMLWriter;
             if (saveNow)
             {
+                // A default instance gets its writer on the first save.
+                writer ??= _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "XMLWriter"));
                 PathOps.CreateDirectory(Directory_In, true, out _, out _);
                 SerializationOps.Serialize(Inputtosave_In ?? SpreadOps.CreateDefault<Spread<string>>(), context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "Serialize"), true, out var element);
                 writer = writer.Update(file, element, true);
@@ -123,6 +125,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                 PathOps.FileExists(file, out bool exists);
                 if (exists)
                 {
+                    reader ??= _VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "XMLReader"));
                     reader = reader.Update(file, true, out var element);
                     SerializationOps.Deserialize(element, context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "Deserialize"), out Spread<Spread<string>> read);
                     saved = read ?? SpreadOps.CreateDefault<Spread<string>>();
@@ -191,8 +194,6 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
         public MiDiParamReaderSaver_Aqjd8Fao4IyNCbj0iAq6Zu __CreateDefault__()
         {
-            __p_XMLReader = _VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW.CreateDefault();
-            __p_XMLWriter = _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R.CreateDefault();
             return __InitFields__();
         }
 
