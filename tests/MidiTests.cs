@@ -116,5 +116,21 @@ namespace Player.Tests
             Assert.True(frames.RunUntil(() => frames.MainControls[0][0][0] == 3f));
             frames.Node.Dispose();
         }
+
+        [Fact]
+        public void TheSelectedTrackIsLitOnTheOutputDeviceOncePerChange()
+        {
+            using var host = new TestHost();
+            var sender = MidiParamSender_DTv2TByff57NxJU502zGm5.Create(host.Context);
+            var output = new MidiOutputDevice("Default");
+            var sent = new System.Collections.Generic.List<MidiMessage>();
+            using var listening = output.Listen(sent.Add);
+
+            for (int frame = 0; frame < 2; frame++)
+                sender = sender.Update(output, Spread.Create(new[] { "Default" }), TableSpread(), Spread<Spread<float>>.Empty, Spread<Spread<bool>>.Empty, Spread<float>.Empty, Spread<Spread<float>>.Empty, Spread<float>.Empty, 3, 0, Spread<float>.Empty, 0, default, 0f);
+            sender.Dispose();
+
+            Assert.Equal(new[] { MidiMessage.NoteOff(0, 60), MidiMessage.NoteOn(0, 63, 127) }, sent);
+        }
     }
 }
