@@ -1,4 +1,4 @@
-// Stand-in for the control nodes of VL.CoreLib (_CoreLibBasics_.Control): OnOpen, Changed, TogEdge, FrameDelay, S+H, Toggle, FlipFlop, Send Global, Switch. Switch wraps its index around the inputs.
+// Stand-in for the control nodes of VL.CoreLib (_CoreLibBasics_.Control): OnOpen, Changed, TogEdge, FrameDelay, S+H, Toggle, FlipFlop, Send Global, Switch, Try. Switch wraps its index around the inputs.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -201,6 +201,14 @@ namespace _CoreLibBasics_.Control
         }
 
         public void Dispose() { }
+    }
+
+    /// <summary>The Try region's node as LFOManager holds it: created and disposed only (its region runs through CustomRegion).</summary>
+    public sealed class Try_NXr6u6gowSzLvQTfp53h2q
+    {
+        public static Try_NXr6u6gowSzLvQTfp53h2q Create(NodeContext nodeContext) => new Try_NXr6u6gowSzLvQTfp53h2q();
+
+        public static Try_NXr6u6gowSzLvQTfp53h2q CreateDefault() => new Try_NXr6u6gowSzLvQTfp53h2q();
     }
 
     public static partial class _Operations_
