@@ -101,10 +101,10 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
 			var Switch43_Index_In = (int)(1);
 			_VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(Switch38_Out, Float32_In28, Switch43_Index_In, out var Switch43_Out);
 			_CoreLibBasics_.Primitive.Float32._Operations_.Frac(Switch43_Out, out var _MTC_Amount_Out, out var _MTC_Progress_Out);
-			global::VL.Lib.Collections.Spread<Spread<float>> n49 = global::_LorroZa4MTCMPlayerM1_5_1_.Main.AUProjectReader_UnA7YqFUEmNQCWRDXAYYqn.__v_Cymv0JGZ0KNPEFNwaC8KFC;
+			global::VL.Lib.Collections.Spread<float> n49 = global::_LorroZa4MTCMPlayerM1_5_1_.Main.AUProjectReader_UnA7YqFUEmNQCWRDXAYYqn.__v_Cymv0JGZ0KNPEFNwaC8KFC;
 			var Switch49_Index_In = (int)(1);
 			_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::VL.Lib.Collections.Spread<float>>(Switch32_Out, n49, Switch49_Index_In, out var Switch49_Out);
-			global::VL.Lib.Collections.Spread<Spread<Spread<float>>> n55 = global::_LorroZa4MTCMPlayerM1_5_1_.Main.AUProjectReader_UnA7YqFUEmNQCWRDXAYYqn.__v_LhKddx1D4rmLn0kqINd4ze;
+			global::VL.Lib.Collections.Spread<Spread<float>> n55 = global::_LorroZa4MTCMPlayerM1_5_1_.Main.AUProjectReader_UnA7YqFUEmNQCWRDXAYYqn.__v_LhKddx1D4rmLn0kqINd4ze;
 			var Switch55_Index_In = (int)(1);
 			// Float group 1 holds the per-item selections: 0 textures, 1 selected cues, 2
 			// geometry, 3 light cues. Reordering these indices swaps the outputs below.

@@ -9,10 +9,6 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
     #pragma warning disable 162
     #pragma warning disable 109
     #pragma warning disable 105
-    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.IsCreator)]
-    [VL.Core.CompilerServices.NameAttribute("PaternManager")]
-    [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "ClYyDiNdfmsMrSWWCJlKXf", PersistentId = "COvQVHBePrpLLSistm8GOw", TracingId = 209828, Name = "PaternManager")]
-    [System.Serializable]
     public sealed partial class PaternManager_COvQVHBePrpLLSistm8GOw : VL.Core.PatchedObject<PaternManager_COvQVHBePrpLLSistm8GOw>, System.IDisposable
     {
         /// <summary>

@@ -60,8 +60,8 @@ namespace _VL_Collections_.Collections.Spread
         public static void Decons<T>(Spread<T> input, out Spread<T> items) => items = input ?? Spread<T>.Empty;
 
         /// <summary>Joins the spreads one after the other.</summary>
-        public static void Concat<T>(IEnumerable<Spread<T>> input, out Spread<T> output)
-            => output = ToSpread((input ?? Enumerable.Empty<Spread<T>>()).SelectMany(s => (IEnumerable<T>)s ?? Enumerable.Empty<T>()));
+        public static void Concat<T>(IEnumerable<IEnumerable<T>> input, out Spread<T> output)
+            => output = ToSpread((input ?? Enumerable.Empty<IEnumerable<T>>()).SelectMany(s => s ?? Enumerable.Empty<T>()));
 
         /// <summary>Removes one level of nesting.</summary>
         public static void Flatten<TSource, T>(TSource input, out Spread<T> output) where TSource : IEnumerable<IEnumerable<T>>

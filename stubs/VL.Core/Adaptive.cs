@@ -10,4 +10,7 @@ namespace VL.Core
     public interface IAdaptiveOperatorDivide<T> { void OperatorDivide(T Input_In, T Input_2_In, out T Output_Out); }
 
     public interface IAdaptiveCreateDefault<T> { void CreateDefault(out T Output_Out); }
+
+    /// <summary>Scales a value by a factor (used by time-based nodes that blend between two values).</summary>
+    public interface IAdaptiveScale<T> { void Scale(T Input_In, float Factor_In, out T Output_Out); }
 }

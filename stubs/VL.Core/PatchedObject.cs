@@ -91,8 +91,8 @@ namespace VL.Core
 
         public string DefinitionId { get; private set; }
 
-        public NodeContext WithDefinitionId(string documentId, string definitionId)
-            => new NodeContext(AppHost, path, IsImmutable) { DefinitionId = documentId + "/" + definitionId };
+        public NodeContext WithDefinitionId(string newDocumentId, string newPersistentId)
+            => new NodeContext(AppHost, path, IsImmutable) { DefinitionId = newDocumentId + "/" + newPersistentId };
 
         public NodeContext WithIsImmutable(bool isImmutable)
             => new NodeContext(AppHost, path, isImmutable) { DefinitionId = DefinitionId };

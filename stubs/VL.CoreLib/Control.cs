@@ -1,4 +1,4 @@
-// Stand-in for the control nodes of VL.CoreLib (_CoreLibBasics_.Control): OnOpen, Changed, TogEdge, FrameDelay, S+H, Toggle, FlipFlop, Send Global, Switch, Try. Switch wraps its index around the inputs.
+// Stand-in for the control nodes of VL.CoreLib (_CoreLibBasics_.Control): OnOpen, Changed, TogEdge, FrameDelay, S+H, Toggle, FlipFlop, Send Global, Do, Switch, Try. Switch wraps its index around the inputs.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -209,6 +209,22 @@ namespace _CoreLibBasics_.Control
         public static Try_NXr6u6gowSzLvQTfp53h2q Create(NodeContext nodeContext) => new Try_NXr6u6gowSzLvQTfp53h2q();
 
         public static Try_NXr6u6gowSzLvQTfp53h2q CreateDefault() => new Try_NXr6u6gowSzLvQTfp53h2q();
+    }
+
+    /// <summary>Runs the patch inside its region once on every update.</summary>
+    public sealed class Do_U1j88uAkZsUOzMjOAd4WQA : IDisposable
+    {
+        public static Do_U1j88uAkZsUOzMjOAd4WQA Create(NodeContext nodeContext) => new Do_U1j88uAkZsUOzMjOAd4WQA();
+
+        public static Do_U1j88uAkZsUOzMjOAd4WQA CreateDefault() => new Do_U1j88uAkZsUOzMjOAd4WQA();
+
+        public Do_U1j88uAkZsUOzMjOAd4WQA Update(VL.Core.PublicAPI.ICustomRegion region)
+        {
+            region?.Run();
+            return this;
+        }
+
+        public void Dispose() { }
     }
 
     public static partial class _Operations_

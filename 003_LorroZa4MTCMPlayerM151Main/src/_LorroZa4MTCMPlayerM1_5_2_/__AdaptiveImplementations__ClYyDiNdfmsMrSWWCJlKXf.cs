@@ -1,4 +1,5 @@
 using VL.Core;
+using VL.Lib.Collections;
 
 namespace _LorroZa4MTCMPlayerM1_5_2_
 {
@@ -14,7 +15,9 @@ namespace _LorroZa4MTCMPlayerM1_5_2_
         IAdaptiveOperatorPlus<float>,
         IAdaptiveCreateDefault<VL.Lib.Collections.Spread<int>>,
         IAdaptiveCreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>>>,
-        IAdaptiveCreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>
+        IAdaptiveCreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>,
+        IAdaptiveScale<float>,
+        IAdaptiveCreateDefault<Spread<Spread<string>>>
     {
         public void OperatorMinus(float Input_In, float Input_2_In, out float Output_Out) => _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(Input_In, Input_2_In, out Output_Out);
 
@@ -29,5 +32,9 @@ namespace _LorroZa4MTCMPlayerM1_5_2_
         public void CreateDefault(out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>> Output_Out) => Output_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<bool>>();
 
         public void CreateDefault(out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>> Output_Out) => Output_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>();
+
+        public void Scale(float Input_In, float Factor_In, out float Output_Out) => _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(Input_In, Factor_In, out Output_Out);
+
+        public void CreateDefault(out Spread<Spread<string>> Output_Out) => Output_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Spread<string>>();
     }
 }
