@@ -92,66 +92,66 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             // equal bands: 1920×1000 gives unitWidth 1920 and unitHeight 40. Every size below is a
             // fraction or multiple of these two values. A zero window yields zeros everywhere, and
             // none of the divisors here is zero, so no infinity appears.
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(ClientBounds_In, __slot_EOWYFdLx3PBM98JbmXuXPy, out var scaledBounds);
+            _CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(ClientBounds_In, __slot_EOWYFdLx3PBM98JbmXuXPy, out var scaledBounds);
             
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(scaledBounds, out var unitWidth, out var unitHeight);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(scaledBounds, out var unitWidth, out var unitHeight);
             
             // A tier is a third of the width at one band high: 1920 / 3 = 640, giving TierSize
             // 640×40.
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(unitWidth, __slot_DS6B6cmDHaQLBeiviayFSh, out var tierWidth);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(unitWidth, __slot_DS6B6cmDHaQLBeiviayFSh, out var tierWidth);
             
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(tierWidth, unitHeight, out var tierSize);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(tierWidth, unitHeight, out var tierSize);
             var tierSizeOut = tierSize;
             
             // A quarter is a fourth of the width at one band high: 1920 / 4 = 480, giving
             // QuarterSize 480×40.
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(unitWidth, __slot_GEK2z7NKJVmNBrkTCvF2cV, out var quarterWidth);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(unitWidth, __slot_GEK2z7NKJVmNBrkTCvF2cV, out var quarterWidth);
             
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(quarterWidth, unitHeight, out var quarterSize);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(quarterWidth, unitHeight, out var quarterSize);
             var quarterSizeOut = quarterSize;
             
             // A column is half the width as a single float: 1920 × 0.5 = 960. Only the width is
             // returned, so callers supply their own height.
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(unitWidth, __slot_N5Fic0pkWxlNgRPanT5BJO, out var columnSize);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(unitWidth, __slot_N5Fic0pkWxlNgRPanT5BJO, out var columnSize);
             var columnSizeOut = columnSize;
             
             // A three-value field is a third of the width and three bands high: 640 × 120 for
             // 1920×1000. The height factor 3 is inline, unlike the other factors, so changing it
             // here does not touch any shared slot.
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(unitWidth, __slot_CHm2Bbk0JfcNqWmNcawlPw, out var vectorWidth);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(unitWidth, __slot_CHm2Bbk0JfcNqWmNcawlPw, out var vectorWidth);
             
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(unitHeight, 3f, out var vectorHeight);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(unitHeight, 3f, out var vectorHeight);
             
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(vectorWidth, vectorHeight, out var vector3Size);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(vectorWidth, vectorHeight, out var vector3Size);
             var vector3SizeOut = vector3Size;
             
             // The text size follows only the width, never the height, so a tall narrow window gets
             // small text: 1920 / 32.95 ≈ 58.27. Changing 32.95 rescales all text the panel derives
             // from TXTSize.
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(unitWidth, 32.95f, out var textSize);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(unitWidth, 32.95f, out var textSize);
             var textSizeOut = textSize;
             
             // The second text size is always two thirds of the first: 58.27 / 1.5 ≈ 38.85. It
             // tracks TXTSize automatically, so only the 1.5 ratio needs changing to alter the
             // relation.
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(textSize, 1.5f, out var smallTextSize);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(textSize, 1.5f, out var smallTextSize);
             var smallTextSizeOut = smallTextSize;
             
             // A value field is a third of the width at one band high: 640×40. Its divisor slot is
             // separate from the tier divisor even though both hold 3, so the two can be changed
             // independently.
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(unitWidth, __slot_FcYoE9enSxZOy40spRXbbV, out var valueWidth);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(unitWidth, __slot_FcYoE9enSxZOy40spRXbbV, out var valueWidth);
             
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(valueWidth, unitHeight, out var valueSize);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(valueWidth, unitHeight, out var valueSize);
             var valueSizeOut = valueSize;
             
             // Grid cells are a quarter of the width and a 25th of the height of the previous
             // bounds: 1920×1000 gives 480 per column and 40 per row. The 25 here and the 25 in the
             // band divisor above are separate values; changing one without the other makes the
             // rows drift away from the size bands.
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(lastClientBounds, __slot_OTB8liZuQ9lMd4ZtdLdKZj, out var gridBounds);
+            _CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(lastClientBounds, __slot_OTB8liZuQ9lMd4ZtdLdKZj, out var gridBounds);
             
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(gridBounds, out var gridColumnWidth, out var gridRowHeight);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(gridBounds, out var gridColumnWidth, out var gridRowHeight);
             
             // The elements of rowChanges are never read, only their count, which sets how many row
             // offsets are produced.
@@ -171,7 +171,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                 for (int i = 0; i < rowInput.Length; i++)
                 {
                     _ = rowInput[i];
-                    _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(
+                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(
                         rowIndex,
                         gridRowHeight,
                         out var rowOffset);
@@ -203,7 +203,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                 for (int i = 0; i < columnInput.Length; i++)
                 {
                     _ = columnInput[i];
-                    _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(
+                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(
                         columnIndex,
                         gridColumnWidth,
                         out var columnOffset);
@@ -221,7 +221,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             // Cell size is half the previous bounds on each axis, 960×500 for 1920×1000. It is
             // independent of the 4×25 grid division above, so cells and column or row offsets do
             // not share a pitch.
-            _LorroZa4MTCMPlayerM1_5_1_.Main._CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(lastClientBounds, __v_FQyEmddVREGMEt7cFky60i, out var cellSize);
+            _CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(lastClientBounds, __v_FQyEmddVREGMEt7cFky60i, out var cellSize);
             
             // Feeds the cell size, the previous bounds, left-justified alignment, a zero phase and
             // the (16, 25) count slot into the grid node. Its output is passed straight through as

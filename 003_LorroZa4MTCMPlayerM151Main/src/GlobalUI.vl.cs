@@ -16,10 +16,6 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
     using System.IO;
     #endregion usings
 
-    [global::VL.Core.CompilerServices.NameAttribute("GlobalUI")]
-    [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Component)]
-    [global::VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "UyEw7Q5AU0VLwptsg69ghd", DocumentId = "ClYyDiNdfmsMrSWWCJlKXf", Name = "GlobalUI", TracingId = 183301u)]
-    [global::System.SerializableAttribute()]
     public sealed partial class GlobalUI_UyEw7Q5AU0VLwptsg69ghd : global::VL.Core.PatchedObject<GlobalUI_UyEw7Q5AU0VLwptsg69ghd>, global::System.IDisposable
     {
         /// <summary>

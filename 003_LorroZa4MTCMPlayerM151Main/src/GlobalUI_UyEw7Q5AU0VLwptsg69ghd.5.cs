@@ -6,11 +6,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
     /// Holds the state and child nodes of the global user interface. The fields are only usable
     /// after __CreateDefault__ has run on the instance, and Dispose releases the child nodes.
     /// </summary>
-    [System.SerializableAttribute()]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId=183301u, DocumentId="ClYyDiNdfmsMrSWWCJlKXf", PersistentId="UyEw7Q5AU0VLwptsg69ghd", Name="GlobalUI")]
-    [VL.Core.CompilerServices.NameAttribute("GlobalUI")]
-    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
-    public sealed class GlobalUI_UyEw7Q5AU0VLwptsg69ghd : VL.Core.PatchedObject<GlobalUI_UyEw7Q5AU0VLwptsg69ghd>, System.IDisposable
+    public sealed partial class GlobalUI_UyEw7Q5AU0VLwptsg69ghd : VL.Core.PatchedObject<GlobalUI_UyEw7Q5AU0VLwptsg69ghd>, System.IDisposable
     {
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public GlobalUI_UyEw7Q5AU0VLwptsg69ghd __CreateDefault__()
@@ -32,9 +28,8 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             // Boolean slots start false.
             __slot_L30qwKqDqBbMTae3iROSYL = default(bool);
             __slot_N3Ah0IGCwf1ON2fiqk74af = default(bool);
-            // default(string) is null, so this slot starts null. Projectpath, ProjectName and
-            // NewProjectnameedit below start as empty strings instead.
-            __slot_M4r5FVZrU4MQd9D2SysVhw = default(string);
+            // The camera entity slot starts null.
+            __slot_M4r5FVZrU4MQd9D2SysVhw = default(global::Stride.Engine.Entity);
             __slot_FA9BnRDourUPZSG3oxzakM = default(bool);
             // Each element slot gets its own default element from the Elementa operations, not a
             // shared null.
@@ -56,9 +51,9 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             Refresh = default(bool);
             ProjectName = "";
             NewProjectnameedit = "";
-            // Texture is a reference type, so the background gradient is null until one is
-            // assigned. Readers of this field must allow for null.
-            BakgroundGradient = default(global::Stride.Graphics.Texture);
+            // The background gradient shader is null until one is assigned. Readers of this field
+            // must allow for null.
+            BakgroundGradient = default(global::SkiaSharp.SKShader);
             // The colour spreads start empty, with zero entries, not null.
             GlobalColors = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Color4>();
             GradientColors = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Color4>();
@@ -97,7 +92,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             __p_F612f145FBZLprI7vzJmQA = (global::_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX)(global::_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.CreateDefault());
             __p_LGxMZaXP5zKLZMhI04FVTB = (global::_VL_Stride_Engine_.Stride.RootScene_GcBzJdp7uHFN7DqiDqkHlb)(global::_VL_Stride_Engine_.Stride.RootScene_GcBzJdp7uHFN7DqiDqkHlb.CreateDefault());
             __p_PdPA4r6ZfBTLB4ryeiFwna = (global::_VL_Stride_Engine_.Stride.SceneWindow_Hcvhp04ldd6NeZxLwOrv9k)(global::_VL_Stride_Engine_.Stride.SceneWindow_Hcvhp04ldd6NeZxLwOrv9k.CreateDefault());
-            __p_VyGN7F6O38aP3zD7XlB32g = (global::_VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleableProcessorSettings)(global::_VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleableProcessorSettings._Operations_.CreateDefault());
+            __p_VyGN7F6O38aP3zD7XlB32g = (global::_VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleableProcessorSettings_C)(global::_VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleableProcessorSettings._Operations_.CreateDefault());
             __p_MeW9N4GDxeyMsVZZlDTO0J = (global::_VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t)(global::_VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t.CreateDefault());
             __p_TRbE2f7g9QmP19AKDiQJnO = (global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr)(global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.CreateDefault());
             __p_A1drOlIUGo8Qa1i8J8wUZI = (global::_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz)(global::_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.CreateDefault());

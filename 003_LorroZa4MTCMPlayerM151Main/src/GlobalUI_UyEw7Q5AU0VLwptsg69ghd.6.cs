@@ -17,10 +17,6 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
     /// <summary>
     /// Description of GlobalUI.
     /// </summary>
-    [VL.Core.CompilerServices.NameAttribute("GlobalUI")]
-    [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 183301u, DocumentId = "ClYyDiNdfmsMrSWWCJlKXf", PersistentId = "UyEw7Q5AU0VLwptsg69ghd", Name = "GlobalUI")]
-    [System.Serializable]
     public sealed partial class GlobalUI_UyEw7Q5AU0VLwptsg69ghd : VL.Core.PatchedObject<GlobalUI_UyEw7Q5AU0VLwptsg69ghd>, System.IDisposable
     {
         /// <summary>

@@ -10,10 +10,6 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
     using VL.Lib.Collections;
     
     
-    [VL.Core.CompilerServices.NameAttribute("GlobalUI")]
-    [System.SerializableAttribute()]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId=183301u, DocumentId="ClYyDiNdfmsMrSWWCJlKXf", PersistentId="UyEw7Q5AU0VLwptsg69ghd", Name="GlobalUI")]
-    [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
     public sealed partial class GlobalUI_UyEw7Q5AU0VLwptsg69ghd : VL.Core.PatchedObject<GlobalUI_UyEw7Q5AU0VLwptsg69ghd>, System.IDisposable
     {
         /// <summary>

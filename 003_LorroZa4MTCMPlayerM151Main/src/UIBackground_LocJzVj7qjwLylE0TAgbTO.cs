@@ -10,8 +10,6 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
     using VL.Core.CompilerServices;
     using VL.Lib.Collections;
     using VL.Lib.Mathematics;
-    using _CoreLibBasics_ = VL.CoreLib.Basics;
-    using _VL_Skia_ = VL.Skia;
     
     
     /// <summary>
@@ -281,23 +279,23 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
             Stride.Core.Mathematics.Vector2 indexPosition = default(Stride.Core.Mathematics.Vector2);
             // Reads the cell at Index1_In, which defaults to 384. The zero vector passed in is the
             // fallback GetSlice uses when the spread is empty.
-            VL.CoreLib.Basics.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(cellPositions, indexDefault, Index1_In, out indexPosition);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(cellPositions, indexDefault, Index1_In, out indexPosition);
             float quarterWidth = default(float);
             float quarterHeight = default(float);
             // All panel sizes below are whole or fractional multiples of one quarter cell. Scaling
             // QuarterSize_In therefore scales the whole layout.
-            VL.CoreLib.Basics._2D.Vector2._Operations_.Vector_Split(quarterSize, out quarterWidth, out quarterHeight);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(quarterSize, out quarterWidth, out quarterHeight);
             float gradientWidthFactor = default(float);
             gradientWidthFactor = 4f;
             float gradientWidth = default(float);
             // Gradient band width is 4 quarter widths. For example, a quarter width of 100 gives
             // 400.
-            VL.CoreLib.Basics.Primitive.Float32._Operations_.OperatorMultiply(quarterWidth, gradientWidthFactor, out gradientWidth);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(quarterWidth, gradientWidthFactor, out gradientWidth);
             float gradientHeight = default(float);
             // The band height is a fixed 8 units and does not follow QuarterSize_In.
             gradientHeight = 8f;
             Stride.Core.Mathematics.Vector2 gradientSize = default(Stride.Core.Mathematics.Vector2);
-            VL.CoreLib.Basics._2D.Vector2._Operations_.Vector_Join(gradientWidth, gradientHeight, out gradientSize);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(gradientWidth, gradientHeight, out gradientSize);
             Stride.Core.Mathematics.Matrix gradientBaseTransform = default(Stride.Core.Mathematics.Matrix);
             gradientBaseTransform = __v_OVpGUNeXo2IOY1ZattF1EO;
             Stride.Core.Mathematics.Vector2 gradientScaling = default(Stride.Core.Mathematics.Vector2);
@@ -309,7 +307,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
             Stride.Core.Mathematics.Matrix gradientTransform = default(Stride.Core.Mathematics.Matrix);
             // The transform is recomputed on every call from static inputs, so it only changes if
             // those static fields are changed.
-            VL.CoreLib.Basics._2D.Transform._Operations_.TransformSRT(gradientBaseTransform, gradientScaling, gradientRotation, gradientTranslation, out gradientTransform);
+            _CoreLibBasics_._2D.Transform._Operations_.TransformSRT(gradientBaseTransform, gradientScaling, gradientRotation, gradientTranslation, out gradientTransform);
             _VL_Skia_.Graphics.Skia.Paint.Shaders.LinearGradient_V3CJqBhcxesM3sTgreJOlz linearGradient = default(_VL_Skia_.Graphics.Skia.Paint.Shaders.LinearGradient_V3CJqBhcxesM3sTgreJOlz);
             linearGradient = this.__p_OLyUULsF8EnNY7UdxnALir;
             Stride.Core.Mathematics.Vector2 gradientFrom = default(Stride.Core.Mathematics.Vector2);
@@ -356,22 +354,22 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
             Stride.Core.Mathematics.Vector2 rect1Position = default(Stride.Core.Mathematics.Vector2);
             // If CellsPositions_In is empty, the default zero vector is used and the panel sits at
             // the origin.
-            VL.CoreLib.Basics.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(cellPositions, rect1Default, rect1Index, out rect1Position);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(cellPositions, rect1Default, rect1Index, out rect1Position);
             float rect1QuarterWidth = default(float);
             float rect1QuarterHeight = default(float);
-            VL.CoreLib.Basics._2D.Vector2._Operations_.Vector_Split(quarterSize, out rect1QuarterWidth, out rect1QuarterHeight);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(quarterSize, out rect1QuarterWidth, out rect1QuarterHeight);
             float rect1WidthFactor = default(float);
             rect1WidthFactor = 4f;
             float rect1Width = default(float);
             // Panel 1 is 4 quarter widths by 1 quarter height. For example, a quarter size of
             // 100×50 gives 400×50.
-            VL.CoreLib.Basics.Primitive.Float32._Operations_.OperatorMultiply(rect1QuarterWidth, rect1WidthFactor, out rect1Width);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(rect1QuarterWidth, rect1WidthFactor, out rect1Width);
             float rect1HeightFactor = default(float);
             rect1HeightFactor = 1f;
             float rect1Height = default(float);
-            VL.CoreLib.Basics.Primitive.Float32._Operations_.OperatorMultiply(rect1QuarterHeight, rect1HeightFactor, out rect1Height);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(rect1QuarterHeight, rect1HeightFactor, out rect1Height);
             Stride.Core.Mathematics.Vector2 rect1Size = default(Stride.Core.Mathematics.Vector2);
-            VL.CoreLib.Basics._2D.Vector2._Operations_.Vector_Join(rect1Width, rect1Height, out rect1Size);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(rect1Width, rect1Height, out rect1Size);
             Stride.Core.Mathematics.Color4 firstColorDefault = default(Stride.Core.Mathematics.Color4);
             firstColorDefault = __v_CtEXvJ74n8NOWacZATB2UA;
             int firstColorIndex = default(int);
@@ -379,7 +377,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
             Stride.Core.Mathematics.Color4 firstColor = default(Stride.Core.Mathematics.Color4);
             // Panel 1 and panel 4 take the first gradient colour as a flat fill. With an empty
             // colour spread they fall back to the default colour passed here.
-            VL.CoreLib.Basics.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Color4>(colors, firstColorDefault, firstColorIndex, out firstColor);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Color4>(colors, firstColorDefault, firstColorIndex, out firstColor);
             _VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC rect1Fill = default(_VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC);
             rect1Fill = this.__p_DXzcNc9UJRXPwXJu8B2ABH;
             _VL_Skia_.Graphics.Skia.SkiaPaint_R rect1PaintInput = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
@@ -404,20 +402,20 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
             // Panel 2 is placed at cell 305 and has the same 4×1 quarter size as panel 1.
             rect2Index = 305;
             Stride.Core.Mathematics.Vector2 rect2Position = default(Stride.Core.Mathematics.Vector2);
-            VL.CoreLib.Basics.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(cellPositions, rect2Default, rect2Index, out rect2Position);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(cellPositions, rect2Default, rect2Index, out rect2Position);
             float rect2QuarterWidth = default(float);
             float rect2QuarterHeight = default(float);
-            VL.CoreLib.Basics._2D.Vector2._Operations_.Vector_Split(quarterSize, out rect2QuarterWidth, out rect2QuarterHeight);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(quarterSize, out rect2QuarterWidth, out rect2QuarterHeight);
             float rect2WidthFactor = default(float);
             rect2WidthFactor = 4f;
             float rect2Width = default(float);
-            VL.CoreLib.Basics.Primitive.Float32._Operations_.OperatorMultiply(rect2QuarterWidth, rect2WidthFactor, out rect2Width);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(rect2QuarterWidth, rect2WidthFactor, out rect2Width);
             float rect2HeightFactor = default(float);
             rect2HeightFactor = 1f;
             float rect2Height = default(float);
-            VL.CoreLib.Basics.Primitive.Float32._Operations_.OperatorMultiply(rect2QuarterHeight, rect2HeightFactor, out rect2Height);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(rect2QuarterHeight, rect2HeightFactor, out rect2Height);
             Stride.Core.Mathematics.Vector2 rect2Size = default(Stride.Core.Mathematics.Vector2);
-            VL.CoreLib.Basics._2D.Vector2._Operations_.Vector_Join(rect2Width, rect2Height, out rect2Size);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(rect2Width, rect2Height, out rect2Size);
             _VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC rect2Fill = default(_VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC);
             rect2Fill = this.__p_OSyL7OFFHnZQGouU2kwMGb;
             _VL_Skia_.Graphics.Skia.SkiaPaint_R rect2PaintInput = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
@@ -443,22 +441,22 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
             // Panel 3 is placed at cell 256.
             rect3Index = 256;
             Stride.Core.Mathematics.Vector2 rect3Position = default(Stride.Core.Mathematics.Vector2);
-            VL.CoreLib.Basics.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(cellPositions, rect3Default, rect3Index, out rect3Position);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(cellPositions, rect3Default, rect3Index, out rect3Position);
             float rect3QuarterWidth = default(float);
             float rect3QuarterHeight = default(float);
-            VL.CoreLib.Basics._2D.Vector2._Operations_.Vector_Split(quarterSize, out rect3QuarterWidth, out rect3QuarterHeight);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(quarterSize, out rect3QuarterWidth, out rect3QuarterHeight);
             float rect3WidthFactor = default(float);
             rect3WidthFactor = 4f;
             float rect3Width = default(float);
-            VL.CoreLib.Basics.Primitive.Float32._Operations_.OperatorMultiply(rect3QuarterWidth, rect3WidthFactor, out rect3Width);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(rect3QuarterWidth, rect3WidthFactor, out rect3Width);
             float rect3HeightFactor = default(float);
             rect3HeightFactor = 14f;
             float rect3Height = default(float);
             // Panel 3 is 4 quarter widths by 14 quarter heights. For example, a quarter size of
             // 100×50 gives 400×700.
-            VL.CoreLib.Basics.Primitive.Float32._Operations_.OperatorMultiply(rect3QuarterHeight, rect3HeightFactor, out rect3Height);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(rect3QuarterHeight, rect3HeightFactor, out rect3Height);
             Stride.Core.Mathematics.Vector2 rect3Size = default(Stride.Core.Mathematics.Vector2);
-            VL.CoreLib.Basics._2D.Vector2._Operations_.Vector_Join(rect3Width, rect3Height, out rect3Size);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(rect3Width, rect3Height, out rect3Size);
             _VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC rect3Fill = default(_VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC);
             rect3Fill = this.__p_NwWuTwvzWHlOc0Km5LkvRc;
             _VL_Skia_.Graphics.Skia.SkiaPaint_R rect3PaintInput = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
@@ -483,22 +481,22 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
             // Panel 4 is placed at cell 412.
             rect4Index = 412;
             Stride.Core.Mathematics.Vector2 rect4Position = default(Stride.Core.Mathematics.Vector2);
-            VL.CoreLib.Basics.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(cellPositions, rect4Default, rect4Index, out rect4Position);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(cellPositions, rect4Default, rect4Index, out rect4Position);
             float rect4QuarterWidth = default(float);
             float rect4QuarterHeight = default(float);
-            VL.CoreLib.Basics._2D.Vector2._Operations_.Vector_Split(quarterSize, out rect4QuarterWidth, out rect4QuarterHeight);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(quarterSize, out rect4QuarterWidth, out rect4QuarterHeight);
             float rect4WidthFactor = default(float);
             rect4WidthFactor = 13f;
             float rect4Width = default(float);
-            VL.CoreLib.Basics.Primitive.Float32._Operations_.OperatorMultiply(rect4QuarterWidth, rect4WidthFactor, out rect4Width);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(rect4QuarterWidth, rect4WidthFactor, out rect4Width);
             float rect4HeightFactor = default(float);
             // Panel 4 is 13 quarter widths by 23.95 quarter heights. For example, a quarter size
             // of 100×50 gives 1300×1197.5.
             rect4HeightFactor = 23.95f;
             float rect4Height = default(float);
-            VL.CoreLib.Basics.Primitive.Float32._Operations_.OperatorMultiply(rect4QuarterHeight, rect4HeightFactor, out rect4Height);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(rect4QuarterHeight, rect4HeightFactor, out rect4Height);
             Stride.Core.Mathematics.Vector2 rect4Size = default(Stride.Core.Mathematics.Vector2);
-            VL.CoreLib.Basics._2D.Vector2._Operations_.Vector_Join(rect4Width, rect4Height, out rect4Size);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(rect4Width, rect4Height, out rect4Size);
             _VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC rect4Fill = default(_VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC);
             rect4Fill = this.__p_S7AVW7OCwVFMBfmXkbDAAd;
             _VL_Skia_.Graphics.Skia.SkiaPaint_R rect4PaintInput = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
@@ -534,7 +532,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
             inputLayers = layersBuilder.Commit();
             VL.Lib.Collections.Spread<VL.Skia.ILayer> consLayers = default(VL.Lib.Collections.Spread<VL.Skia.ILayer>);
             // The committed layers are passed through Cons before the group receives them.
-            VL.CoreLib.Basics.Collections.Spread._Operations_.Cons<VL.Skia.ILayer>(inputLayers, out consLayers);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Skia.ILayer>(inputLayers, out consLayers);
             System.Collections.Generic.IEnumerable<VL.Skia.ILayer> groupInput = default(System.Collections.Generic.IEnumerable<VL.Skia.ILayer>);
             groupInput = consLayers;
             _VL_Skia_.Graphics.Skia.Group_Spectral_R3dTESX62CMMHp8R1KPp2g group = default(_VL_Skia_.Graphics.Skia.Group_Spectral_R3dTESX62CMMHp8R1KPp2g);
@@ -554,7 +552,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
             float spectroHeight = default(float);
             // The spectrogram height is 8.47 quarter heights. For example, a quarter height of 50
             // gives 423.5.
-            VL.CoreLib.Basics.Primitive.Float32._Operations_.OperatorMultiply(quarterHeight, spectroHeightFactor, out spectroHeight);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(quarterHeight, spectroHeightFactor, out spectroHeight);
             
             _VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC rect5Fill = default(_VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC);
             rect5Fill = this.__p_SRkpjjMgZyvNnXHdAnn9TO;
@@ -571,22 +569,22 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
             // Panel 5 is placed at cell 633.
             rect5Index = 633;
             Stride.Core.Mathematics.Vector2 rect5Position = default(Stride.Core.Mathematics.Vector2);
-            VL.CoreLib.Basics.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(cellPositions, rect5Default, rect5Index, out rect5Position);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(cellPositions, rect5Default, rect5Index, out rect5Position);
             float rect5QuarterWidth = default(float);
             float rect5QuarterHeight = default(float);
-            VL.CoreLib.Basics._2D.Vector2._Operations_.Vector_Split(quarterSize, out rect5QuarterWidth, out rect5QuarterHeight);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(quarterSize, out rect5QuarterWidth, out rect5QuarterHeight);
             float rect5WidthFactor = default(float);
             rect5WidthFactor = 3f;
             float rect5Width = default(float);
-            VL.CoreLib.Basics.Primitive.Float32._Operations_.OperatorMultiply(rect5QuarterWidth, rect5WidthFactor, out rect5Width);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(rect5QuarterWidth, rect5WidthFactor, out rect5Width);
             float rect5HeightFactor = default(float);
             rect5HeightFactor = 7f;
             float rect5Height = default(float);
             // Panel 5 is 3 quarter widths by 7 quarter heights. For example, a quarter size of
             // 100×50 gives 300×350.
-            VL.CoreLib.Basics.Primitive.Float32._Operations_.OperatorMultiply(rect5QuarterHeight, rect5HeightFactor, out rect5Height);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(rect5QuarterHeight, rect5HeightFactor, out rect5Height);
             Stride.Core.Mathematics.Vector2 rect5Size = default(Stride.Core.Mathematics.Vector2);
-            VL.CoreLib.Basics._2D.Vector2._Operations_.Vector_Join(rect5Width, rect5Height, out rect5Size);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(rect5Width, rect5Height, out rect5Size);
             _VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh rect5Rectangle = default(_VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh);
             rect5Rectangle = this.__p_OnBgNrInU9IOvbNAxk7r6X;
             VL.Lib.Mathematics.RectangleAnchor rect5Anchor = default(VL.Lib.Mathematics.RectangleAnchor);
@@ -602,13 +600,13 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
             int secondColorIndex = default(int);
             secondColorIndex = 1;
             Stride.Core.Mathematics.Color4 secondColor = default(Stride.Core.Mathematics.Color4);
-            VL.CoreLib.Basics.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Color4>(colors, secondColorDefault, secondColorIndex, out secondColor);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Color4>(colors, secondColorDefault, secondColorIndex, out secondColor);
             Stride.Core.Mathematics.Color4 thirdColorDefault = default(Stride.Core.Mathematics.Color4);
             thirdColorDefault = __v_IICVFiHHA8MNPPE12jaQno;
             int thirdColorIndex = default(int);
             thirdColorIndex = 2;
             Stride.Core.Mathematics.Color4 thirdColor = default(Stride.Core.Mathematics.Color4);
-            VL.CoreLib.Basics.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Color4>(colors, thirdColorDefault, thirdColorIndex, out thirdColor);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Color4>(colors, thirdColorDefault, thirdColorIndex, out thirdColor);
             
             Layer_Out = outputLayer;
             SpectroHeight_Out = spectroHeight;
@@ -719,9 +717,9 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
             // The slots start from defaults, so the first Update in an immutable context compares
             // against these defaults and produces a copy.
             this.__slot_J41Y6ESJyfpMzdHF3i6PX1 = _VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault();
-            this.__slot_JDEsv5nbRDUM4Vuyx4OluA = VL.CoreLib.Basics.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
+            this.__slot_JDEsv5nbRDUM4Vuyx4OluA = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
             this.__slot_Q7BV8M7sNkKMVXQRcjBIMj = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            this.GradientColors = VL.CoreLib.Basics.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Color4>();
+            this.GradientColors = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Color4>();
             return this;
         }
         
@@ -732,9 +730,9 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
             // CreateDefault without a node context.
             this.__pin_group_Input_In_KLRFFBl0CYbOPOjJuPfzCI = null;
             this.__slot_J41Y6ESJyfpMzdHF3i6PX1 = _VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault();
-            this.__slot_JDEsv5nbRDUM4Vuyx4OluA = VL.CoreLib.Basics.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
+            this.__slot_JDEsv5nbRDUM4Vuyx4OluA = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
             this.__slot_Q7BV8M7sNkKMVXQRcjBIMj = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            this.GradientColors = VL.CoreLib.Basics.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Color4>();
+            this.GradientColors = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Color4>();
             this.__p_OLyUULsF8EnNY7UdxnALir = _VL_Skia_.Graphics.Skia.Paint.Shaders.LinearGradient_V3CJqBhcxesM3sTgreJOlz.CreateDefault();
             this.__p_NstuqNLXvwZLg2yNMLOGEo = _VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC.CreateDefault();
             this.__p_FQEcwUUln15ODrouPAU3Eq = _VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh.CreateDefault();

@@ -3,13 +3,11 @@ namespace VL.Core.Diagnostics { internal static class NamespaceMarker { } }
 namespace VL.Core.Reactive { internal static class NamespaceMarker { } }
 namespace VL.Lib.Basics.Video { internal static class NamespaceMarker { } }
 namespace VL.Lib.Basics.Resources { internal static class NamespaceMarker { } }
-namespace VL.Lib.Basics.Imaging { internal static class NamespaceMarker { } }
 namespace VL.Lib.Animations { internal static class NamespaceMarker { } }
 namespace Stride.Engine { internal static class NamespaceMarker { } }
 namespace Stride.Rendering { internal static class NamespaceMarker { } }
 namespace VL.Lib.Animation { internal static class NamespaceMarker { } }
 namespace VL.Lib.Control { internal static class NamespaceMarker { } }
-namespace VL.Lib.Text { internal static class NamespaceMarker { } }
 namespace VL.Stride { internal static class NamespaceMarker { } }
 namespace Stride.Rendering.Lights { internal static class NamespaceMarker { } }
 namespace Stride.Rendering.Shadows { internal static class NamespaceMarker { } }
@@ -25,7 +23,6 @@ namespace VL.Model { internal static class NamespaceMarker { } }
 namespace _VL_CoreLib_TypeExtension_ { internal static class NamespaceMarker { } }
 namespace VL.Lib.Collections.TimeSeries { internal static class NamespaceMarker { } }
 namespace VL.Lib.IO.Image { internal static class NamespaceMarker { } }
-namespace VL.Lib.IO.Notifications { internal static class NamespaceMarker { } }
 namespace VL.Lib.IO.OSC { internal static class NamespaceMarker { } }
 namespace VL.Lib.IO.Video { internal static class NamespaceMarker { } }
 namespace VL.Lib.Math { internal static class NamespaceMarker { } }
@@ -38,3 +35,34 @@ namespace VL.Lib.Basics.Interaction { internal static class NamespaceMarker { } 
 namespace VL.Lib.Devices { internal static class NamespaceMarker { } }
 namespace VL.Core { /// <summary>Imported with 'using static' by files that use none of its members.</summary>
     public static class Spreads { } }
+namespace VL.Core.Operators { internal static class NamespaceMarker { } }
+namespace VL.Core.Operations { internal static class NamespaceMarker { } }
+namespace VL.Core.Runtime { internal static class NamespaceMarker { } }
+namespace VL.Stride.Input { internal static class NamespaceMarker { } }
+namespace VL.HDE.PatchEditor { internal static class NamespaceMarker { } }
+namespace Stride.UI { internal static class NamespaceMarker { } }
+namespace Stride.UI.Events { internal static class NamespaceMarker { } }
+namespace Stride.UI.Panels { internal static class NamespaceMarker { } }
+namespace Stride.UI.Controls { internal static class NamespaceMarker { } }
+namespace VL.Fuse { internal static class NamespaceMarker { } }
+namespace VL.Stride.Graphics { internal static class NamespaceMarker { } }
+namespace VL.Stride.Rendering.Skyboxes { internal static class NamespaceMarker { } }
+namespace VL.Stride.Rendering.Materials { internal static class NamespaceMarker { } }
+namespace VL.Stride.Rendering.Materials.ComputeEffects { internal static class NamespaceMarker { } }
+namespace VL.Stride.Rendering.Refraction { internal static class NamespaceMarker { } }
+namespace VL.Stride.Software { internal static class NamespaceMarker { } }
+namespace VL.Stride.Rendering.ComputeEffects.Sky { internal static class NamespaceMarker { } }
+namespace VL.Stride.Games { internal static class NamespaceMarker { } }
+namespace VL.Stride.Rendering.ComputeEffects { internal static class NamespaceMarker { } }
+namespace VL.Stride.Windows { internal static class NamespaceMarker { } }
+namespace VL.Stride.Input.Controllers { internal static class NamespaceMarker { } }
+namespace VL.Stride.Assets.Models { internal static class NamespaceMarker { } }
+namespace VL.Stride.Media { internal static class NamespaceMarker { } }
+namespace VL.Stride.Media.ImageConverters { internal static class NamespaceMarker { } }
+namespace VL.Stride.Windows.Rendering { internal static class NamespaceMarker { } }
+namespace VL.Stride.Windows.ServiceRegistry { internal static class NamespaceMarker { } }
+namespace VL.Stride.Windows.SwapChainPanel { internal static class NamespaceMarker { } }
+namespace VL.Video.MediaFoundation { internal static class NamespaceMarker { } }
+namespace VL.Lang.Symbols { internal static class NamespaceMarker { } }
+namespace _VL_Elementa_Component_Style_.VL.Elementa.Component { internal static class NamespaceMarker { } }
+namespace VL.Lib.Collections.Collections { public static class Layering { } public static class Sorting { } public static class Constructors { } }

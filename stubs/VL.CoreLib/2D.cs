@@ -18,11 +18,20 @@ namespace _CoreLibBasics_._2D.Rectangle
     public static partial class _Operations_
     {
         /// <summary>The rectangle of the given size whose anchor point is at the position.</summary>
-        public static void Rectangle_Join(Vector2 position, Vector2 size, RectangleAnchor anchor, out RectangleF output)
+        public static void Rectangle_Join(global::Stride.Core.Mathematics.Vector2 position, global::Stride.Core.Mathematics.Vector2 size, global::VL.Lib.Mathematics.RectangleAnchor anchor, out RectangleF output)
         {
-            var left = anchor == RectangleAnchor.Center ? position.X - size.X / 2 : position.X;
-            var top = anchor == RectangleAnchor.TopLeft ? position.Y : position.Y - size.Y / 2;
+            var left = anchor == global::VL.Lib.Mathematics.RectangleAnchor.Center ? position.X - size.X / 2 : position.X;
+            var top = anchor == global::VL.Lib.Mathematics.RectangleAnchor.TopLeft ? position.Y : position.Y - size.Y / 2;
             output = new RectangleF(left, top, size.X, size.Y);
         }
+    }
+}
+
+namespace _CoreLibBasics_._2D.RectangleAnchor
+{
+    public static partial class _Operations_
+    {
+        /// <summary>The default anchor: the first one.</summary>
+        public static global::VL.Lib.Mathematics.RectangleAnchor CreateDefault() => default;
     }
 }

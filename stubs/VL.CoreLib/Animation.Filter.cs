@@ -58,7 +58,7 @@ namespace _CoreLibBasics_.Animation
             }
             if (moving)
             {
-                var t = duration <= 0f ? 1f : (float)System.Math.Clamp((now - start) / duration, 0.0, 1.0);
+                var t = duration <= 0f ? 1f : (float)global::System.Math.Clamp((now - start) / duration, 0.0, 1.0);
                 if (t >= 1f)
                 {
                     this.output = target;

@@ -49,7 +49,7 @@ namespace _CoreLibBasics_.IO.Path
             {
                 return Directory.EnumerateFiles(onDisk, string.IsNullOrEmpty(searchPattern) ? "*" : searchPattern, includeSubdirectories ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly)
                     .Where(f => includeHidden || (File.GetAttributes(f) & FileAttributes.Hidden) == 0)
-                    .Select(f => System.IO.Path.GetRelativePath(onDisk, f).Replace('/', '\\'))
+                    .Select(f => global::System.IO.Path.GetRelativePath(onDisk, f).Replace('/', '\\'))
                     .OrderBy(f => f, StringComparer.Ordinal)
                     .Select(f => new VL.Lib.IO.Path(prefix + "\\" + f))
                     .ToArray();

@@ -40,12 +40,12 @@ namespace _CoreLibBasics_.IO.Path
         public static void Exists(Path input, out bool exists)
         {
             var p = Path.ToFileSystem(input?.ToString());
-            exists = p.Length > 0 && (System.IO.File.Exists(p) || System.IO.Directory.Exists(p));
+            exists = p.Length > 0 && (global::System.IO.File.Exists(p) || global::System.IO.Directory.Exists(p));
         }
 
-        public static void FileExists(Path input, out bool exists) => exists = System.IO.File.Exists(Path.ToFileSystem(input?.ToString()));
+        public static void FileExists(Path input, out bool exists) => exists = global::System.IO.File.Exists(Path.ToFileSystem(input?.ToString()));
 
-        public static void DirectoryExists(Path input, out bool exists) => exists = System.IO.Directory.Exists(Path.ToFileSystem(input?.ToString()));
+        public static void DirectoryExists(Path input, out bool exists) => exists = global::System.IO.Directory.Exists(Path.ToFileSystem(input?.ToString()));
 
         /// <summary>Creates the folder (with its parents when asked); hands back the path and whether it exists afterwards.</summary>
         public static void CreateDirectory(Path input, bool createParents, out Path output, out bool success)
@@ -54,14 +54,14 @@ namespace _CoreLibBasics_.IO.Path
             var p = Path.ToFileSystem(input?.ToString());
             try
             {
-                var parent = System.IO.Path.GetDirectoryName(p.TrimEnd('/'));
-                if (createParents || string.IsNullOrEmpty(parent) || System.IO.Directory.Exists(parent))
-                    System.IO.Directory.CreateDirectory(p);
+                var parent = global::System.IO.Path.GetDirectoryName(p.TrimEnd('/'));
+                if (createParents || string.IsNullOrEmpty(parent) || global::System.IO.Directory.Exists(parent))
+                    global::System.IO.Directory.CreateDirectory(p);
             }
-            catch (Exception e) when (e is System.IO.IOException || e is UnauthorizedAccessException || e is ArgumentException)
+            catch (Exception e) when (e is global::System.IO.IOException || e is UnauthorizedAccessException || e is ArgumentException)
             {
             }
-            success = p.Length > 0 && System.IO.Directory.Exists(p);
+            success = p.Length > 0 && global::System.IO.Directory.Exists(p);
         }
 
         /// <summary>Splits a path into its folder, its file name without extension and the extension with its dot.</summary>

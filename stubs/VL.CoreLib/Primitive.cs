@@ -115,7 +115,7 @@ namespace _CoreLibBasics_.Primitive.Object
 
         /// <summary>The text of the object; nothing gives an empty string.</summary>
         public static void ToString(object input, out string output)
-            => output = input is IFormattable f ? f.ToString(null, System.Globalization.CultureInfo.InvariantCulture) : input?.ToString() ?? "";
+            => output = input is IFormattable f ? f.ToString(null, global::System.Globalization.CultureInfo.InvariantCulture) : input?.ToString() ?? "";
     }
 }
 

@@ -17,7 +17,8 @@ namespace _LorroZa4MTCMPlayerM1_5_2_
         IAdaptiveCreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>>>,
         IAdaptiveCreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>,
         IAdaptiveScale<float>,
-        IAdaptiveCreateDefault<Spread<Spread<string>>>
+        IAdaptiveCreateDefault<Spread<Spread<string>>>,
+        IAdaptiveCreateDefault<_VL_Elementa_Query_.Elementa.Query.Validation.Validation_R>
     {
         public void OperatorMinus(float Input_In, float Input_2_In, out float Output_Out) => _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(Input_In, Input_2_In, out Output_Out);
 
@@ -36,5 +37,11 @@ namespace _LorroZa4MTCMPlayerM1_5_2_
         public void Scale(float Input_In, float Factor_In, out float Output_Out) => _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(Input_In, Factor_In, out Output_Out);
 
         public void CreateDefault(out Spread<Spread<string>> Output_Out) => Output_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Spread<string>>();
+
+        public void CreateDefault(out _VL_Elementa_Query_.Elementa.Query.Validation.Validation_R Output_Out)
+        {
+            _VL_Elementa_Query_.Elementa.Query.Validation.Validation_R @as = _VL_Elementa_Query_.Elementa.Query.Validation.Validation_R.CreateDefault();
+            Output_Out = @as;
+        }
     }
 }
