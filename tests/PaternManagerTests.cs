@@ -33,13 +33,14 @@ namespace Player.Tests
             public Spread<Spread<Spread<float>>> General;
             public Spread<Spread<string>> Text;
             public Spread<VL.Lib.IO.Path> Videos, Images;
+            public int StepCount;
         }
 
         /// <summary>
         /// Runs the manager once a frame (about 60 a second), as the program does, until the outputs
         /// satisfy the condition or 8 seconds have passed (its open pulse comes 2 seconds after start).
         /// </summary>
-        static Outputs Run(TestHost home, Spread<int> selector, Func<Outputs, bool> done)
+        static Outputs Run(TestHost home, Spread<int> selector, Func<Outputs, bool> done, Func<Outputs, Spread<Spread<float>>> control = null, Spread<Spread<float>> live = null)
         {
             var pm = PaternManager.Create(home.Context);
             var o = new Outputs();
@@ -48,9 +49,9 @@ namespace Player.Tests
             var watch = Stopwatch.StartNew();
             do
             {
-                pm = pm.Update(0, "Show", new VL.Lib.IO.Path(""), false, empty, bangs, Spread<float>.Empty, Spread<float>.Empty, empty,
+                pm = pm.Update(0, "Show", new VL.Lib.IO.Path(""), false, live ?? empty, bangs, Spread<float>.Empty, Spread<float>.Empty, control?.Invoke(o) ?? empty,
                     false, selector, empty, empty, 0f, Spread<Spread<string>>.Empty, false, empty, false, "", "", false,
-                    out _, out _, out _, out _, out o.Readed, out o.General, out o.Text, out _, out o.Videos, out o.Images);
+                    out _, out _, out _, out o.StepCount, out o.Readed, out o.General, out o.Text, out _, out o.Videos, out o.Images);
                 System.Threading.Thread.Sleep(16);
             }
             while (!done(o) && watch.Elapsed.TotalSeconds < 8);
@@ -99,6 +100,29 @@ namespace Player.Tests
             var videos = home.Root + @"\AuRea4\TC\Show\Videos\";
             Assert.Equal(new[] { videos + "clip2.mov", videos + "clip1.mp4" }, o.Videos.Select(p => p.ToString()));
             Assert.Equal(home.Root + @"\AuRea4\TC\Show\Images\pic.png", Assert.Single(o.Images).ToString());
+        }
+    
+        [Fact]
+        public void AStepAddedInTheEditorHoldsTheLiveValuesAndIsSavedToTheTrackFile()
+        {
+            using var home = new TestHost();
+            var file = Path.Combine(home.ProjectBase, "Show", "Paterns", "Track0_3.xml");
+            WriteXml(file, new[] { new[] { new[] { 1f } }, new[] { new[] { 2f } } });
+            var live = new[] { new[] { 9f } }.Select(r => r.ToSpread()).ToSpread();
+            var added = false;
+            // Control row [step, save, add, remove]: add once, as soon as the track's two steps are in the editor.
+            Spread<Spread<float>> Control(Outputs o)
+            {
+                var add = !added && o.StepCount == 2;
+                added |= add;
+                return new[] { new[] { 0f, 0f, add ? 1f : 0f, 0f }.ToSpread() }.ToSpread();
+            }
+
+            Run(home, new[] { 3, 0, 0, 0, 0, 0, 0, 0, 0 }.ToSpread(),
+                o => added && o.StepCount == 3 && XDocument.Load(file).Root.Elements().Count() == 3, Control, live);
+
+            // Step 0 now holds the live values, the two others the read step and the added one.
+            Assert.Equal(new[] { "9", "2", "9" }, XDocument.Load(file).Root.Elements().Select(step => step.Value));
         }
     }
 }

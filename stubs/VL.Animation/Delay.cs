@@ -7,8 +7,10 @@ using VL.Lib.Animation;
 namespace _VL_Animation_.Animation
 {
     /// <summary>
-    /// Hands out the input as it was Delay seconds ago on the clock; before that much time has
-    /// passed, the default. A one-frame pulse therefore comes out as a pulse Delay seconds later.
+    /// Hands out the inputs in the order they came, one per update, each once Delay seconds have
+    /// passed on the clock since it came (until then the last one handed out, at first the default).
+    /// A one-frame pulse therefore comes out as a one-frame pulse Delay seconds later, even when
+    /// frames are uneven.
     /// When not enabled the input passes straight through. The two flags after the time (false in
     /// every caller) are taken and not acted on. The remaining time is whole seconds, rounded up,
     /// as the callers take it as an integer.
@@ -42,7 +44,7 @@ namespace _VL_Animation_.Animation
                 return this;
             }
             pending.Enqueue((now, input));
-            while (pending.Count > 0 && pending.Peek().time + delay <= now)
+            if (pending.Peek().time + delay <= now)
                 current = pending.Dequeue().value;
             output = current;
             remaining = pending.Count > 0 ? (int)Math.Ceiling(pending.Peek().time + delay - now) : 0;
