@@ -4,7 +4,7 @@ using Stride.Core.Mathematics;
 using Fuse;
 using VL.Core;
 using VL.Lib.Collections;
-using VL.Lib.Collections.Spread.SpreadGenerators;
+using static VL.Lib.Collections.Spread.SpreadGenerators;
 using VL.AppServices.CompilerServices.Intrinsics;
 namespace _LorroZa4MTCMPlayerM1_5_1_.Main
 {

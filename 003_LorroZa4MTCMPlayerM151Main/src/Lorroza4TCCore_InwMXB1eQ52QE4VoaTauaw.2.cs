@@ -43,7 +43,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
       VL.Lib.Collections.Spread<float> generalResolution = this.GeneralResolution;
       // The clear colour comes from a slot that this method never writes. It stays constant across
       // calls unless something else sets it.
-      global::Stride.Core.Mathematics.Color4 clearColor = this.__slot_AeLAl7ad0HmPN9SBAepKZu;
+      global::Stride.Core.Mathematics.Color4 clearColor = __slot_AeLAl7ad0HmPN9SBAepKZu;
       VL.Lib.Collections.Spread<string> liveFontNames = this.LiveFontNameSpread;
       VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>> busParameters = this.BusParametersOut;
       // Global parameters are the one input used directly from the argument, so faders and blend
@@ -118,7 +118,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
       // Every track receives the same resolution, font indices, live texts and path lists. Only
       // the source, effects, bang and ADSR values differ per track, by position 0 to 7.
       track1 = track1.Update(source1, resolution, effects1, bang1, adsr1, selectedFontIndices, liveTexts, videoPaths, imagePaths, out global::Stride.Graphics.Texture texture1, out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>> names1);
-      VL.Lib.Collections.Spread<float> blendModeDefault = this.__v_NNRdKn0bD0bMT3dhPB13xp;
+      VL.Lib.Collections.Spread<float> blendModeDefault = __v_NNRdKn0bD0bMT3dhPB13xp;
       // When the global parameters have no slice 1, the stored default spread supplies the blend
       // modes.
       global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<VL.Lib.Collections.Spread<float>>(globalParameters, blendModeDefault, 1, out VL.Lib.Collections.Spread<float> blendModeValues);
@@ -155,13 +155,13 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
       // decides which operator each number selects.
       global::_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<global::VL.Stride.Shaders.ShaderFX.BlendOperator>(blendMode1, out global::VL.Stride.Shaders.ShaderFX.BlendOperator blendOperator1);
       global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blend1 = this.__p_T6xum0hLV2kLIiL8NSfdtg;
-      global::Stride.Graphics.SamplerState inputSampler1 = this.__v_StoNQiTB1EbMyYHiSOcCQf;
-      global::Stride.Graphics.SamplerState layerSampler1 = this.__v_Ge0m7SXef45OBL4oXjEF53;
+      global::Stride.Graphics.SamplerState inputSampler1 = __v_StoNQiTB1EbMyYHiSOcCQf;
+      global::Stride.Graphics.SamplerState layerSampler1 = __v_Ge0m7SXef45OBL4oXjEF53;
       // The first blend puts track 1 over the background. Each later blend puts its track over the
       // output of the blend before it, so track 8 ends up on top. Reordering these steps changes
       // the stacking order.
       blend1 = blend1.SetInput(background, inputSampler1, texture1, layerSampler1, blendOperator1);
-      VL.Lib.Collections.Spread<float> faderDefault = this.__v_F7XMWtRea5KMi6L1DYpWtC;
+      VL.Lib.Collections.Spread<float> faderDefault = __v_F7XMWtRea5KMi6L1DYpWtC;
       // When the global parameters have no slice 0, the stored default spread supplies the faders.
       // A missing fader for a track defaults to 0.
       global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<VL.Lib.Collections.Spread<float>>(globalParameters, faderDefault, 0, out VL.Lib.Collections.Spread<float> faders);
@@ -185,8 +185,8 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
       track2 = track2.Update(source2, resolution, effects2, bang2, adsr2, selectedFontIndices, liveTexts, videoPaths, imagePaths, out global::Stride.Graphics.Texture texture2, out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>> names2);
       global::_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<global::VL.Stride.Shaders.ShaderFX.BlendOperator>(blendMode2, out global::VL.Stride.Shaders.ShaderFX.BlendOperator blendOperator2);
       global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blend2 = this.__p_VtoCCDY39FuLN5cbpAcFdE;
-      global::Stride.Graphics.SamplerState inputSampler2 = this.__v_CxqmI06QYqZMgSz5nu9IVc;
-      global::Stride.Graphics.SamplerState layerSampler2 = this.__v_KfOUxvhqy7WO1WtT5FZMwO;
+      global::Stride.Graphics.SamplerState inputSampler2 = __v_CxqmI06QYqZMgSz5nu9IVc;
+      global::Stride.Graphics.SamplerState layerSampler2 = __v_KfOUxvhqy7WO1WtT5FZMwO;
       // This blend takes mix1 as its base, chaining it to the previous blend. Every later track
       // repeats the pattern with its own blend node, sampler pair and fader.
       blend2 = blend2.SetInput(mix1, inputSampler2, texture2, layerSampler2, blendOperator2);
@@ -197,8 +197,8 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
       track3 = track3.Update(source3, resolution, effects3, bang3, adsr3, selectedFontIndices, liveTexts, videoPaths, imagePaths, out global::Stride.Graphics.Texture texture3, out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>> names3);
       global::_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<global::VL.Stride.Shaders.ShaderFX.BlendOperator>(blendMode3, out global::VL.Stride.Shaders.ShaderFX.BlendOperator blendOperator3);
       global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blend3 = this.__p_DviBXtS90CjLuUjnHZvFSq;
-      global::Stride.Graphics.SamplerState inputSampler3 = this.__v_PU9MzfgTjB7LekVaHOpMhv;
-      global::Stride.Graphics.SamplerState layerSampler3 = this.__v_I2Xpfnp67Z0MnW6vr81pVm;
+      global::Stride.Graphics.SamplerState inputSampler3 = __v_PU9MzfgTjB7LekVaHOpMhv;
+      global::Stride.Graphics.SamplerState layerSampler3 = __v_I2Xpfnp67Z0MnW6vr81pVm;
       blend3 = blend3.SetInput(mix2, inputSampler3, texture3, layerSampler3, blendOperator3);
       VL.Stride.Shaders.ShaderFX.SetVar<float> faderVar3 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.__monadicValue_BKpOupY7bkYP3C2dyNsTXb, fader3);
       blend3 = blend3.SetFader(faderVar3);
@@ -207,8 +207,8 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
       track4 = track4.Update(source4, resolution, effects4, bang4, adsr4, selectedFontIndices, liveTexts, videoPaths, imagePaths, out global::Stride.Graphics.Texture texture4, out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>> names4);
       global::_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<global::VL.Stride.Shaders.ShaderFX.BlendOperator>(blendMode4, out global::VL.Stride.Shaders.ShaderFX.BlendOperator blendOperator4);
       global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blend4 = this.__p_RX0UnmCPDGlL7SZPtfYuZc;
-      global::Stride.Graphics.SamplerState inputSampler4 = this.__v_I0VKYWHAHrLN3XP1jZnnui;
-      global::Stride.Graphics.SamplerState layerSampler4 = this.__v_VhlVVPfZYs6PGEaQixoN4o;
+      global::Stride.Graphics.SamplerState inputSampler4 = __v_I0VKYWHAHrLN3XP1jZnnui;
+      global::Stride.Graphics.SamplerState layerSampler4 = __v_VhlVVPfZYs6PGEaQixoN4o;
       blend4 = blend4.SetInput(mix3, inputSampler4, texture4, layerSampler4, blendOperator4);
       VL.Stride.Shaders.ShaderFX.SetVar<float> faderVar4 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.__monadicValue_RHuOZVqGj4YO7y7K16uWPD, fader4);
       blend4 = blend4.SetFader(faderVar4);
@@ -217,8 +217,8 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
       track5 = track5.Update(source5, resolution, effects5, bang5, adsr5, selectedFontIndices, liveTexts, videoPaths, imagePaths, out global::Stride.Graphics.Texture texture5, out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>> names5);
       global::_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<global::VL.Stride.Shaders.ShaderFX.BlendOperator>(blendMode5, out global::VL.Stride.Shaders.ShaderFX.BlendOperator blendOperator5);
       global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blend5 = this.__p_Fg43gvCoiVxNOcCqGTRYCp;
-      global::Stride.Graphics.SamplerState inputSampler5 = this.__v_Ghn4k47kMbBM4uqSucC43X;
-      global::Stride.Graphics.SamplerState layerSampler5 = this.__v_Oh0TZdSBgGhPhEVMIijxhB;
+      global::Stride.Graphics.SamplerState inputSampler5 = __v_Ghn4k47kMbBM4uqSucC43X;
+      global::Stride.Graphics.SamplerState layerSampler5 = __v_Oh0TZdSBgGhPhEVMIijxhB;
       blend5 = blend5.SetInput(mix4, inputSampler5, texture5, layerSampler5, blendOperator5);
       VL.Stride.Shaders.ShaderFX.SetVar<float> faderVar5 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.__monadicValue_TrxlM28FGcTLg04dMAs8uN, fader5);
       blend5 = blend5.SetFader(faderVar5);
@@ -227,8 +227,8 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
       track6 = track6.Update(source6, resolution, effects6, bang6, adsr6, selectedFontIndices, liveTexts, videoPaths, imagePaths, out global::Stride.Graphics.Texture texture6, out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>> names6);
       global::_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<global::VL.Stride.Shaders.ShaderFX.BlendOperator>(blendMode6, out global::VL.Stride.Shaders.ShaderFX.BlendOperator blendOperator6);
       global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blend6 = this.__p_Q3FntHIKIpkOKHd03u2Qak;
-      global::Stride.Graphics.SamplerState inputSampler6 = this.__v_OoWBPOvaqABNyDVd1ZeEy6;
-      global::Stride.Graphics.SamplerState layerSampler6 = this.__v_IMRZnM0nN7CPG9LFZ02NAf;
+      global::Stride.Graphics.SamplerState inputSampler6 = __v_OoWBPOvaqABNyDVd1ZeEy6;
+      global::Stride.Graphics.SamplerState layerSampler6 = __v_IMRZnM0nN7CPG9LFZ02NAf;
       blend6 = blend6.SetInput(mix5, inputSampler6, texture6, layerSampler6, blendOperator6);
       VL.Stride.Shaders.ShaderFX.SetVar<float> faderVar6 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.__monadicValue_NdVyQuPJ0W2PrduqgATAeR, fader6);
       blend6 = blend6.SetFader(faderVar6);
@@ -237,8 +237,8 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
       track7 = track7.Update(source7, resolution, effects7, bang7, adsr7, selectedFontIndices, liveTexts, videoPaths, imagePaths, out global::Stride.Graphics.Texture texture7, out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>> names7);
       global::_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<global::VL.Stride.Shaders.ShaderFX.BlendOperator>(blendMode7, out global::VL.Stride.Shaders.ShaderFX.BlendOperator blendOperator7);
       global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blend7 = this.__p_Ebufht35q9ONgk1euwYULH;
-      global::Stride.Graphics.SamplerState inputSampler7 = this.__v_A0ZGjZdxalFNSeNN6tdpm3;
-      global::Stride.Graphics.SamplerState layerSampler7 = this.__v_QRu2DOc8SVKMtvwgHITNct;
+      global::Stride.Graphics.SamplerState inputSampler7 = __v_A0ZGjZdxalFNSeNN6tdpm3;
+      global::Stride.Graphics.SamplerState layerSampler7 = __v_QRu2DOc8SVKMtvwgHITNct;
       blend7 = blend7.SetInput(mix6, inputSampler7, texture7, layerSampler7, blendOperator7);
       VL.Stride.Shaders.ShaderFX.SetVar<float> faderVar7 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.__monadicValue_A6Z6tzoecSGLEWbCefXyBL, fader7);
       blend7 = blend7.SetFader(faderVar7);
@@ -247,8 +247,8 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
       track8 = track8.Update(source8, resolution, effects8, bang8, adsr8, selectedFontIndices, liveTexts, videoPaths, imagePaths, out global::Stride.Graphics.Texture texture8, out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>> names8);
       global::_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<global::VL.Stride.Shaders.ShaderFX.BlendOperator>(blendMode8, out global::VL.Stride.Shaders.ShaderFX.BlendOperator blendOperator8);
       global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blend8 = this.__p_Q1tq4YBdesCQT6Cfw1a4Dl;
-      global::Stride.Graphics.SamplerState inputSampler8 = this.__v_VnXxEajnRDVPkTh8Gc5NmQ;
-      global::Stride.Graphics.SamplerState layerSampler8 = this.__v_EGae0VgItWjP1QsRSPmpCc;
+      global::Stride.Graphics.SamplerState inputSampler8 = __v_VnXxEajnRDVPkTh8Gc5NmQ;
+      global::Stride.Graphics.SamplerState layerSampler8 = __v_EGae0VgItWjP1QsRSPmpCc;
       blend8 = blend8.SetInput(mix7, inputSampler8, texture8, layerSampler8, blendOperator8);
       VL.Stride.Shaders.ShaderFX.SetVar<float> faderVar8 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.__monadicValue_CzuqKuWGvCZPKgyBDei9Oc, fader8);
       blend8 = blend8.SetFader(faderVar8);
@@ -404,7 +404,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
         busActive = busActiveBuilder.Commit();
       }
       global::_CoreLibBasics_.System.ProcessPriority_Om29IyNNEW3QBPyy2uEaA4 processPriority = this.__p_NtUUp3cftzTM5Fg8WD5dCy;
-      global::System.Diagnostics.ProcessPriorityClass priorityClass = this.__v_JQ9eWnPLSoYPtYlWSGtImT;
+      global::System.Diagnostics.ProcessPriorityClass priorityClass = __v_JQ9eWnPLSoYPtYlWSGtImT;
       // The process priority is applied on every call from a stored field value, which this method
       // never changes.
       processPriority = processPriority.Update(priorityClass);

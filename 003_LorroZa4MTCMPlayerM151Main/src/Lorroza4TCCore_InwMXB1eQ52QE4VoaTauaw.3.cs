@@ -45,7 +45,6 @@ using Stride.Input;
 using Stride.Rendering;
 using _LorroZa4MTCMPlayerM1_5_1_;
 using _LorroZa4MTCMPlayerM1_5_1_.Main;
-using _LorroZa4MTCMPlayerM1_5_1_.Layers;
 using _CoreLib_;
 using _CoreLibBasics_.System;
 using _VL_Collections_.Collections.Spread;
@@ -77,13 +76,13 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             // SendBusActiveSpread keeps whatever the slot already holds. Here it is carried over,
             // whereas the default path replaces it with an empty spread.
             var @SendBusActiveSpread = __slot_O1ZWYGYcCOBMkPGP6qH61O;
-            var @__p_TH5Q42mr5IqNYL95XO5IlL = default(global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
+            var @__p_TH5Q42mr5IqNYL95XO5IlL = default(global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
             // Eight visual tracks and eight blend mixers are created in alternating pairs. Dispose
             // releases them in the reverse of this order, so keep the two lists in step when
             // adding or removing a layer.
-            @__p_TH5Q42mr5IqNYL95XO5IlL = global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "TH5Q42mr5IqNYL95XO5IlL"));
-            var @__p_N6JdiV8mYICP5VnMuZITSZ = default(global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
-            @__p_N6JdiV8mYICP5VnMuZITSZ = global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "N6JdiV8mYICP5VnMuZITSZ"));
+            @__p_TH5Q42mr5IqNYL95XO5IlL = global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "TH5Q42mr5IqNYL95XO5IlL"));
+            var @__p_N6JdiV8mYICP5VnMuZITSZ = default(global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
+            @__p_N6JdiV8mYICP5VnMuZITSZ = global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "N6JdiV8mYICP5VnMuZITSZ"));
             var @__p_VtoCCDY39FuLN5cbpAcFdE = default(global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q);
             @__p_VtoCCDY39FuLN5cbpAcFdE = global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "VtoCCDY39FuLN5cbpAcFdE"));
             var @__p_T6xum0hLV2kLIiL8NSfdtg = default(global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q);
@@ -93,36 +92,36 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             // static type, so it is held only as IVLNode. If the lookup returns nothing, later use
             // and disposal see null.
             @__p_ExBT6xcQy7QLkqgc4F6Rwt = global::VL.AppServices.CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
-            var @__p_TrR3ljBZdEzP1tv74d8Y8t = default(global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
-            @__p_TrR3ljBZdEzP1tv74d8Y8t = global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "TrR3ljBZdEzP1tv74d8Y8t"));
+            var @__p_TrR3ljBZdEzP1tv74d8Y8t = default(global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
+            @__p_TrR3ljBZdEzP1tv74d8Y8t = global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "TrR3ljBZdEzP1tv74d8Y8t"));
             var @__p_DviBXtS90CjLuUjnHZvFSq = default(global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q);
             @__p_DviBXtS90CjLuUjnHZvFSq = global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "DviBXtS90CjLuUjnHZvFSq"));
-            var @__p_N8QWbR4GRIfMU3ZKjCyUvF = default(global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
-            @__p_N8QWbR4GRIfMU3ZKjCyUvF = global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "N8QWbR4GRIfMU3ZKjCyUvF"));
+            var @__p_N8QWbR4GRIfMU3ZKjCyUvF = default(global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
+            @__p_N8QWbR4GRIfMU3ZKjCyUvF = global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "N8QWbR4GRIfMU3ZKjCyUvF"));
             var @__p_RX0UnmCPDGlL7SZPtfYuZc = default(global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q);
             @__p_RX0UnmCPDGlL7SZPtfYuZc = global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "RX0UnmCPDGlL7SZPtfYuZc"));
-            var @__p_UfJRMtNHROgOSlF38iJFly = default(global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
-            @__p_UfJRMtNHROgOSlF38iJFly = global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "UfJRMtNHROgOSlF38iJFly"));
+            var @__p_UfJRMtNHROgOSlF38iJFly = default(global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
+            @__p_UfJRMtNHROgOSlF38iJFly = global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "UfJRMtNHROgOSlF38iJFly"));
             var @__p_Fg43gvCoiVxNOcCqGTRYCp = default(global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q);
             @__p_Fg43gvCoiVxNOcCqGTRYCp = global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "Fg43gvCoiVxNOcCqGTRYCp"));
-            var @__p_NfNDxzMBzadOdSJkFHOoWD = default(global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
-            @__p_NfNDxzMBzadOdSJkFHOoWD = global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "NfNDxzMBzadOdSJkFHOoWD"));
+            var @__p_NfNDxzMBzadOdSJkFHOoWD = default(global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
+            @__p_NfNDxzMBzadOdSJkFHOoWD = global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "NfNDxzMBzadOdSJkFHOoWD"));
             var @__p_Q3FntHIKIpkOKHd03u2Qak = default(global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q);
             @__p_Q3FntHIKIpkOKHd03u2Qak = global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "Q3FntHIKIpkOKHd03u2Qak"));
-            var @__p_BuMClsd9gMyQHVnf4n9jD0 = default(global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
-            @__p_BuMClsd9gMyQHVnf4n9jD0 = global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "BuMClsd9gMyQHVnf4n9jD0"));
+            var @__p_BuMClsd9gMyQHVnf4n9jD0 = default(global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
+            @__p_BuMClsd9gMyQHVnf4n9jD0 = global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "BuMClsd9gMyQHVnf4n9jD0"));
             var @__p_Ebufht35q9ONgk1euwYULH = default(global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q);
             @__p_Ebufht35q9ONgk1euwYULH = global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "Ebufht35q9ONgk1euwYULH"));
-            var @__p_G4ucy492KKZOe2hETJOWFE = default(global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
-            @__p_G4ucy492KKZOe2hETJOWFE = global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "G4ucy492KKZOe2hETJOWFE"));
+            var @__p_G4ucy492KKZOe2hETJOWFE = default(global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l);
+            @__p_G4ucy492KKZOe2hETJOWFE = global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "G4ucy492KKZOe2hETJOWFE"));
             var @__p_Q1tq4YBdesCQT6Cfw1a4Dl = default(global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q);
             @__p_Q1tq4YBdesCQT6Cfw1a4Dl = global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "Q1tq4YBdesCQT6Cfw1a4Dl"));
-            var @__p_DWefArZLvdwPBQelnhHTRq = default(global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.FontFinder_HFaNXxsSkixMFcfeym56bP);
+            var @__p_DWefArZLvdwPBQelnhHTRq = default(global::_LorroZa4MTCMPlayerM1_5_1_.Main.FontFinder_HFaNXxsSkixMFcfeym56bP);
             // The font finder, bus mixer and process-priority parts are created after all layers.
             // Dispose releases them first.
-            @__p_DWefArZLvdwPBQelnhHTRq = global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.FontFinder_HFaNXxsSkixMFcfeym56bP.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "DWefArZLvdwPBQelnhHTRq"));
-            var @__p_GQHOsh0ehS5OqaASLLGSEZ = default(global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.BusMixer_JmaCobVrLjQQJH2DZLjSzQ);
-            @__p_GQHOsh0ehS5OqaASLLGSEZ = global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.BusMixer_JmaCobVrLjQQJH2DZLjSzQ.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "GQHOsh0ehS5OqaASLLGSEZ"));
+            @__p_DWefArZLvdwPBQelnhHTRq = global::_LorroZa4MTCMPlayerM1_5_1_.Main.FontFinder_HFaNXxsSkixMFcfeym56bP.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "DWefArZLvdwPBQelnhHTRq"));
+            var @__p_GQHOsh0ehS5OqaASLLGSEZ = default(global::_LorroZa4MTCMPlayerM1_5_1_.Main.BusMixer_JmaCobVrLjQQJH2DZLjSzQ);
+            @__p_GQHOsh0ehS5OqaASLLGSEZ = global::_LorroZa4MTCMPlayerM1_5_1_.Main.BusMixer_JmaCobVrLjQQJH2DZLjSzQ.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "GQHOsh0ehS5OqaASLLGSEZ"));
             var @__p_NtUUp3cftzTM5Fg8WD5dCy = default(global::_CoreLibBasics_.System.ProcessPriority_Om29IyNNEW3QBPyy2uEaA4);
             @__p_NtUUp3cftzTM5Fg8WD5dCy = global::_CoreLibBasics_.System.ProcessPriority_Om29IyNNEW3QBPyy2uEaA4.Create(c.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "NtUUp3cftzTM5Fg8WD5dCy"));
             var @s = this;
@@ -260,28 +259,28 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             this.BusParametersOut = (_VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<float>>());
             this.VideoPathsListprocessed = (_VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.IO.Path>());
             this.ImagePathListProcessed = (_VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.IO.Path>());
-            @__p_GQHOsh0ehS5OqaASLLGSEZ = (global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.BusMixer_JmaCobVrLjQQJH2DZLjSzQ.CreateDefault());
+            @__p_GQHOsh0ehS5OqaASLLGSEZ = (global::_LorroZa4MTCMPlayerM1_5_1_.Main.BusMixer_JmaCobVrLjQQJH2DZLjSzQ.CreateDefault());
             // The default path creates no colour source and leaves it null. Dispose and any
             // readers must tolerate that.
             @__p_ExBT6xcQy7QLkqgc4F6Rwt = (null);
-            @__p_TH5Q42mr5IqNYL95XO5IlL = (global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
+            @__p_TH5Q42mr5IqNYL95XO5IlL = (global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
             @__cp_VScMxX0fXNYPUEyXFixLlj = (_VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>());
             @__p_T6xum0hLV2kLIiL8NSfdtg = (global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.CreateDefault());
-            @__p_N6JdiV8mYICP5VnMuZITSZ = (global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
+            @__p_N6JdiV8mYICP5VnMuZITSZ = (global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
             @__p_VtoCCDY39FuLN5cbpAcFdE = (global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.CreateDefault());
-            @__p_TrR3ljBZdEzP1tv74d8Y8t = (global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
+            @__p_TrR3ljBZdEzP1tv74d8Y8t = (global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
             @__p_DviBXtS90CjLuUjnHZvFSq = (global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.CreateDefault());
-            @__p_N8QWbR4GRIfMU3ZKjCyUvF = (global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
+            @__p_N8QWbR4GRIfMU3ZKjCyUvF = (global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
             @__p_RX0UnmCPDGlL7SZPtfYuZc = (global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.CreateDefault());
-            @__p_UfJRMtNHROgOSlF38iJFly = (global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
+            @__p_UfJRMtNHROgOSlF38iJFly = (global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
             @__p_Fg43gvCoiVxNOcCqGTRYCp = (global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.CreateDefault());
-            @__p_NfNDxzMBzadOdSJkFHOoWD = (global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
+            @__p_NfNDxzMBzadOdSJkFHOoWD = (global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
             @__p_Q3FntHIKIpkOKHd03u2Qak = (global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.CreateDefault());
-            @__p_BuMClsd9gMyQHVnf4n9jD0 = (global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
+            @__p_BuMClsd9gMyQHVnf4n9jD0 = (global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
             @__p_Ebufht35q9ONgk1euwYULH = (global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.CreateDefault());
-            @__p_G4ucy492KKZOe2hETJOWFE = (global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
+            @__p_G4ucy492KKZOe2hETJOWFE = (global::_LorroZa4MTCMPlayerM1_5_1_.Main.VisualTrack_DGJNeA32elfO3U7JQr0F4l.CreateDefault());
             @__p_Q1tq4YBdesCQT6Cfw1a4Dl = (global::_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.CreateDefault());
-            @__p_DWefArZLvdwPBQelnhHTRq = (global::_LorroZa4MTCMPlayerM1_5_1_.Layers.Macros.FontFinder_HFaNXxsSkixMFcfeym56bP.CreateDefault());
+            @__p_DWefArZLvdwPBQelnhHTRq = (global::_LorroZa4MTCMPlayerM1_5_1_.Main.FontFinder_HFaNXxsSkixMFcfeym56bP.CreateDefault());
             @__loop_LPYxKxAaWcQN1oaEKi5ja0 = null;
             @__cp_GM89ZyoAlj5QWxDFuigfSr = (_VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<bool>>());
             @__p_NtUUp3cftzTM5Fg8WD5dCy = (global::_CoreLibBasics_.System.ProcessPriority_Om29IyNNEW3QBPyy2uEaA4.CreateDefault());

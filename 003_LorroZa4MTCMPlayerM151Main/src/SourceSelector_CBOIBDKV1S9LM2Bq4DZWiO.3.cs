@@ -20,7 +20,7 @@ using VL.Lib.Collections.QueueWrapper;
 using VL.Lib.Collections.SortedDictionaryWrapper;
 using VL.Lib.Collections.SortedListWrapper;
 using VL.Lib.Collections.SortedSetWrapper;
-using VL.Lib.Collections.Spread;
+using static VL.Lib.Collections.Spread;
 using VL.Lib.Collections.StackWrapper;
 
 

@@ -14,10 +14,6 @@ using VL.Lib.IO;
 
 namespace _LorroZa4MTCMPlayerM1_5_1_.Main
 {
-    [Serializable]
-    [VL.Core.CompilerServices.NameAttribute("SourceSelector")]
-    [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "CBOIBDKV1S9LM2Bq4DZWiO", DocumentId = "ClYyDiNdfmsMrSWWCJlKXf", TracingId = 212135, Name = "SourceSelector")]
-    [SmellAttribute((VL.Core.SymbolSmell)8)]
     public sealed partial class SourceSelector_CBOIBDKV1S9LM2Bq4DZWiO : VL.Core.PatchedObject<SourceSelector_CBOIBDKV1S9LM2Bq4DZWiO>, IDisposable
     {
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values) => __WITH__(

@@ -2,10 +2,6 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
     using System;
     
     
-    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.FullyGeneric)]
-    [VL.Core.CompilerServices.NameAttribute("SourceSelector")]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId=212135u, PersistentId="CBOIBDKV1S9LM2Bq4DZWiO", DocumentId="ClYyDiNdfmsMrSWWCJlKXf", Name="SourceSelector")]
-    [System.Serializable()]
     public sealed partial class SourceSelector_CBOIBDKV1S9LM2Bq4DZWiO : VL.Core.PatchedObject<SourceSelector_CBOIBDKV1S9LM2Bq4DZWiO>, IDisposable {
         /// <summary>
         /// Applies a full set of new input and state values to this node and returns the object

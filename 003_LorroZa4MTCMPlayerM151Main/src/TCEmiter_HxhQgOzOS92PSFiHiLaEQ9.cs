@@ -16,7 +16,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             // children see it in their context.
             Node_Context = Node_Context
                 .WithDefinitionId("ClYyDiNdfmsMrSWWCJlKXf", "HxhQgOzOS92PSFiHiLaEQ9");
-            var c = new TCEmiter_HxhQgOzOS92PSFiHiLaEQ9(Node_Context : Node_Context, identity : PatchedObject.NewIdentity());
+            var c = new TCEmiter_HxhQgOzOS92PSFiHiLaEQ9(context : Node_Context, identity : PatchedObject.NewIdentity());
             return c.__Create__(Node_Context : Node_Context);
         }
 
@@ -31,7 +31,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             if (__instanceBeingConstructed__ is object) return CompilationHelper.ReportRecursive<TCEmiter_HxhQgOzOS92PSFiHiLaEQ9>(__instanceBeingConstructed__);
             try
             {
-                var c = __instanceBeingConstructed__ = new TCEmiter_HxhQgOzOS92PSFiHiLaEQ9(Node_Context : NodeContext.CurrentRoot.WithDefinitionId("ClYyDiNdfmsMrSWWCJlKXf", "HxhQgOzOS92PSFiHiLaEQ9"), identity : PatchedObject.NewIdentity());
+                var c = __instanceBeingConstructed__ = new TCEmiter_HxhQgOzOS92PSFiHiLaEQ9(context : NodeContext.CurrentRoot.WithDefinitionId("ClYyDiNdfmsMrSWWCJlKXf", "HxhQgOzOS92PSFiHiLaEQ9"), identity : PatchedObject.NewIdentity());
                 return c.__CreateDefault__();
             }
             finally

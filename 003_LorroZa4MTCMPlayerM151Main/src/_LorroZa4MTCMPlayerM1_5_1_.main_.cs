@@ -106,7 +106,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             
             // TextureOutput and Samplerstate start as null, being default values of reference
             // types. Readers have to allow for no texture and no sampler before the first update.
-            this.TextureOutput = default(global::VL.Stride.Shaders.ShaderFX.TextureFX.IFXTexture);
+            this.TextureOutput = default(global::Stride.Graphics.Texture);
             
             this.SizeTextIbnt = default(global::Stride.Core.Mathematics.Int2);
             

@@ -3,10 +3,6 @@ using System;
 
 namespace _LorroZa4MTCMPlayerM1_5_1_.Main
 {
-	[System.Serializable]
-	[VL.AppServices.CompilerServices.Element(TracingId = 205072u, DocumentId = "ClYyDiNdfmsMrSWWCJlKXf", PersistentId = "HxhQgOzOS92PSFiHiLaEQ9", Name = "TCEmiter")]
-	[VL.Core.CompilerServices.Name("TCEmiter")]
-	[VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)8)]
 	public sealed partial class TCEmiter_HxhQgOzOS92PSFiHiLaEQ9 : VL.Core.PatchedObject<TCEmiter_HxhQgOzOS92PSFiHiLaEQ9>, IDisposable
 	{
 		/*GENERATED*/

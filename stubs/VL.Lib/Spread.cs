@@ -100,6 +100,10 @@ namespace VL.Core.CompilerServices
         public static T ValueOrDefault<T>(this Spread<T> spread, int index)
             => spread != null && index >= 0 && index < spread.Count ? spread[index] : default;
 
+        /// <summary>The item at the index, or the default of T when the index is outside.</summary>
+        public static T ValueOrDefault<T>(this IReadOnlyList<T> list, int index)
+            => list != null && index >= 0 && index < list.Count ? list[index] : default;
+
         public static Spread<object> CreateSpreadOfObjects(params object[] items) => Spread.Create(items);
     }
 }

@@ -49,4 +49,26 @@ namespace Stride.Graphics
 
         public override string ToString() => $"Texture {Width}x{Height} {Format}";
     }
+
+    /// <summary>How a texture is sampled; the code passes it on or leaves it null.</summary>
+    public class SamplerState
+    {
+    }
+
+    /// <summary>A GPU buffer handle.</summary>
+    public class Buffer
+    {
+    }
+
+    public struct BlendStateDescription
+    {
+    }
+
+    public struct RasterizerStateDescription
+    {
+    }
+
+    public struct DepthStencilStateDescription
+    {
+    }
 }
