@@ -65,5 +65,22 @@ namespace Player.Tests
             Assert.Equal(100, texture.Width);
             Assert.Equal(512, texture.Height);
         }
+
+        [Fact]
+        public void TextureSenderSharesEachTextureUnderItsNumberedName()
+        {
+            using var host = new TestHost();
+            var sender = TextureSender_Ou6AmbMiINxLzU1P64w8RR.Create(host.Context);
+            var first = new Texture(640, 360, PixelFormat.R8G8B8A8_UNorm_SRgb);
+            var second = new Texture(320, 180, PixelFormat.R8G8B8A8_UNorm_SRgb);
+            sender = sender.Update(Of(first, second));
+            Assert.Same(first, _VL_Stride_Graphics_Windows_.Stride.Textures.Spout.SpoutSender_C.Shared("LorroZa4 TC 1"));
+            Assert.Same(second, _VL_Stride_Graphics_Windows_.Stride.Textures.Spout.SpoutSender_C.Shared("LorroZa4 TC 2"));
+            // A texture no longer handed in stops being shared.
+            sender = sender.Update(Of(second));
+            Assert.Same(second, _VL_Stride_Graphics_Windows_.Stride.Textures.Spout.SpoutSender_C.Shared("LorroZa4 TC 1"));
+            Assert.Null(_VL_Stride_Graphics_Windows_.Stride.Textures.Spout.SpoutSender_C.Shared("LorroZa4 TC 2"));
+            sender.Dispose();
+        }
     }
 }

@@ -258,11 +258,11 @@ namespace _VL_Stride_Engine_.Stride.Lights
 
         public static DirectionalLight_C CreateDefault() => new DirectionalLight_C();
 
-        public bool Enabled { get; private set; }
+        bool enabled;
 
         public DirectionalLight_C SetEnabled(bool enabled)
         {
-            Enabled = enabled;
+            this.enabled = enabled;
             return this;
         }
 

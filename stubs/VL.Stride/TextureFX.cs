@@ -435,21 +435,20 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Mixer
 
         public static Blend_AFu86hoz4AgPNxFpUGXY6q CreateDefault() => new Blend_AFu86hoz4AgPNxFpUGXY6q();
 
-        public BlendOperator Operator { get; private set; }
-
-        public float Fader { get; private set; }
+        BlendOperator blendOperator;
+        float fader;
 
         public Blend_AFu86hoz4AgPNxFpUGXY6q SetInput(Texture input, SamplerState sampler, Texture input2, SamplerState sampler2, BlendOperator blendOperator)
         {
             this.input = input;
             this.input2 = input2;
-            Operator = blendOperator;
+            this.blendOperator = blendOperator;
             return this;
         }
 
         public Blend_AFu86hoz4AgPNxFpUGXY6q SetFader(SetVar<float> fader)
         {
-            Fader = fader is null ? 0 : fader.Value;
+            this.fader = fader is null ? 0 : fader.Value;
             return this;
         }
 
