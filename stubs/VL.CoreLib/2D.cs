@@ -17,6 +17,9 @@ namespace _CoreLibBasics_._2D.Rectangle
 {
     public static partial class _Operations_
     {
+        /// <summary>The default rectangle: empty, at the origin.</summary>
+        public static RectangleF CreateDefault() => default;
+
         /// <summary>The rectangle of the given size whose anchor point is at the position.</summary>
         public static void Rectangle_Join(global::Stride.Core.Mathematics.Vector2 position, global::Stride.Core.Mathematics.Vector2 size, global::VL.Lib.Mathematics.RectangleAnchor anchor, out RectangleF output)
         {

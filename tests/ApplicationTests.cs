@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using System.Linq;
+using VL.Core.CompilerServices;
+using Xunit;
+using Application = _LorroZa4MTCMPlayerM1_5_2_.__auto.LorroZa4MTCMPlayerM1_5_2Application_OPSC89d9fCENJORkvWfwFm;
+using Initializer = _LorroZa4MTCMPlayerM1_5_2_.ClYyDiNdfmsMrSWWCJlKXfInitializer;
+
+namespace Player.Tests
+{
+    public class ApplicationTests
+    {
+        /// <summary>Starts the application as Program.cs does: the assembly initializer, then Create with the root context.</summary>
+        static Application Start(TestHost home)
+        {
+            AssemblyInitializer<Initializer>.Default.Init(home.AppHost);
+            return Application.Create(home.Context);
+        }
+
+        [Fact]
+        public void StartedLikeTheProgramItReadsTheSavedParametersAndHandsTheCoreTexturesToTheSender()
+        {
+            using var home = new TestHost();
+            Directory.CreateDirectory(home.ProjectBase);
+            File.WriteAllText(Path.Combine(home.ProjectBase, "Default.xml"),
+                "<Value xmlns=\"property\"><Item xmlns=\"\"><Item>0.25</Item><Item>1</Item></Item><Item xmlns=\"\"><Item>3</Item></Item></Value>");
+
+            var app = Start(home);
+            for (int frame = 0; frame < 3; frame++)
+                app = app.Update();
+            var texturesOfTheCore = app.TOsendTExttures;
+            app = app.Update();
+
+            Assert.Equal(home.Root + @"\AuRea4\TC\Default.xml", app.Projectpath);
+            Assert.Equal(new[] { "0.25,1", "3" }, app.SavedParameters.Select(s => string.Join(",", s)));
+            Assert.NotEmpty(texturesOfTheCore);
+            Assert.Same(texturesOfTheCore, app.__p_O18K5zfdmskQJCqTp3uAsZ.Textures);
+            ((IDisposable)app).Dispose();
+        }
+
+        [Fact]
+        public void ExitYesSetsTheApplicationsExitOneFrameLater()
+        {
+            using var home = new TestHost();
+            var app = Start(home);
+            app = app.Update();
+
+            // The YES button of the EXIT menu, clicked. The application ends itself through Kill on
+            // the Update after Exit is set, so the test stops once Exit is set.
+            app.__p_JYVqTepzfsoLB0DHqTl9kl.__p_VYvBKgZBxMNOHWc3Xpuxtr.Click();
+            app = app.Update();
+            Assert.False(app.Exit);
+            app = app.Update();
+            Assert.True(app.Exit);
+            ((IDisposable)app).Dispose();
+        }
+    }
+}
