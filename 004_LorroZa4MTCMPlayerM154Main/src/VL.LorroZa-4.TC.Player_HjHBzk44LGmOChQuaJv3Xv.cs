@@ -13,6 +13,7 @@ using _VL_Stride_Graphics_Windows_.Stride.Textures.Spout;
 using _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation;
 using _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation;
 using _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize;
+using _LorroZa4MTCMPlayerM1_5_2_;
 
 namespace _LorroZa4MTCMPlayerM1_5_4_.Main
 {

@@ -302,6 +302,18 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
     }
 }
 
+namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
+{
+    public class Scale_C : TextureFXNode<Scale_C>
+    {
+        public static Scale_C Create(NodeContext nodeContext) => new Scale_C();
+
+        public static Scale_C CreateDefault() => new Scale_C();
+
+        public Scale_C SetParameters(SamplerState sampler, Matrix transform, SampleMode interpolationMode, SetVar<Vector2> scale) => Parameters();
+    }
+}
+
 namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
 {
     /// <summary>Blends a second texture over the first; the output has the first one's size.</summary>
