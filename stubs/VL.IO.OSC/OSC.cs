@@ -1,4 +1,4 @@
-// Stand-in for VL.IO.OSC (_VL_IO_OSC_): OSC 1.0 over UDP, for real. Server pins follow the labelled callers (OscMacroReceiver: Enabled, Close On Exit, Skip Compat Check, Debug Mode); a record field is addressed as "<address>/<FieldName>".
+// Stand-in for VL.IO.OSC (_VL_IO_OSC_): OSC 1.0 over UDP, for real. Server pins follow the labelled callers (OscMacroReceiver: Enabled, Close On Exit, Skip Compat Check, Debug Mode); a record field is addressed as "<address>/<FieldName>"; a server given an empty host listens on all of this machine's addresses.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -255,7 +255,7 @@ namespace _VL_IO_OSC_.IO.OSC
 
         void Open(string host, int port, bool debugMode)
         {
-            var address = OscCodec.Resolve(host);
+            var address = string.IsNullOrWhiteSpace(host) ? IPAddress.Any : OscCodec.Resolve(host);
             if (address == null)
             {
                 Console.Error.WriteLine($"OSC server: cannot resolve '{host}'.");
@@ -293,6 +293,9 @@ namespace _VL_IO_OSC_.IO.OSC
                 {
                     return;
                 }
+                // Closing the socket wakes the blocked receive with an empty datagram.
+                if (packet.Length == 0)
+                    continue;
                 try
                 {
                     var decoded = OscCodec.Decode(packet);
