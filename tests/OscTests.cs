@@ -1,13 +1,17 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using _LorroZa4MTCMPlayerM1_5_1_.Main;
+using _LorroZa4MTCMPlayerM1_5_2_;
+using _LorroZa4MTCMPlayerM1_5_2_.__auto;
 using _LorroZa4MTCMPlayerM1_5_4_.Main;
 using _VL_IO_OSC_.IO.OSC;
 using Stride.Core.Mathematics;
+using VL.Core.CompilerServices;
 using VL.Lib.Collections;
 using Xunit;
 
@@ -134,6 +138,27 @@ namespace Player.Tests
             ((IDisposable)receiver).Dispose();
 
             Assert.Equal(new[] { 0.1f, 0.2f, 0.3f, 0.4f, 0.5f, 0.6f, 0.7f, 0.8f }, macros.ToArray());
+        }
+
+        [Fact]
+        public void TheApplicationUpdatesTheMacroReceiverOnItsBeatsHost()
+        {
+            using var host = new TestHost();
+            AssemblyInitializer<ClYyDiNdfmsMrSWWCJlKXfInitializer>.Default.Init(host.AppHost);
+            var app = LorroZa4MTCMPlayerM1_5_2Application_OPSC89d9fCENJORkvWfwFm.Create(host.Context);
+            app = (LorroZa4MTCMPlayerM1_5_2Application_OPSC89d9fCENJORkvWfwFm)app.With(new Dictionary<string, object> { { "RSIP", "127.0.0.1" } });
+            app = app.Update();
+
+            Send(4489, "/A4TCMacro3", 0.5f);
+            RunUntil(() =>
+            {
+                app = app.Update();
+                return app.__p_HvP7YdujEjYNGo0Sog5lbu.OscMacro.A4TCMacro3 == 0.5f;
+            });
+            var receiver = app.__p_HvP7YdujEjYNGo0Sog5lbu;
+            ((IDisposable)app).Dispose();
+
+            Assert.Equal(new[] { 0f, 0f, 0.5f, 0f, 0f, 0f, 0f, 0f }, receiver.__pin_group_Input_In_LsIcEiZWLGPNPSzOAztm1V.ToArray());
         }
     }
 }
