@@ -1,4 +1,4 @@
-// Stand-in for the spread, sequence, list and dictionary operations of VL.Collections (_VL_Collections_.Collections). GetSlice with an index outside the spread gives the default passed in (no wrap-around), as the running program's callers expect.
+// Stand-in for the spread, sequence and list operations of VL.Collections (_VL_Collections_.Collections). GetSlice with an index outside the spread gives the default passed in (no wrap-around), as the running program's callers expect.
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
@@ -19,9 +19,6 @@ namespace _VL_Collections_.Collections.Spread
         /// <summary>The item at the index; an index outside the spread gives the default.</summary>
         public static void GetSlice<T>(Spread<T> input, T defaultValue, int index, out T output)
             => output = input != null && index >= 0 && index < input.Count ? input[index] : defaultValue;
-
-        /// <summary>The item at the index, which must lie inside the spread.</summary>
-        public static void GetItem<T>(Spread<T> input, int index, out T output) => output = input[index];
 
         /// <summary>Replaces the item at the index; an index outside the spread leaves it as it is.</summary>
         public static void SetSlice<T>(Spread<T> input, T value, int index, out Spread<T> output)
@@ -58,10 +55,6 @@ namespace _VL_Collections_.Collections.Spread
 
         /// <summary>Hands the items of the spread out as one spread.</summary>
         public static void Decons<T>(Spread<T> input, out Spread<T> items) => items = input ?? Spread<T>.Empty;
-
-        /// <summary>Joins the spreads one after the other.</summary>
-        public static void Concat<T>(IEnumerable<IEnumerable<T>> input, out Spread<T> output)
-            => output = ToSpread((input ?? Enumerable.Empty<IEnumerable<T>>()).SelectMany(s => s ?? Enumerable.Empty<T>()));
 
         /// <summary>Removes one level of nesting.</summary>
         public static void Flatten<TSource, T>(TSource input, out Spread<T> output) where TSource : IEnumerable<IEnumerable<T>>
@@ -188,10 +181,3 @@ namespace _VL_Collections_.Collections.Interfaces.IReadOnlyList
     }
 }
 
-namespace _VL_Collections_.Collections.Dictionary
-{
-    public static partial class _Operations_
-    {
-        public static ImmutableDictionary<TKey, TValue> CreateDefault<TKey, TValue>() => ImmutableDictionary<TKey, TValue>.Empty;
-    }
-}

@@ -45,7 +45,6 @@ namespace VL.Core
 namespace VL.Model
 {
     public enum PinVisibility { Visible, Optional, OnlyInspector, Hidden }
-    public enum PinGroupKind { None, Collection, Dictionary }
 }
 
 namespace VL.Core.CompilerServices
@@ -77,18 +76,6 @@ namespace VL.Core.CompilerServices
         public SmellAttribute() { }
         public SmellAttribute(SymbolSmell smell) { Smell = smell; }
         public SymbolSmell Smell { get; set; }
-    }
-
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
-    public sealed class PinAttribute : Attribute
-    {
-        public PinAttribute(string name, VL.Model.PinVisibility visibility, bool isPinGroup, VL.Model.PinGroupKind pinGroupKind, int pinGroupDefaultCount)
-        {
-            Name = name;
-            Visibility = visibility;
-        }
-        public string Name { get; }
-        public VL.Model.PinVisibility Visibility { get; }
     }
 
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = false)]

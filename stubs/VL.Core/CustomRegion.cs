@@ -9,9 +9,6 @@ namespace VL.Core.PublicAPI
     /// <summary>A region handed to a node, which runs the patch inside it when it needs to.</summary>
     public interface ICustomRegion
     {
-        /// <summary>The outputs of the last run (before the first run: one null per declared output).</summary>
-        Spread<object> OutputValues { get; }
-
         /// <summary>
         /// Runs the patch once: the first run creates its state through the creator, then every run
         /// updates it. Values the node gives fill the region's input slots from the first on (a
@@ -54,10 +51,7 @@ namespace VL.AppServices.CompilerServices.CustomRegion
 
         public RegionPatchDisposer PatchDisposer { get; set; }
 
-        public IReadOnlyList<object> InputValues => inputValues;
-
-        public IReadOnlyList<object> IncomingLinkValues => incomingLinkValues;
-
+        /// <summary>The outputs of the last run (before the first run: one null per declared output).</summary>
         public Spread<object> OutputValues => outputValues ?? Spread.Create(new object[outputTypes.Count]);
 
         /// <summary>Starts declaring the region's pins anew.</summary>

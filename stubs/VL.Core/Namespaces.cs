@@ -4,18 +4,14 @@ namespace VL.Core.Reactive { internal static class NamespaceMarker { } }
 namespace VL.Lib.Basics.Resources { internal static class NamespaceMarker { } }
 namespace VL.Lib.Animations { internal static class NamespaceMarker { } }
 namespace VL.Lib.Control { internal static class NamespaceMarker { } }
-namespace VL.Stride { internal static class NamespaceMarker { } }
 namespace Stride.Rendering.Lights { internal static class NamespaceMarker { } }
 namespace Stride.Rendering.Shadows { internal static class NamespaceMarker { } }
 namespace Stride.Shaders { internal static class NamespaceMarker { } }
 namespace VL.IO.OSC { internal static class NamespaceMarker { } }
 namespace VL.IO.Midi { internal static class NamespaceMarker { } }
 namespace Sanford.Multimedia.Midi { internal static class NamespaceMarker { } }
-namespace VL.Core.Import { internal static class NamespaceMarker { } }
 namespace VL.Core.Logging { internal static class NamespaceMarker { } }
-namespace VL.Lang { internal static class NamespaceMarker { } }
 namespace VL.Lib.Collections.Frozen { internal static class NamespaceMarker { } }
-namespace VL.Model { internal static class NamespaceMarker { } }
 namespace _VL_CoreLib_TypeExtension_ { internal static class NamespaceMarker { } }
 namespace VL.Lib.Collections.TimeSeries { internal static class NamespaceMarker { } }
 namespace VL.Lib.IO.Image { internal static class NamespaceMarker { } }
@@ -41,7 +37,6 @@ namespace Stride.UI.Events { internal static class NamespaceMarker { } }
 namespace Stride.UI.Panels { internal static class NamespaceMarker { } }
 namespace Stride.UI.Controls { internal static class NamespaceMarker { } }
 namespace VL.Fuse { internal static class NamespaceMarker { } }
-namespace VL.Stride.Graphics { internal static class NamespaceMarker { } }
 namespace VL.Stride.Rendering.Skyboxes { internal static class NamespaceMarker { } }
 namespace VL.Stride.Rendering.Materials { internal static class NamespaceMarker { } }
 namespace VL.Stride.Rendering.Materials.ComputeEffects { internal static class NamespaceMarker { } }
@@ -64,13 +59,10 @@ namespace _VL_Elementa_Component_Style_.VL.Elementa.Component { internal static 
 namespace VL.Lib.Collections.Collections { public static class Layering { } public static class Sorting { } public static class Constructors { } }
 namespace ExCSS { internal static class NamespaceMarker { } }
 namespace OrderedDictionary { internal static class NamespaceMarker { } }
-namespace Stride.Games { internal static class NamespaceMarker { } }
-namespace Stride.Input { internal static class NamespaceMarker { } }
 namespace StrideExtensions { internal static class NamespaceMarker { } }
 namespace System.Linq.Dynamic.Core.Tokenizer { internal static class NamespaceMarker { } }
 namespace TextureFX { internal static class NamespaceMarker { } }
 namespace TextureFX { public static class Calculate { } } // imported with "using static" by a generated file
-namespace VL.Core.Commands { internal static class NamespaceMarker { } }
 namespace VL.Core.EditorAttributes { internal static class NamespaceMarker { } }
 namespace VL.Core.PropertySystem { internal static class NamespaceMarker { } }
 namespace VL.Lang.PatchFunctions.Observables { internal static class NamespaceMarker { } }

@@ -1,4 +1,4 @@
-// Stand-in for the VL.Core runtime every patch class runs on: IVLObject, PatchedObject, NodeContext, AppHost, ServiceRegistry.
+// Stand-in for the VL.Core runtime every patch class runs on: IVLObject, PatchedObject, NodeContext, AppHost.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -7,10 +7,7 @@ namespace VL.Core
 {
     public interface IVLObject
     {
-        NodeContext Context { get; }
-        uint Identity { get; }
         IVLObject With(IReadOnlyDictionary<string, object> values);
-        object ReadProperty(string key);
     }
 
     public abstract class VLObject : IVLObject
@@ -18,36 +15,28 @@ namespace VL.Core
         static int s_identity;
 
         readonly NodeContext context;
-        readonly uint identity;
 
         protected VLObject() : this(NodeContext.Default, NewIdentity()) { }
 
         protected VLObject(NodeContext context, uint identity)
         {
             this.context = context ?? NodeContext.Default;
-            this.identity = identity;
         }
 
         protected VLObject(VLObject other)
         {
             context = other.context;
-            identity = other.identity;
         }
 
         public static uint NewIdentity() => (uint)Interlocked.Increment(ref s_identity);
 
-        public NodeContext Context => context;
-        public uint Identity => identity;
-
         public NodeContext __GetContext__() => context;
         public AppHost __GetAppHost__() => context.AppHost;
-        public ServiceRegistry __GetServiceRegistry__() => context.AppHost.Services;
 
         protected virtual IVLObject __With__(IReadOnlyDictionary<string, object> values) => this;
         protected virtual object __ReadProperty__(string key) => null;
 
         public IVLObject With(IReadOnlyDictionary<string, object> values) => __With__(values);
-        public object ReadProperty(string key) => __ReadProperty__(key);
     }
 
     /// <summary>Base of every class generated from a patch.</summary>
@@ -87,8 +76,6 @@ namespace VL.Core
 
         public bool IsImmutable { get; }
 
-        public IReadOnlyList<string> Path => path;
-
         public string DefinitionId { get; private set; }
 
         public NodeContext WithDefinitionId(string newDocumentId, string newPersistentId)
@@ -105,8 +92,6 @@ namespace VL.Core
             return new NodeContext(AppHost, p, false);
         }
 
-        public NodeContext CreateSubContext(string patchId, string nodeId, uint tracingId) => CreateSubContext(patchId, nodeId);
-
         public override string ToString() => string.Join(" > ", path);
     }
 
@@ -119,7 +104,6 @@ namespace VL.Core
 
         public AppHost()
         {
-            Services = new ServiceRegistry();
             RootContext = NodeContext.Create(this);
         }
 
@@ -128,8 +112,6 @@ namespace VL.Core
         public static AppHost CurrentOrGlobal => s_current ?? (s_global ??= new AppHost());
 
         public NodeContext RootContext { get; }
-
-        public ServiceRegistry Services { get; }
 
         /// <summary>Makes this host current until the returned frame is disposed.</summary>
         public Frame MakeCurrent()
@@ -164,14 +146,6 @@ namespace VL.Core
                     s_current = previous;
             }
         }
-    }
-
-    /// <summary>The services of a host; only its frame is used by the code.</summary>
-    public sealed class ServiceRegistry
-    {
-        public static ServiceRegistry CurrentOrGlobal => AppHost.CurrentOrGlobal.Services;
-
-        public AppHost.Frame MakeCurrentIfNone() => AppHost.Current is null ? AppHost.CurrentOrGlobal.MakeCurrent() : default;
     }
 
     /// <summary>A value that may be absent.</summary>

@@ -6,8 +6,6 @@ namespace _CoreLibBasics_.Primitive.String
 {
     public static partial class _Operations_
     {
-        public static string CreateDefault() => "";
-
         public static void OperatorPlus(string input, string input2, out string output) => output = (input ?? "") + (input2 ?? "");
 
         public static void OperatorEquals(string input, string input2, out bool output) => output = string.Equals(input, input2, StringComparison.Ordinal);
@@ -34,10 +32,6 @@ namespace _CoreLibBasics_.Primitive.Float32
 {
     public static partial class _Operations_
     {
-        public static void Zero(out float output) => output = 0f;
-
-        public static void One(out float output) => output = 1f;
-
         public static void OperatorPlus(float input, float input2, out float output) => output = input + input2;
 
         public static void OperatorMinus(float input, float input2, out float output) => output = input - input2;
@@ -47,10 +41,6 @@ namespace _CoreLibBasics_.Primitive.Float32
         public static void OperatorDivide(float input, float input2, out float output) => output = input / input2;
 
         public static void OperatorEquals(float input, float input2, out bool output) => output = input == input2;
-
-        public static void NE(float input, float input2, out bool output) => output = input != input2;
-
-        public static void OperatorGreater(float input, float input2, out bool output) => output = input > input2;
 
         public static void OperatorGreaterThan(float input, float input2, out bool output) => output = input > input2;
 
@@ -66,35 +56,13 @@ namespace _CoreLibBasics_.Primitive.Float32
     }
 }
 
-namespace _CoreLibBasics_.Primitive.Float64
-{
-    public static partial class _Operations_
-    {
-        public static void OperatorPlus(double input, double input2, out double output) => output = input + input2;
-
-        public static void OperatorMinus(double input, double input2, out double output) => output = input - input2;
-
-        public static void OperatorMultiply(double input, double input2, out double output) => output = input * input2;
-
-        public static void OperatorDivide(double input, double input2, out double output) => output = input / input2;
-
-        public static void OperatorGreater(double input, double input2, out bool output) => output = input > input2;
-
-        public static void OperatorLess(double input, double input2, out bool output) => output = input < input2;
-    }
-}
-
 namespace _CoreLibBasics_.Primitive.Integer32
 {
     public static partial class _Operations_
     {
-        public static void Zero(out int output) => output = 0;
-
         public static void OperatorPlus(int input, int input2, out int output) => output = input + input2;
 
         public static void OperatorEquals(int input, int input2, out bool output) => output = input == input2;
-
-        public static void OperatorLess(int input, int input2, out bool output) => output = input < input2;
 
         public static void ToFloat32(int input, out float output) => output = input;
     }
@@ -110,8 +78,6 @@ namespace _CoreLibBasics_.Primitive.Object
             isAssigned = input != null;
             unassigned = !isAssigned;
         }
-
-        public static void OperatorEquals(object input, object input2, out bool output) => output = Equals(input, input2);
 
         /// <summary>The text of the object; nothing gives an empty string.</summary>
         public static void ToString(object input, out string output)

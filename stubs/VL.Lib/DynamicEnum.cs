@@ -5,9 +5,6 @@ namespace VL.Lib.Collections
 {
     public interface IDynamicEnum
     {
-        /// <summary>The chosen entry.</summary>
-        string Value { get; }
-
         /// <summary>The entries there are to choose from now.</summary>
         IDynamicEnumDefinition Definition { get; }
     }

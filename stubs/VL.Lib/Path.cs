@@ -15,8 +15,6 @@ namespace VL.Lib.IO
         }
 
         /// <summary>The path as this machine's file system takes it.</summary>
-        public string ToFileSystem() => ToFileSystem(path);
-
         public static string ToFileSystem(string path) => (path ?? "").Replace('\\', '/');
 
         public bool Equals(Path other) => other is not null && string.Equals(path, other.path, StringComparison.Ordinal);

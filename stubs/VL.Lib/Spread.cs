@@ -21,13 +21,9 @@ namespace VL.Lib.Collections
 
         public int Count => items.Length;
 
-        public bool IsEmpty => items.Length == 0;
-
         public T this[int index] => items[index];
 
         public ReadOnlySpan<T> AsSpan() => items.AsSpan();
-
-        public VL.Core.Utils.CollectionBuilders.SpreadBuilder<T> ToBuilder() => new VL.Core.Utils.CollectionBuilders.SpreadBuilder<T>(this, items.Length);
 
         public ImmutableArray<T>.Enumerator GetEnumerator() => items.GetEnumerator();
 
@@ -62,13 +58,9 @@ namespace VL.Core.Utils
                 items = ImmutableArray.CreateBuilder<T>(Math.Max(capacity, 0));
             }
 
-            public int Count => items.Count;
-
             public void Add(T item) => items.Add(item);
 
             public void AddRange(IEnumerable<T> range) => items.AddRange(range);
-
-            public void Clear() => items.Clear();
 
             public Spread<T> Commit()
             {

@@ -49,14 +49,6 @@ namespace VL.Stride.Shaders.ShaderFX
     }
 }
 
-namespace VL.Stride.Shaders.ShaderFX.TextureFX
-{
-    /// <summary>A texture effect.</summary>
-    public interface IFXTexture
-    {
-    }
-}
-
 namespace _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs
 {
     using global::VL.Stride.Shaders.ShaderFX;

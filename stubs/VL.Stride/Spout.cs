@@ -16,8 +16,6 @@ namespace _VL_Stride_Graphics_Windows_.Stride.Textures.Spout
 
         public static SpoutSender_C Create(NodeContext nodeContext) => new SpoutSender_C();
 
-        public static SpoutSender_C CreateDefault() => new SpoutSender_C();
-
         /// <summary>The texture published under the name, or null when no sender publishes it.</summary>
         public static Texture Shared(string senderName) => senderName != null && s_shared.TryGetValue(senderName, out var texture) ? texture : null;
 

@@ -167,8 +167,6 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
     public class AngularFlow_C : TextureFXNode<AngularFlow_C>
     {
         public static AngularFlow_C Create(NodeContext nodeContext) => new AngularFlow_C();
-
-        public static AngularFlow_C CreateDefault() => new AngularFlow_C();
     }
 
     public class Displace_Echo_C : TextureFXNode<Displace_Echo_C>
@@ -180,9 +178,6 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
 
     public class Displace_Normal_C : TextureFXNode<Displace_Normal_C>
     {
-        public static Displace_Normal_C Create(NodeContext nodeContext) => new Displace_Normal_C();
-
-        public static Displace_Normal_C CreateDefault() => new Displace_Normal_C();
     }
 
     public class Distort_Flow_C : TextureFXNode<Distort_Flow_C>
@@ -338,8 +333,6 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
         protected override bool IsSource => true;
 
         public static Plasma_C Create(NodeContext nodeContext) => new Plasma_C();
-
-        public static Plasma_C CreateDefault() => new Plasma_C();
     }
 }
 
@@ -361,8 +354,6 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         protected override bool IsSource => true;
 
         public static Perlin_C Create(NodeContext nodeContext) => new Perlin_C();
-
-        public static Perlin_C CreateDefault() => new Perlin_C();
     }
 }
 
@@ -479,7 +470,5 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Source
         protected override bool IsSource => true;
 
         public static Electricity_C Create(NodeContext nodeContext) => new Electricity_C();
-
-        public static Electricity_C CreateDefault() => new Electricity_C();
     }
 }
