@@ -38,6 +38,43 @@ namespace Player.Tests
             ((IDisposable)app).Dispose();
         }
 
+        static Application Run(Application app, int frames)
+        {
+            for (int frame = 0; frame < frames; frame++)
+                app = app.Update();
+            return app;
+        }
+
+        static string Parameters(Application app) => string.Join(";", app.SavedParameters.Select(s => string.Join(",", s)));
+
+        [Fact]
+        public void AProjectPickedInTheDialogIsLoadedAndRefreshRereadsTheProjectFile()
+        {
+            using var home = new TestHost();
+            Directory.CreateDirectory(home.ProjectBase);
+            var defaultFile = Path.Combine(home.ProjectBase, "Default.xml");
+            File.WriteAllText(defaultFile, "<Value xmlns=\"property\"><Item xmlns=\"\"><Item>320</Item><Item>200</Item></Item></Value>");
+            File.WriteAllText(Path.Combine(home.ProjectBase, "Show.xml"), "<Value xmlns=\"property\"><Item xmlns=\"\"><Item>640</Item><Item>360</Item></Item></Value>");
+            // The first frames read the project on open and again once the held path is set.
+            var app = Run(Start(home), 10);
+            Assert.Equal("320,200", Parameters(app));
+
+            // Default.xml rewritten on disk is read again only after a click on REFRESH.
+            File.WriteAllText(defaultFile, "<Value xmlns=\"property\"><Item xmlns=\"\"><Item>1</Item><Item>2</Item></Item></Value>");
+            app = Run(app, 10);
+            Assert.Equal("320,200", Parameters(app));
+            app.__p_JYVqTepzfsoLB0DHqTl9kl.__p_NhrP5xgPnrUQKTb0koXvnE.Click();
+            app = Run(app, 10);
+            Assert.Equal("1,2", Parameters(app));
+
+            var show = home.Root + @"\AuRea4\TC\Show.xml";
+            app.__p_JYVqTepzfsoLB0DHqTl9kl.__p_N5B0KNPLzlNPLmNiqKELLX.Pick(new VL.Lib.IO.Path(show));
+            app = Run(app, 10);
+            Assert.Equal(show, app.Projectpath);
+            Assert.Equal("640,360", Parameters(app));
+            ((IDisposable)app).Dispose();
+        }
+
         [Fact]
         public void ExitYesSetsTheApplicationsExitOneFrameLater()
         {

@@ -1,4 +1,4 @@
-// Stand-in for the Elementa widgets (Rectangle, Text, Image, Bang, Toggle, PathDialog, IntegerUpDown, Dropdown, Slider, Slider2D, ColorHSV): each hands back the value it was given, or its default; nothing is drawn. A click, which needs a pointer here, can be handed to a Bang in process.
+// Stand-in for the Elementa widgets (Rectangle, Text, Image, Bang, Toggle, PathDialog, IntegerUpDown, Dropdown, Slider, Slider2D, ColorHSV): each hands back the value it was given, or its default; nothing is drawn. A click, which needs a pointer here, can be handed to a Bang in process, and a path chosen by the user to a PathDialog.
 using System;
 using Stride.Core.Mathematics;
 using VL.Core;
@@ -197,6 +197,9 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget
             value = this.value is null ? defaultValue : this.value.ToString();
             return this;
         }
+
+        /// <summary>A path the user chose in the dialog, handed in process (there is no dialog here): GetValue hands it back from then on.</summary>
+        public void Pick(VL.Lib.IO.Path path) => value = path;
 
         public PathDialog_OOzuo9zQlCtM4QzFUfgTJt GetWidget(out IElementum_I widget)
         {
