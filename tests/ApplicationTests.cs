@@ -25,9 +25,7 @@ namespace Player.Tests
             File.WriteAllText(Path.Combine(home.ProjectBase, "Default.xml"),
                 "<Value xmlns=\"property\"><Item xmlns=\"\"><Item>0.25</Item><Item>1</Item></Item><Item xmlns=\"\"><Item>3</Item></Item></Value>");
 
-            var app = Start(home);
-            for (int frame = 0; frame < 3; frame++)
-                app = app.Update();
+            var app = Run(Start(home), 3);
             var texturesOfTheCore = app.TOsendTExttures;
             app = app.Update();
 
