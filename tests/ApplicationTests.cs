@@ -74,6 +74,41 @@ namespace Player.Tests
         }
 
         [Fact]
+        public void AClickOnTheHoveredLogoHidesTheSceneWindowAndTheNextOneShowsIt()
+        {
+            using var home = new TestHost();
+            var app = Run(Start(home), 2);
+            var ui = app.__p_JYVqTepzfsoLB0DHqTl9kl;
+            var logo = ui.__p_PhzTJNtMfVfMSsezcxy7uT;
+            var mouse = ui.__p_Ig4s9ifVrFgPP7dYERuu7w.Mouse;
+            var window = ui.__p_PdPA4r6ZfBTLB4ryeiFwna.Window;
+            Assert.True(window.Visible);
+
+            logo.SetHovered(true);
+            mouse.PressLeft();
+            app = app.Update();
+            Assert.False(window.Visible);
+            // Held for more frames, then released: the window stays hidden.
+            app = Run(app, 5);
+            mouse.ReleaseLeft();
+            app = Run(app, 2);
+            Assert.False(window.Visible);
+
+            mouse.PressLeft();
+            app = app.Update();
+            Assert.True(window.Visible);
+
+            // A press while the logo isn't hovered changes nothing.
+            mouse.ReleaseLeft();
+            logo.SetHovered(false);
+            app = Run(app, 2);
+            mouse.PressLeft();
+            app = Run(app, 2);
+            Assert.True(window.Visible);
+            ((IDisposable)app).Dispose();
+        }
+
+        [Fact]
         public void ExitYesSetsTheApplicationsExitOneFrameLater()
         {
             using var home = new TestHost();

@@ -1,4 +1,4 @@
-// Stand-in for the Elementa components (Hoverable, Selectable, Taskable, NumericValue, ContextMenu): with no pointer nothing is hovered, selected or opened, so each reports false or hands back what it was given.
+// Stand-in for the Elementa components (Hoverable, Selectable, Taskable, NumericValue, ContextMenu): with no pointer nothing is selected or opened, so each reports false or hands back what it was given; a Hoverable reports the hovered state handed to it in process.
 using System;
 using System.Reactive.Subjects;
 using Stride.Core.Mathematics;
@@ -12,15 +12,20 @@ namespace _VL_Elementa_Component_Hoverable_.Elementa.Component
 {
     public sealed class Hoverable_C : IComponent_I, IDisposable
     {
+        bool hovered;
+
         public static Hoverable_C Create(NodeContext nodeContext) => new Hoverable_C();
 
         public static Hoverable_C CreateDefault() => new Hoverable_C();
 
         public Hoverable_C GetHovered(out bool hovered)
         {
-            hovered = false;
+            hovered = this.hovered;
             return this;
         }
+
+        /// <summary>Whether the pointer is over the element, handed in process (there is no pointer here): GetHovered reports it from then on.</summary>
+        public void SetHovered(bool hovered) => this.hovered = hovered;
 
         public void Dispose()
         {

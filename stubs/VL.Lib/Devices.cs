@@ -1,7 +1,7 @@
-// Stand-in for the input device contracts of VL.Lib.IO (mouse, keyboard, touch, notifications): windows here have no devices, so none is ever handed out.
+// Stand-in for the input device contracts of VL.Lib.IO (mouse, keyboard, touch, notifications): a console hands out only its mouse; no keyboard or touch device is handed out.
 namespace VL.Lib.IO
 {
-    /// <summary>A mouse; the console stand-in has none to hand out.</summary>
+    /// <summary>A mouse; the console stand-in hands out one with a left button.</summary>
     public interface IMouse
     {
     }

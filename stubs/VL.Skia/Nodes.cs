@@ -1,4 +1,4 @@
-// Stand-in for the _VL_Skia_ nodes of the player window (layers, paints, shaders, image reader, mouse, console): nothing is drawn or decoded; a node hands back the paint or layers it was given, or the empty layer.
+// Stand-in for the _VL_Skia_ nodes of the player window (layers, paints, shaders, image reader, mouse, console): nothing is drawn or decoded; a node hands back the paint or layers it was given, or the empty layer; the console's mouse has only a left button, pressed and released in process.
 using System;
 using System.Collections.Generic;
 using SkiaSharp;
@@ -20,9 +20,21 @@ namespace VL.Skia
     /// <summary>The render console of a Skia window: its layer and its input devices.</summary>
     public sealed class Console : IDisposable
     {
+        public ConsoleMouse Mouse { get; } = new ConsoleMouse();
+
         public void Dispose()
         {
         }
+    }
+
+    /// <summary>The mouse of a console's window. There is no pointer here: its left button is pressed and released in process (what the tests do).</summary>
+    public sealed class ConsoleMouse : VL.Lib.IO.IMouse
+    {
+        internal bool LeftButton { get; private set; }
+
+        public void PressLeft() => LeftButton = true;
+
+        public void ReleaseLeft() => LeftButton = false;
     }
 }
 
@@ -201,7 +213,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
 
 namespace _VL_Skia_.Graphics.Skia.IO.Mouse
 {
-    /// <summary>The state of a mouse. Without a mouse the position is zero and no button is down.</summary>
+    /// <summary>The state of a mouse: the left button of a console's mouse; the position is zero and no other button is down.</summary>
     public sealed class MouseState_BNOhaxXysw1MZBzyJMI18t : IDisposable
     {
         public static MouseState_BNOhaxXysw1MZBzyJMI18t Create(NodeContext nodeContext) => new MouseState_BNOhaxXysw1MZBzyJMI18t();
@@ -211,7 +223,8 @@ namespace _VL_Skia_.Graphics.Skia.IO.Mouse
         public MouseState_BNOhaxXysw1MZBzyJMI18t Update(VL.Lib.IO.IMouse mouse, out Vector2 position, out Vector2 positionInWorld, out Vector2 delta, out bool leftButton, out bool middleButton, out bool rightButton, out float wheel, out int wheelSteps, out float wheelDelta, out VL.Lib.IO.Notifications.INotification lastEvent)
         {
             position = positionInWorld = delta = Vector2.Zero;
-            leftButton = middleButton = rightButton = false;
+            leftButton = mouse is VL.Skia.ConsoleMouse consoleMouse && consoleMouse.LeftButton;
+            middleButton = rightButton = false;
             wheel = wheelDelta = 0f;
             wheelSteps = 0;
             lastEvent = null;
@@ -239,12 +252,12 @@ namespace _VL_Skia_.Graphics.Skia.Console
     {
         public static void Create_H(NodeContext nodeContext, out VL.Skia.Console console) => console = new VL.Skia.Console();
 
-        /// <summary>The console's layer (empty) and its devices (none: no window here).</summary>
+        /// <summary>The console's layer (empty) and its devices: its mouse, and no keyboard or touch device (no window here).</summary>
         public static void Update_H(VL.Skia.Console input, out VL.Skia.Console output, out ILayer layer, out VL.Lib.IO.IMouse mouse, out VL.Lib.IO.IKeyboard keyboard, out VL.Lib.IO.ITouchDevice touchDevice, out IObservable<VL.Lib.IO.Notifications.INotification> notifications)
         {
             output = input;
             layer = Layer._Operations_.CreateDefault();
-            mouse = null;
+            mouse = input?.Mouse;
             keyboard = null;
             touchDevice = null;
             notifications = System.Reactive.Linq.Observable.Empty<VL.Lib.IO.Notifications.INotification>();

@@ -13,7 +13,7 @@ namespace Stride.Games
     public sealed class GameWindow
     {
         internal string Title { get; set; } = "";
-        internal bool Visible { get; set; } = true;
+        public bool Visible { get; internal set; } = true;
         internal RectangleF ClientBounds { get; set; }
     }
 }
@@ -135,6 +135,9 @@ namespace _VL_Stride_Engine_.Stride
     public sealed class SceneWindow_Hcvhp04ldd6NeZxLwOrv9k : IDisposable
     {
         readonly global::Stride.Games.GameWindow window = new global::Stride.Games.GameWindow();
+
+        /// <summary>The window this node hands out.</summary>
+        public global::Stride.Games.GameWindow Window => window;
 
         /// <summary>A window with the given client bounds.</summary>
         public static SceneWindow_Hcvhp04ldd6NeZxLwOrv9k Create(NodeContext nodeContext, RectangleF bounds, bool saveBounds, bool boundToDocument, bool dialog, global::Stride.Graphics.PixelFormat preferredFormat, global::Stride.Graphics.PixelFormat preferredDepthFormat)
