@@ -443,6 +443,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             var vector2 = Colors_C.__slot_JRzVxUAgKQHQVaNxAHeEGb;
             var vector3 = Colors_C.__slot_M7ekrNYP8duQGqBftzDmdw;
             var vector4 = Colors_C.__slot_VRdzwnMp7ucNF5LJEdd3bN;
+            this.__slot_UF7QvHLb0DBLzrc5Zs3F1H = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Color4>();
             var spread2 = this.__slot_UF7QvHLb0DBLzrc5Zs3F1H;
             // This field takes the library default RGBA value rather than a stored constant.
             this.white = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
