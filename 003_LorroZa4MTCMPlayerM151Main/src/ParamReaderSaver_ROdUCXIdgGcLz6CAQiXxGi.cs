@@ -230,59 +230,54 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             // output. With ProjectPath "C:\Proj" and ProjectName "Show1" it becomes
             // "C:\Proj\Show1.xml". The name is appended as given, with no check for separators it
             // already holds.
-            var nc_22 = base.__GetContext__();
+            var context = base.__GetContext__();
             {
-                bool s = ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi.__slot_TN9s2Ixc6sGMg2OMRZPg7R;
-                bool cr = Read_In;
-                string @as;
-                _CoreLibBasics_.IO.Path._Operations_.ToString(ProjectPath_In, out @as);
-                string bd = "\\";
-                string be;
-                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(@as, bd, out be);
-                string cs = ProjectName_In;
-                string bf = ".xml";
-                string bg;
-                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(cs, bf, out bg);
-                string bh = bg;
-                string bi;
-                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(be, bh, out bi);
-                VL.Lib.IO.Path bj;
-                _CoreLibBasics_.IO._Operations_.ToPath(bi, out bj);
-                bool bk;
-                _CoreLibBasics_.IO.Path._Operations_.Exists(bj, out bk);
+                bool extraSaveTrigger = ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi.__slot_TN9s2Ixc6sGMg2OMRZPg7R;
+                string projectPathText;
+                _CoreLibBasics_.IO.Path._Operations_.ToString(ProjectPath_In, out projectPathText);
+                string projectFolder;
+                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(projectPathText, "\\", out projectFolder);
+                string fileName;
+                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(ProjectName_In, ".xml", out fileName);
+                string filePathText;
+                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(projectFolder, fileName, out filePathText);
+                VL.Lib.IO.Path filePath;
+                _CoreLibBasics_.IO._Operations_.ToPath(filePathText, out filePath);
+                bool fileExists;
+                _CoreLibBasics_.IO.Path._Operations_.Exists(filePath, out fileExists);
                 // The frame delay yields the save region's result from the previous frame. It must
                 // be read here, before the region runs and stores this frame's value further down.
                 // Reversing that order would lose the one-frame lag.
-                _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> bl = this.__p_GcSNOKfNUbqPtby2JVAkbc;
-                bool bm;
-                bl = bl.GetValue(out bm);
-                bool bn;
+                _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> saveDoneDelay = this.__p_GcSNOKfNUbqPtby2JVAkbc;
+                bool savedLastFrame;
+                saveDoneDelay = saveDoneDelay.GetValue(out savedLastFrame);
+                bool readTrigger;
                 // A read happens when Read_In is true or when a save finished on the previous
                 // frame. So each save is followed one frame later by a re-read of the file just
                 // written, and the output reflects what is on disk.
-                _CoreLibBasics_.Primitive.Boolean._Operations_.OR(cr, bm, out bn);
+                _CoreLibBasics_.Primitive.Boolean._Operations_.OR(Read_In, savedLastFrame, out readTrigger);
                 __RAdxvrZqcwTNl6bIe0lvP5 state;
-                System.Xml.Linq.XElement bo;
+                System.Xml.Linq.XElement readElement;
                 {
                     // Reader state is looked up every frame, even when no read occurs, so the
                     // reader made on an earlier frame is reused and not rebuilt.
-                    state = VL.AppServices.CompilationHelper.Restore<__RAdxvrZqcwTNl6bIe0lvP5>(this.__if_V4bIiDM24mHNxUKdPxGwN0, nc_22);
+                    state = VL.AppServices.CompilationHelper.Restore<__RAdxvrZqcwTNl6bIe0lvP5>(this.__if_V4bIiDM24mHNxUKdPxGwN0, context);
                     // Nothing is read while the file is missing. An empty XElement stands in, and
                     // the sample-and-hold below keeps the last loaded data as long as no read is
                     // triggered.
-                    if (bk) 
+                    if (fileExists) 
                     {
                         if (state == null)
                         {
                             state = new __RAdxvrZqcwTNl6bIe0lvP5();
                         }
                         
-                        System.Xml.Linq.XElement cl;
-                        var state_ = VL.AppServices.CompilationHelper.Restore<__RiAS9uVviBrLD1HxAtKYbS>(state.__if_AbiSCbjdBcZQCd7rpjJKF2, nc_22);
+                        System.Xml.Linq.XElement readResult;
+                        var state_ = VL.AppServices.CompilationHelper.Restore<__RiAS9uVviBrLD1HxAtKYbS>(state.__if_AbiSCbjdBcZQCd7rpjJKF2, context);
                         // The reader is created and updated only on frames where a read is
                         // requested. On all other frames an empty element is passed on, and the
                         // held output does not change.
-                        if (bn) 
+                        if (readTrigger) 
                         {
                             // The reader is created lazily, on the first triggered read of an
                             // existing file. Until then this state holds no reader, and disposing
@@ -290,37 +285,37 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                             if (state_ == null)
                             {
                                 state_ = new __RiAS9uVviBrLD1HxAtKYbS();
-                                state_.__p_ASEaEUFXpSxLB6yLrD8IZi = _VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW.Create(nc_22.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "ASEaEUFXpSxLB6yLrD8IZi"));
+                                state_.__p_ASEaEUFXpSxLB6yLrD8IZi = _VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "ASEaEUFXpSxLB6yLrD8IZi"));
                             }
                             
-                            bool cn = ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi.__slot_Jxv56jUtIsIMDjwvzKNhoU;
-                            _VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW co;
-                            co = state_.__p_ASEaEUFXpSxLB6yLrD8IZi;
-                            System.Xml.Linq.XElement cp;
+                            bool readerFlag = ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi.__slot_Jxv56jUtIsIMDjwvzKNhoU;
+                            _VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW reader;
+                            reader = state_.__p_ASEaEUFXpSxLB6yLrD8IZi;
+                            System.Xml.Linq.XElement element;
                             // The second argument is a fixed static flag (true). The element
                             // returned here is the source that gets deserialized into the
                             // parameter sets below.
-                            co = co.Update(bj, cn, out cp);
-                            cl = cp;
+                            reader = reader.Update(filePath, readerFlag, out element);
+                            readResult = element;
                             
                             // In an immutable context a new state object is made only when the
                             // reader instance changed. That keeps the old snapshot untouched. In a
                             // mutable context the field is overwritten in place.
-                            if (nc_22.IsImmutable)
+                            if (context.IsImmutable)
                             {
-                                if (System.Collections.Generic.EqualityComparer<_VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW>.Default.Equals(co, state_.__p_ASEaEUFXpSxLB6yLrD8IZi))
+                                if (System.Collections.Generic.EqualityComparer<_VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW>.Default.Equals(reader, state_.__p_ASEaEUFXpSxLB6yLrD8IZi))
                                 {
                                     state_ = state_;
                                 }
                                 else
                                 {
                                     state_ = new __RiAS9uVviBrLD1HxAtKYbS(state_);
-                                    state_.__p_ASEaEUFXpSxLB6yLrD8IZi = co;
+                                    state_.__p_ASEaEUFXpSxLB6yLrD8IZi = reader;
                                 }
                             }
                             else
                             {
-                                state_.__p_ASEaEUFXpSxLB6yLrD8IZi = co;
+                                state_.__p_ASEaEUFXpSxLB6yLrD8IZi = reader;
                             }
                             
                             // The value created here is never used. It has no effect on the
@@ -329,14 +324,14 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                         }
                         else
                         {
-                            cl = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
+                            readResult = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
                         }
                         
-                        bo = cl;
+                        readElement = readResult;
                         
                         // The nested reader state is written back into the outer state by the same
                         // rule: copy on change when immutable, assign in place otherwise.
-                        if (nc_22.IsImmutable)
+                        if (context.IsImmutable)
                         {
                             if (System.Collections.Generic.EqualityComparer<object>.Default.Equals(state_, state.__if_AbiSCbjdBcZQCd7rpjJKF2))
                             {
@@ -355,26 +350,26 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                     }
                     else
                     {
-                        bo = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
+                        readElement = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
                     }
                 }
                 // Save_In passes through an edge detector, and only its first output is used. A
                 // held-high save input should therefore trigger one write, not a write on every
                 // frame.
-                _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr bp = this.__p_PiNHOlLFjkVMGSFaTGK8e3;
-                bool bq;
-                bool br;
-                bp = bp.Update(Save_In, out bq, out br);
-                bool bs;
+                _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr saveEdge = this.__p_PiNHOlLFjkVMGSFaTGK8e3;
+                bool saveRising;
+                bool saveFalling;
+                saveEdge = saveEdge.Update(Save_In, out saveRising, out saveFalling);
+                bool saveTrigger;
                 // The static flag ORed in here is false, so only the edge from Save_In starts a
                 // save.
-                _CoreLibBasics_.Primitive.Boolean._Operations_.OR(bq, s, out bs);
-                VL.Lib.IO.Path bt;
+                _CoreLibBasics_.Primitive.Boolean._Operations_.OR(saveRising, extraSaveTrigger, out saveTrigger);
+                VL.Lib.IO.Path savePath;
                 // This is the same path string as the read path, so saving and loading always
                 // target one file.
-                _CoreLibBasics_.IO._Operations_.ToPath(bi, out bt);
+                _CoreLibBasics_.IO._Operations_.ToPath(filePathText, out savePath);
                 {
-                    _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA bu = this.__p_HGjaW5cBHdNPOPRjGeiD5N;
+                    _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA saveRegion = this.__p_HGjaW5cBHdNPOPRjGeiD5N;
                     var __fallback__ = VL.Core.AppHost.Current;
                     // The custom region is reused across frames when it exists. The first frame,
                     // or a state reset by Create or CreateDefault, starts from a new region.
@@ -388,8 +383,8 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                     customRegion.AddIncomingLink(typeof(VL.Lib.IO.Path), 0);
                     customRegion.AddIncomingLink(typeof(VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>), 1);
                     customRegion.AddOutput("", typeof(bool), 0);
-                    customRegion.SetInputValues(bs);
-                    customRegion.SetIncomingLinkValues(bt, Inputtosave_In);
+                    customRegion.SetInputValues(saveTrigger);
+                    customRegion.SetIncomingLinkValues(savePath, Inputtosave_In);
                     customRegion.EndChanges();
                     // The updater runs the writer once per region update. A write happens only
                     // when the save trigger is true. The trigger value is passed straight back out
@@ -400,57 +395,57 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                         {
                             // Writer state lives in the region's own state object. The writer
                             // instance therefore survives between frames where no save happens.
-                            var state = VL.AppServices.CompilationHelper.Restore<__OPc45OQWJiWNpKNFEJJFwf>(stateInput_37, nc_22);
-                            bool @as = (bool)inputs_38[0];
-                            VL.Lib.IO.Path bd = (VL.Lib.IO.Path)incomingLinks_40[0];
-                            VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>> be = (VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>)incomingLinks_40[1];
+                            var state = VL.AppServices.CompilationHelper.Restore<__OPc45OQWJiWNpKNFEJJFwf>(stateInput_37, context);
+                            bool save = (bool)inputs_38[0];
+                            VL.Lib.IO.Path path = (VL.Lib.IO.Path)incomingLinks_40[0];
+                            VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>> parametersToSave = (VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>)incomingLinks_40[1];
                             {
-                                var state_ = VL.AppServices.CompilationHelper.Restore<__Fm7mdNOz4i8MqDEqlQhHZP>(state.__if_UHX58xGToObNK8bxXwyRon, nc_22);
+                                var state_ = VL.AppServices.CompilationHelper.Restore<__Fm7mdNOz4i8MqDEqlQhHZP>(state.__if_UHX58xGToObNK8bxXwyRon, context);
                                 // The writer is created and updated only on save frames. The data
                                 // is serialized to XML and written to the path. Frames without a
                                 // save leave the file alone.
-                                if (@as) 
+                                if (save) 
                                 {
                                     if (state_ == null)
                                     {
                                         state_ = new __Fm7mdNOz4i8MqDEqlQhHZP();
-                                        state_.__p_Uluo8Gitoj5QWbFf2GBe0s = _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R.Create(nc_22.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "Uluo8Gitoj5QWbFf2GBe0s"));
+                                        state_.__p_Uluo8Gitoj5QWbFf2GBe0s = _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "Uluo8Gitoj5QWbFf2GBe0s"));
                                     }
                                     
                                     // The third writer argument is a fixed static flag (true). The
                                     // serializer flag set just below is also fixed to true.
-                                    bool bg = ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi.__slot_OK1pwJi5auKLDSLlG8qnUO;
-                                    VL.Core.NodeContext bh = nc_22.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "POmB3qvRD5HLISP7XVeOj9");
-                                    bool bi = true;
-                                    System.Xml.Linq.XElement bj;
-                                    _System_Serialization_.System.Serialization._Operations_.Serialize<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>(be, bh, bi, out bj);
-                                    _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R bk;
-                                    bk = state_.__p_Uluo8Gitoj5QWbFf2GBe0s;
-                                    bk = bk.Update(bd, bj, bg);
+                                    bool writerFlag = ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi.__slot_OK1pwJi5auKLDSLlG8qnUO;
+                                    VL.Core.NodeContext serializeContext = context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "POmB3qvRD5HLISP7XVeOj9");
+                                    bool includeDefaults = true;
+                                    System.Xml.Linq.XElement serialized;
+                                    _System_Serialization_.System.Serialization._Operations_.Serialize<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>(parametersToSave, serializeContext, includeDefaults, out serialized);
+                                    _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R writer;
+                                    writer = state_.__p_Uluo8Gitoj5QWbFf2GBe0s;
+                                    writer = writer.Update(path, serialized, writerFlag);
                                     
                                     // The region decides whether to copy or mutate its writer
                                     // state by checking the enclosing object's context, following
                                     // the same immutable/mutable rule as the outer state.
                                     if (this.__GetContext__().IsImmutable)
                                     {
-                                        if (System.Collections.Generic.EqualityComparer<_VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R>.Default.Equals(bk, state_.__p_Uluo8Gitoj5QWbFf2GBe0s))
+                                        if (System.Collections.Generic.EqualityComparer<_VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R>.Default.Equals(writer, state_.__p_Uluo8Gitoj5QWbFf2GBe0s))
                                         {
                                             state_ = state_;
                                         }
                                         else
                                         {
                                             state_ = new __Fm7mdNOz4i8MqDEqlQhHZP(state_);
-                                            state_.__p_Uluo8Gitoj5QWbFf2GBe0s = bk;
+                                            state_.__p_Uluo8Gitoj5QWbFf2GBe0s = writer;
                                         }
                                     }
                                     else
                                     {
-                                        state_.__p_Uluo8Gitoj5QWbFf2GBe0s = bk;
+                                        state_.__p_Uluo8Gitoj5QWbFf2GBe0s = writer;
                                     }
                                     
                                     // This empty spread is created and then dropped. Nothing reads
                                     // it.
-                                    VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>> bl = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<float>>();
+                                    VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>> unusedParameters = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<float>>();
                                 }
                                 
                                 if (this.__GetContext__().IsImmutable)
@@ -474,7 +469,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                                 // The output is the save trigger itself. It is true on the frame a
                                 // write was issued, and the frame delay feeds it into the next
                                 // frame's read trigger.
-                                outputs_44 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(@as);
+                                outputs_44 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(save);
                             }
                         }
                     };
@@ -484,8 +479,8 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                     {
                         using (var frame = __fallback__.MakeCurrentIfNone())
                         {
-                            VL.AppServices.CompilationHelper.Restore<__OPc45OQWJiWNpKNFEJJFwf>(stateInput_55, nc_22);
-                            bool bm = (bool)inputs_56[0];
+                            VL.AppServices.CompilationHelper.Restore<__OPc45OQWJiWNpKNFEJJFwf>(stateInput_55, context);
+                            bool save = (bool)inputs_56[0];
                         }
                     };
                     // The creator starts with empty writer state and an output of false. So no
@@ -494,7 +489,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                     {
                         using (var frame = __fallback__.MakeCurrentIfNone())
                         {
-                            bool cc = (bool)initialInputs_59[0];
+                            bool save = (bool)initialInputs_59[0];
                             var state = new __OPc45OQWJiWNpKNFEJJFwf();
                             stateOutput_61 = state;
                             initialOutputs_62 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(false);
@@ -503,85 +498,85 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                     // Updating the region runs the updater above. A save, when triggered, happens
                     // here, after this frame's read. The file therefore changes only after the
                     // read that uses it, and is picked up on the next frame.
-                    bu = bu.Update(customRegion);
-                    bool bv;
-                    bv = (bool)((System.Collections.Generic.IReadOnlyList<object>)customRegion.OutputValues)[0];
+                    saveRegion = saveRegion.Update(customRegion);
+                    bool saved;
+                    saved = (bool)((System.Collections.Generic.IReadOnlyList<object>)customRegion.OutputValues)[0];
                     // Storing the region output in the frame delay only now is what makes the
                     // re-read land one frame after the save.
-                    bl = bl.SetValue(bv);
-                    VL.Core.NodeContext bw = nc_22.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "Hr4jJJKmIpvMKKbV6R8Q1j");
-                    VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>> bx;
+                    saveDoneDelay = saveDoneDelay.SetValue(saved);
+                    VL.Core.NodeContext deserializeContext = context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "Hr4jJJKmIpvMKKbV6R8Q1j");
+                    VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>> deserialized;
                     // Deserialization runs every frame, even on the empty placeholder element. Its
                     // result is only taken when a read was triggered.
-                    _System_Serialization_.System.Serialization._Operations_.Deserialize<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>(bo, bw, out bx);
-                    _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>> by = this.__p_IHcd63NFXEvNUplr5LcBhN;
-                    by = by.SetValue(bx, bn);
-                    VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>> ca;
-                    by = by.GetValue(out ca);
-                    _VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool> cc = this.__p_IxE86MHLHx3OJdE8LwrExP;
-                    bool cd;
-                    cd = true;
-                    float ce;
-                    ce = 2f;
-                    bool cf = false;
-                    bool cg = false;
+                    _System_Serialization_.System.Serialization._Operations_.Deserialize<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>(readElement, deserializeContext, out deserialized);
+                    _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>> heldParameters = this.__p_IHcd63NFXEvNUplr5LcBhN;
+                    heldParameters = heldParameters.SetValue(deserialized, readTrigger);
+                    VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>> parameters;
+                    heldParameters = heldParameters.GetValue(out parameters);
+                    _VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool> readDelay = this.__p_IxE86MHLHx3OJdE8LwrExP;
+                    bool delayEnabled;
+                    delayEnabled = true;
+                    float delayTime;
+                    delayTime = 2f;
+                    bool delayUp = false;
+                    bool delayDown = false;
                     // Asread is the read trigger passed through a delay with time 2 and a true
                     // flag. The read signal therefore comes out later than the frame on which the
                     // data changed, and consumers can react after the new data has settled.
-                    cc = cc.Update(bn, cd, ce, cf, cg, out bool ch, out int ci);
+                    readDelay = readDelay.Update(readTrigger, delayEnabled, delayTime, delayUp, delayDown, out bool asRead, out int remainingDelay);
                     {
-                        VL.Lib.IO.Path cj;
+                        VL.Lib.IO.Path actualProject;
                         // The path output is built again from the same string. It is reported
                         // every frame, whether or not the file exists.
-                        _CoreLibBasics_.IO._Operations_.ToPath(bi, out cj);
-                        Output_Out = ca;
-                        actualproject_Out = cj;
-                        Asread_Out = ch;
-                        ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi ck = this;
+                        _CoreLibBasics_.IO._Operations_.ToPath(filePathText, out actualProject);
+                        Output_Out = parameters;
+                        actualproject_Out = actualProject;
+                        Asread_Out = asRead;
+                        ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi result = this;
                         
                         // In an immutable context a new instance is returned only when one of the
                         // stored inputs or node states differs. The old instance is left untouched
                         // for anything that still refers to it. In a mutable context the same
                         // instance is updated and returned.
-                        if (nc_22.IsImmutable)
+                        if (context.IsImmutable)
                         {
                             // The remembered values are the read flag, the project name and the
                             // name with ".xml" added, plus every node state. A change in any of
                             // them produces a new instance.
-                            if (Read_In == this.__slot_SHmFdmb44i1MJNk53F6LNl && ProjectName_In == this.__slot_Cx7L6QUL7KNNnV04h1DCMp && bg == this.__slot_Tdd2kewnBufNGPznsCPVmW && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(bl, this.__p_GcSNOKfNUbqPtby2JVAkbc) && System.Collections.Generic.EqualityComparer<object>.Default.Equals(state, this.__if_V4bIiDM24mHNxUKdPxGwN0) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(bp, this.__p_PiNHOlLFjkVMGSFaTGK8e3) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(customRegion, this.__customRegion_HGjaW5cBHdNPOPRjGeiD5N) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA>.Default.Equals(bu, this.__p_HGjaW5cBHdNPOPRjGeiD5N) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>.Default.Equals(by, this.__p_IHcd63NFXEvNUplr5LcBhN) && System.Collections.Generic.EqualityComparer<_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>>.Default.Equals(cc, this.__p_IxE86MHLHx3OJdE8LwrExP))
+                            if (Read_In == this.__slot_SHmFdmb44i1MJNk53F6LNl && ProjectName_In == this.__slot_Cx7L6QUL7KNNnV04h1DCMp && fileName == this.__slot_Tdd2kewnBufNGPznsCPVmW && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(saveDoneDelay, this.__p_GcSNOKfNUbqPtby2JVAkbc) && System.Collections.Generic.EqualityComparer<object>.Default.Equals(state, this.__if_V4bIiDM24mHNxUKdPxGwN0) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(saveEdge, this.__p_PiNHOlLFjkVMGSFaTGK8e3) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(customRegion, this.__customRegion_HGjaW5cBHdNPOPRjGeiD5N) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA>.Default.Equals(saveRegion, this.__p_HGjaW5cBHdNPOPRjGeiD5N) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>.Default.Equals(heldParameters, this.__p_IHcd63NFXEvNUplr5LcBhN) && System.Collections.Generic.EqualityComparer<_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>>.Default.Equals(readDelay, this.__p_IxE86MHLHx3OJdE8LwrExP))
                             {
-                                ck = ck;
+                                result = result;
                             }
                             else
                             {
-                                ck = new ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi(this);
-                                ck.__slot_SHmFdmb44i1MJNk53F6LNl = Read_In;
-                                ck.__slot_Cx7L6QUL7KNNnV04h1DCMp = ProjectName_In;
-                                ck.__slot_Tdd2kewnBufNGPznsCPVmW = bg;
-                                ck.__p_GcSNOKfNUbqPtby2JVAkbc = bl;
-                                ck.__if_V4bIiDM24mHNxUKdPxGwN0 = state;
-                                ck.__p_PiNHOlLFjkVMGSFaTGK8e3 = bp;
-                                ck.__customRegion_HGjaW5cBHdNPOPRjGeiD5N = customRegion;
-                                ck.__p_HGjaW5cBHdNPOPRjGeiD5N = bu;
-                                ck.__p_IHcd63NFXEvNUplr5LcBhN = by;
-                                ck.__p_IxE86MHLHx3OJdE8LwrExP = cc;
+                                result = new ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi(this);
+                                result.__slot_SHmFdmb44i1MJNk53F6LNl = Read_In;
+                                result.__slot_Cx7L6QUL7KNNnV04h1DCMp = ProjectName_In;
+                                result.__slot_Tdd2kewnBufNGPznsCPVmW = fileName;
+                                result.__p_GcSNOKfNUbqPtby2JVAkbc = saveDoneDelay;
+                                result.__if_V4bIiDM24mHNxUKdPxGwN0 = state;
+                                result.__p_PiNHOlLFjkVMGSFaTGK8e3 = saveEdge;
+                                result.__customRegion_HGjaW5cBHdNPOPRjGeiD5N = customRegion;
+                                result.__p_HGjaW5cBHdNPOPRjGeiD5N = saveRegion;
+                                result.__p_IHcd63NFXEvNUplr5LcBhN = heldParameters;
+                                result.__p_IxE86MHLHx3OJdE8LwrExP = readDelay;
                             }
                         }
                         else
                         {
                             this.__slot_SHmFdmb44i1MJNk53F6LNl = Read_In;
                             this.__slot_Cx7L6QUL7KNNnV04h1DCMp = ProjectName_In;
-                            this.__slot_Tdd2kewnBufNGPznsCPVmW = bg;
-                            this.__p_GcSNOKfNUbqPtby2JVAkbc = bl;
+                            this.__slot_Tdd2kewnBufNGPznsCPVmW = fileName;
+                            this.__p_GcSNOKfNUbqPtby2JVAkbc = saveDoneDelay;
                             this.__if_V4bIiDM24mHNxUKdPxGwN0 = state;
-                            this.__p_PiNHOlLFjkVMGSFaTGK8e3 = bp;
+                            this.__p_PiNHOlLFjkVMGSFaTGK8e3 = saveEdge;
                             this.__customRegion_HGjaW5cBHdNPOPRjGeiD5N = customRegion;
-                            this.__p_HGjaW5cBHdNPOPRjGeiD5N = bu;
-                            this.__p_IHcd63NFXEvNUplr5LcBhN = by;
-                            this.__p_IxE86MHLHx3OJdE8LwrExP = cc;
+                            this.__p_HGjaW5cBHdNPOPRjGeiD5N = saveRegion;
+                            this.__p_IHcd63NFXEvNUplr5LcBhN = heldParameters;
+                            this.__p_IxE86MHLHx3OJdE8LwrExP = readDelay;
                         }
                         
-                        return ck;
+                        return result;
                     }
                 }
             }
@@ -591,41 +586,41 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         public ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi __Create__(
             VL.Core.NodeContext Node_Context)
         {
-            var nc_1629 = Node_Context;
+            var context = Node_Context;
             {
                 // This guards against a stack overflow when nested nodes are created deeply.
                 System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-                _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA bu = this.__p_HGjaW5cBHdNPOPRjGeiD5N;
-                bu = _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA.Create(nc_1629.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "HGjaW5cBHdNPOPRjGeiD5N"));
-                _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr bp = this.__p_PiNHOlLFjkVMGSFaTGK8e3;
-                bp = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(nc_1629.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "PiNHOlLFjkVMGSFaTGK8e3"));
-                _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> bl = this.__p_GcSNOKfNUbqPtby2JVAkbc;
-                var nc_1690 = nc_1629.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "GcSNOKfNUbqPtby2JVAkbc");
-                bool bm = default(bool);
+                _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA saveRegion = this.__p_HGjaW5cBHdNPOPRjGeiD5N;
+                saveRegion = _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "HGjaW5cBHdNPOPRjGeiD5N"));
+                _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr saveEdge = this.__p_PiNHOlLFjkVMGSFaTGK8e3;
+                saveEdge = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "PiNHOlLFjkVMGSFaTGK8e3"));
+                _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> saveDoneDelay = this.__p_GcSNOKfNUbqPtby2JVAkbc;
+                var saveDoneDelayContext = context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "GcSNOKfNUbqPtby2JVAkbc");
+                bool initialSaveDone = default(bool);
                 // The frame delay starts at false, so the first frame does not see a pending save
                 // and does not re-read.
-                bl = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(nc_1690, bm);
-                _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>> by = this.__p_IHcd63NFXEvNUplr5LcBhN;
-                var nc_1774 = nc_1629.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "IHcd63NFXEvNUplr5LcBhN");
-                VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>> bn = ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi.__v_FG6r48TF8y6OztGfX0521N;
-                by = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>.Create(nc_1774, bn);
-                _VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool> cc = this.__p_IxE86MHLHx3OJdE8LwrExP;
-                var nc_1856 = nc_1629.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "IxE86MHLHx3OJdE8LwrExP");
-                VL.Lib.Animation.IClock cq = _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault();
+                saveDoneDelay = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(saveDoneDelayContext, initialSaveDone);
+                _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>> heldParameters = this.__p_IHcd63NFXEvNUplr5LcBhN;
+                var heldParametersContext = context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "IHcd63NFXEvNUplr5LcBhN");
+                VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>> initialParameters = ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi.__v_FG6r48TF8y6OztGfX0521N;
+                heldParameters = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>.Create(heldParametersContext, initialParameters);
+                _VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool> readDelay = this.__p_IxE86MHLHx3OJdE8LwrExP;
+                var readDelayContext = context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "IxE86MHLHx3OJdE8LwrExP");
+                VL.Lib.Animation.IClock clock = _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault();
                 // The delay is created with the default clock, so its time runs on that clock.
-                cc = _VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.Create<_LorroZa4MTCMPlayerM1_5_2_.__AdaptiveImplementations__ClYyDiNdfmsMrSWWCJlKXf>(nc_1856, cq);
-                ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi cr = this;
-                cr.__p_HGjaW5cBHdNPOPRjGeiD5N = bu;
-                cr.__p_PiNHOlLFjkVMGSFaTGK8e3 = bp;
-                cr.__p_GcSNOKfNUbqPtby2JVAkbc = bl;
-                cr.__p_IHcd63NFXEvNUplr5LcBhN = by;
-                cr.__p_IxE86MHLHx3OJdE8LwrExP = cc;
-                cr.__slot_Tdd2kewnBufNGPznsCPVmW = "";
-                cr.__slot_SHmFdmb44i1MJNk53F6LNl = false;
-                cr.__slot_Cx7L6QUL7KNNnV04h1DCMp = "";
+                readDelay = _VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.Create<_LorroZa4MTCMPlayerM1_5_2_.__AdaptiveImplementations__ClYyDiNdfmsMrSWWCJlKXf>(readDelayContext, clock);
+                ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi result = this;
+                result.__p_HGjaW5cBHdNPOPRjGeiD5N = saveRegion;
+                result.__p_PiNHOlLFjkVMGSFaTGK8e3 = saveEdge;
+                result.__p_GcSNOKfNUbqPtby2JVAkbc = saveDoneDelay;
+                result.__p_IHcd63NFXEvNUplr5LcBhN = heldParameters;
+                result.__p_IxE86MHLHx3OJdE8LwrExP = readDelay;
+                result.__slot_Tdd2kewnBufNGPznsCPVmW = "";
+                result.__slot_SHmFdmb44i1MJNk53F6LNl = false;
+                result.__slot_Cx7L6QUL7KNNnV04h1DCMp = "";
                 // No region exists yet. The first Update builds it.
-                cr.__customRegion_HGjaW5cBHdNPOPRjGeiD5N = null;
-                return cr;
+                result.__customRegion_HGjaW5cBHdNPOPRjGeiD5N = null;
+                return result;
             }
         }
         
@@ -714,7 +709,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         
         internal ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi __WITH__(string __slot_Tdd2kewnBufNGPznsCPVmW, bool __slot_SHmFdmb44i1MJNk53F6LNl, string __slot_Cx7L6QUL7KNNnV04h1DCMp, _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> __p_GcSNOKfNUbqPtby2JVAkbc, object __if_V4bIiDM24mHNxUKdPxGwN0, _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_PiNHOlLFjkVMGSFaTGK8e3, _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA __p_HGjaW5cBHdNPOPRjGeiD5N, VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_HGjaW5cBHdNPOPRjGeiD5N, _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>> __p_IHcd63NFXEvNUplr5LcBhN, _VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool> __p_IxE86MHLHx3OJdE8LwrExP)
         {
-            ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi c = this;
+            ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi result = this;
             
             // When immutable, an unchanged set of values returns this same instance. Any
             // difference gives a copy holding the new values. When mutable, the fields are
@@ -723,21 +718,21 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             {
                 if (__slot_Tdd2kewnBufNGPznsCPVmW == this.__slot_Tdd2kewnBufNGPznsCPVmW && __slot_SHmFdmb44i1MJNk53F6LNl == this.__slot_SHmFdmb44i1MJNk53F6LNl && __slot_Cx7L6QUL7KNNnV04h1DCMp == this.__slot_Cx7L6QUL7KNNnV04h1DCMp && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(__p_GcSNOKfNUbqPtby2JVAkbc, this.__p_GcSNOKfNUbqPtby2JVAkbc) && System.Collections.Generic.EqualityComparer<object>.Default.Equals(__if_V4bIiDM24mHNxUKdPxGwN0, this.__if_V4bIiDM24mHNxUKdPxGwN0) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(__p_PiNHOlLFjkVMGSFaTGK8e3, this.__p_PiNHOlLFjkVMGSFaTGK8e3) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA>.Default.Equals(__p_HGjaW5cBHdNPOPRjGeiD5N, this.__p_HGjaW5cBHdNPOPRjGeiD5N) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(__customRegion_HGjaW5cBHdNPOPRjGeiD5N, this.__customRegion_HGjaW5cBHdNPOPRjGeiD5N) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>.Default.Equals(__p_IHcd63NFXEvNUplr5LcBhN, this.__p_IHcd63NFXEvNUplr5LcBhN) && System.Collections.Generic.EqualityComparer<_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>>.Default.Equals(__p_IxE86MHLHx3OJdE8LwrExP, this.__p_IxE86MHLHx3OJdE8LwrExP))
                 {
-                    c = c;
+                    result = result;
                 }
                 else
                 {
-                    c = new ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi(this);
-                    c.__slot_Tdd2kewnBufNGPznsCPVmW = __slot_Tdd2kewnBufNGPznsCPVmW;
-                    c.__slot_SHmFdmb44i1MJNk53F6LNl = __slot_SHmFdmb44i1MJNk53F6LNl;
-                    c.__slot_Cx7L6QUL7KNNnV04h1DCMp = __slot_Cx7L6QUL7KNNnV04h1DCMp;
-                    c.__p_GcSNOKfNUbqPtby2JVAkbc = __p_GcSNOKfNUbqPtby2JVAkbc;
-                    c.__if_V4bIiDM24mHNxUKdPxGwN0 = __if_V4bIiDM24mHNxUKdPxGwN0;
-                    c.__p_PiNHOlLFjkVMGSFaTGK8e3 = __p_PiNHOlLFjkVMGSFaTGK8e3;
-                    c.__p_HGjaW5cBHdNPOPRjGeiD5N = __p_HGjaW5cBHdNPOPRjGeiD5N;
-                    c.__customRegion_HGjaW5cBHdNPOPRjGeiD5N = __customRegion_HGjaW5cBHdNPOPRjGeiD5N;
-                    c.__p_IHcd63NFXEvNUplr5LcBhN = __p_IHcd63NFXEvNUplr5LcBhN;
-                    c.__p_IxE86MHLHx3OJdE8LwrExP = __p_IxE86MHLHx3OJdE8LwrExP;
+                    result = new ParamReaderSaver_ROdUCXIdgGcLz6CAQiXxGi(this);
+                    result.__slot_Tdd2kewnBufNGPznsCPVmW = __slot_Tdd2kewnBufNGPznsCPVmW;
+                    result.__slot_SHmFdmb44i1MJNk53F6LNl = __slot_SHmFdmb44i1MJNk53F6LNl;
+                    result.__slot_Cx7L6QUL7KNNnV04h1DCMp = __slot_Cx7L6QUL7KNNnV04h1DCMp;
+                    result.__p_GcSNOKfNUbqPtby2JVAkbc = __p_GcSNOKfNUbqPtby2JVAkbc;
+                    result.__if_V4bIiDM24mHNxUKdPxGwN0 = __if_V4bIiDM24mHNxUKdPxGwN0;
+                    result.__p_PiNHOlLFjkVMGSFaTGK8e3 = __p_PiNHOlLFjkVMGSFaTGK8e3;
+                    result.__p_HGjaW5cBHdNPOPRjGeiD5N = __p_HGjaW5cBHdNPOPRjGeiD5N;
+                    result.__customRegion_HGjaW5cBHdNPOPRjGeiD5N = __customRegion_HGjaW5cBHdNPOPRjGeiD5N;
+                    result.__p_IHcd63NFXEvNUplr5LcBhN = __p_IHcd63NFXEvNUplr5LcBhN;
+                    result.__p_IxE86MHLHx3OJdE8LwrExP = __p_IxE86MHLHx3OJdE8LwrExP;
                 }
             }
             else
@@ -754,7 +749,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                 this.__p_IxE86MHLHx3OJdE8LwrExP = __p_IxE86MHLHx3OJdE8LwrExP;
             }
             
-            return c;
+            return result;
         }
         
         protected override object __ReadProperty__(string key)
