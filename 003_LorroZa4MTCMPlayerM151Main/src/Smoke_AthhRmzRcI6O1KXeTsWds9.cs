@@ -203,7 +203,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         {
             // Static slots are shared by every Smoke instance. Changing one changes all nodes of
             // this type.
-            var Spread1 = __slot_OLacD0taR89P4ZVPP80WdM;
+            var parkedPoint = __slot_OLacD0taR89P4ZVPP80WdM;
             // Clear colour of the render texture: transparent black (0, 0, 0, 0), so only the dot
             // carries alpha into Growth.
             var color = __slot_BBYykNrpugLLIBV7JVAnPh;
@@ -218,64 +218,64 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             var bubbleColor = __slot_BlOGo4dfZIdLGo6Maw3WPx;
             // Envelope range: adsr input 0..1 is mapped to 0..0.04 of extra brush size. Example:
             // adsr 0.5 maps to 0.02, so BrushSize 0.1 becomes 0.12.
-            float Flipflop2Min_ = default(float);
-            float Flipflop2Max_ = (float)1;
-            float Flipflop2MinInit_ = default(float);
-            float Flipflop2MaxInit_ = (float)0.04;
+            float envelopeMin = default(float);
+            float envelopeMax = (float)1;
+            float sizeMin = default(float);
+            float sizeMax = (float)0.04;
             // The mapping is linear. Whether values outside 0..1 are clamped depends on Map.
-            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, global::_LorroZa4MTCMPlayerM1_5_2_.__AdaptiveImplementations__ClYyDiNdfmsMrSWWCJlKXf>(adsr_In, Flipflop2Min_, Flipflop2Max_, Flipflop2MinInit_, Flipflop2MaxInit_, out var v10);
-            global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(BrushSize_In, v10, out var v11);
+            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, global::_LorroZa4MTCMPlayerM1_5_2_.__AdaptiveImplementations__ClYyDiNdfmsMrSWWCJlKXf>(adsr_In, envelopeMin, envelopeMax, sizeMin, sizeMax, out var envelopeSize);
+            global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(BrushSize_In, envelopeSize, out var brushSize);
             // Uniform size: the same scalar goes to both x and y, so the dot stays round before
             // aspect correction.
-            global::_CoreLibBasics_._2D.Vector2._Operations_.ToVector2_Float32(v11, out var Sizearrow);
-            var input = __p_GoLlKsehrulLcDexkAWWPw;
+            global::_CoreLibBasics_._2D.Vector2._Operations_.ToVector2_Float32(brushSize, out var Sizearrow);
+            var flipFlop = __p_GoLlKsehrulLcDexkAWWPw;
             // Bang only ever sets the flip-flop here. This node never resets it, so once banged
             // the dot stays on the circle.
             if (Bang_In)
             {
-                input = input.Set();
+                flipFlop = flipFlop.Set();
             }
             bool Stateonoff;
             // The state is read after a possible Set, so the frame that carries the Bang already
             // uses the new state.
-            input = input.GetState(out Stateonoff);
+            flipFlop = flipFlop.GetState(out Stateonoff);
             // false gives 0 and true gives 1. This is the index into the two-item spread built
             // below, so the order of the Add calls matters.
             int switch_i = Convert.ToInt32(Stateonoff);
             // The light direction inputs double as the centre of the circle the dot moves on.
-            global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(LightDirectionX_In, LightDirctionY_In, out var v12);
+            global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(LightDirectionX_In, LightDirctionY_In, out var circleCenter);
             // Width is used as both radius components, so the path is a circle and not an ellipse.
-            global::_CoreLibBasics_._2D.Vector2._Operations_.ToVector2_Float32(Width_In, out var v13);
-            var input2 = __p_EFucwEgLhfeMXIcCTrH187;
+            global::_CoreLibBasics_._2D.Vector2._Operations_.ToVector2_Float32(Width_In, out var circleRadii);
+            var circleSpread = __p_EFucwEgLhfeMXIcCTrH187;
             float mul_Scale = 1;
             // Phase moves the point around the circle. Count sets how many points are made, but
             // only the first one is used.
-            input2 = input2.Update(v12, v13, mul_Scale, Phase_In, Count_In, out var Spread2);
+            circleSpread = circleSpread.Update(circleCenter, circleRadii, mul_Scale, Phase_In, Count_In, out var circlePoints);
             var defaultValue = __v_P8hA71uFtkDL7ajFGuxvQf;
             int index = 0;
             // Only slice 0 is taken. If Count makes an empty spread, the default zero vector (0,
             // 0) is used instead.
-            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector2>(Spread2, defaultValue, index, out var v15);
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector2>(circlePoints, defaultValue, index, out var circlePoint);
             var input_group_Input = __pin_group_Input_In_OsHsRPUMf77QPf7fXr8Sr7;
             // Reuses the previous spread as the builder source with room for two items. If the
             // items match, the same spread may come back, which keeps the reuse check below cheap.
-            var v16 = global::VL.Core.Utils.CollectionBuilders.GetBuilder(input_group_Input, 2);
+            var pointsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder(input_group_Input, 2);
             // Index 0: parked off-screen point, chosen while the flip-flop is off.
-            v16.Add(Spread1);
+            pointsBuilder.Add(parkedPoint);
             // Index 1: point on the circle, chosen after Bang.
-            v16.Add(v15);
-            var Spread_Input_ = v16.Commit();
-            global::_CoreLibBasics_.Control._Operations_.Switch<global::Stride.Core.Mathematics.Vector2, global::_LorroZa4MTCMPlayerM1_5_2_.__AdaptiveImplementations__ClYyDiNdfmsMrSWWCJlKXf>(switch_i, Spread_Input_, out var v14);
+            pointsBuilder.Add(circlePoint);
+            var points = pointsBuilder.Commit();
+            global::_CoreLibBasics_.Control._Operations_.Switch<global::Stride.Core.Mathematics.Vector2, global::_LorroZa4MTCMPlayerM1_5_2_.__AdaptiveImplementations__ClYyDiNdfmsMrSWWCJlKXf>(switch_i, points, out var dotPosition);
             var transform_Input_ = __v_MXosY9zj25oPdcf9pgz9fi;
             float rotation = 0;
             // Scale by the brush size with no rotation, then move to the chosen point. The circle
             // is drawn at radius 0.5, so a scale of s gives a dot of diameter s.
-            global::_CoreLibBasics_._2D.Transform._Operations_.TransformSRT(transform_Input_, Sizearrow, rotation, v14, out var SRTarrow);
+            global::_CoreLibBasics_._2D.Transform._Operations_.TransformSRT(transform_Input_, Sizearrow, rotation, dotPosition, out var SRTarrow);
             // Both noise and Liquish animate from Phase, not from a clock, so the smoke only moves
             // while Phase changes.
             float noiseTime = Phase_In;
             float liquishTime = Phase_In;
-            var input3 = __p_LRR1SOFDqdcOlCzOgGCyLf;
+            var circle = __p_LRR1SOFDqdcOlCzOgGCyLf;
             var circlePosition = __v_P4HfQN9V5FoMk9If1n7n7x;
             float circleRadius = (float)0.5;
             var transform_Input = __v_DnizjZPFHNYLRmfw4M1nwA;
@@ -286,8 +286,8 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             bool aa_blend_Input = false;
             // Draws a filled circle of Fill_Color over Background_Color into an sRGB texture of
             // TextureSize. The stroke weight is 0.02.
-            input3 = input3.Update(circlePosition, circleRadius, transform_Input, Background_Color_In, Fill_Color_In, born_Input, stroke_color_Input, stroke_weight_Input, edge_weight_Input, aa_blend_Input, TextureSize_In, __v_AWLuP3mahNsNUOHZ7v4LJ1, out var v17);
-            var input4 = __p_PTXU1BkU40OPMEK1qm9x4o;
+            circle = circle.Update(circlePosition, circleRadius, transform_Input, Background_Color_In, Fill_Color_In, born_Input, stroke_color_Input, stroke_weight_Input, edge_weight_Input, aa_blend_Input, TextureSize_In, __v_AWLuP3mahNsNUOHZ7v4LJ1, out var circleTexture);
+            var quadRenderer = __p_PTXU1BkU40OPMEK1qm9x4o;
             var quadColor = __v_RPamMVRfDcAP6QdNj6R1Cb;
             var create_BlendStateDescription_Input = global::_VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.BlendStateDescription._Operations_.CreateDefault_H();
             var create_RasterizerStateDescription_Input = global::_VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.RasterizerStateDescription._Operations_.CreateDefault_H();
@@ -296,36 +296,36 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             var anchor = __v_GPgDXA8qN3KLPU8yMsZQq3;
             // Puts the circle texture on a quad placed by SRTarrow. FitIn with a Center anchor
             // keeps the dot round whatever the aspect ratio of the target.
-            input4 = input4.Update(SRTarrow, v17, quadColor, create_BlendStateDescription_Input, create_RasterizerStateDescription_Input, create_DepthStencilStateDescription_Input, aspectRatioCorrection, anchor, out var v18);
-            var input5 = __p_HmnaoovLxQPOdSHQ14YtUv;
-            // The colour input's value is read before SetValue below, so v30 comes from this
-            // input's stored state. The bump stage receives this v30.
-            input5 = input5.Update(out var v30);
+            quadRenderer = quadRenderer.Update(SRTarrow, circleTexture, quadColor, create_BlendStateDescription_Input, create_RasterizerStateDescription_Input, create_DepthStencilStateDescription_Input, aspectRatioCorrection, anchor, out var dotLayer);
+            var backgroundColorIn = __p_HmnaoovLxQPOdSHQ14YtUv;
+            // The colour input's value is read before SetValue below, so ambientColor comes from this
+            // input's stored state. The bump stage receives this ambientColor.
+            backgroundColorIn = backgroundColorIn.Update(out var ambientColor);
             bool set = true;
-            input5 = input5.SetValue(Background_Color_In, set);
-            var v31 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_KGQCsbY6KkSMhQimJdB35R, Background_Color_In);
+            backgroundColorIn = backgroundColorIn.SetValue(Background_Color_In, set);
+            var liquishColorAVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_KGQCsbY6KkSMhQimJdB35R, Background_Color_In);
             // Liquish gets Phase as its time, the fixed scale (2, 2), Background_Color, Fill_Color
             // and Color3 as its three colours, and TextureSize.
-            var v32 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_EPczCH8HzLwNFnzt5kac7G, liquishTime);
-            var node1 = __p_FtaL9cB6UrOP1vt5aAGjQ1;
+            var liquishTimeVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_EPczCH8HzLwNFnzt5kac7G, liquishTime);
+            var liquish = __p_FtaL9cB6UrOP1vt5aAGjQ1;
             // The input pins are positional. Index 0 is time, then scale, then the three colours
             // in order A, B, C, then size. Reordering them swaps meanings with no compile error.
-            global::VL.AppServices.CompilationHelper.WritePin(node1.Inputs[0], ref v32);
-            var v33 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_GCJWOcF0Nq5LoYibkAoXVm, scale);
-            global::VL.AppServices.CompilationHelper.WritePin(node1.Inputs[1], ref v33);
-            global::VL.AppServices.CompilationHelper.WritePin(node1.Inputs[2], ref v31);
-            var v34 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_HXZc9AZ5mXdP6aFebZ2LJS, Fill_Color_In);
-            global::VL.AppServices.CompilationHelper.WritePin(node1.Inputs[3], ref v34);
-            var v35 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_B1UQ3rZMSOJLhlH3HsemvP, Color3_In);
-            global::VL.AppServices.CompilationHelper.WritePin(node1.Inputs[4], ref v35);
-            global::VL.AppServices.CompilationHelper.WritePin(node1.Inputs[5], ref TextureSize_In);
-            global::VL.AppServices.CompilationHelper.ReadPin(node1.Outputs[0], out global::Stride.Graphics.Texture v36);
-            var input6 = __p_CIIttgtDmE9L5ZOG2gWk2K;
-            // As above, v37 is read before the fill colour is set on this input.
-            input6 = input6.Update(out var v37);
+            global::VL.AppServices.CompilationHelper.WritePin(liquish.Inputs[0], ref liquishTimeVar);
+            var liquishScaleVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_GCJWOcF0Nq5LoYibkAoXVm, scale);
+            global::VL.AppServices.CompilationHelper.WritePin(liquish.Inputs[1], ref liquishScaleVar);
+            global::VL.AppServices.CompilationHelper.WritePin(liquish.Inputs[2], ref liquishColorAVar);
+            var liquishColorBVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_HXZc9AZ5mXdP6aFebZ2LJS, Fill_Color_In);
+            global::VL.AppServices.CompilationHelper.WritePin(liquish.Inputs[3], ref liquishColorBVar);
+            var liquishColorCVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_B1UQ3rZMSOJLhlH3HsemvP, Color3_In);
+            global::VL.AppServices.CompilationHelper.WritePin(liquish.Inputs[4], ref liquishColorCVar);
+            global::VL.AppServices.CompilationHelper.WritePin(liquish.Inputs[5], ref TextureSize_In);
+            global::VL.AppServices.CompilationHelper.ReadPin(liquish.Outputs[0], out global::Stride.Graphics.Texture liquishTexture);
+            var fillColorIn = __p_CIIttgtDmE9L5ZOG2gWk2K;
+            // As above, diffuseColor is read before the fill colour is set on this input.
+            fillColorIn = fillColorIn.Update(out var diffuseColor);
             bool set2 = true;
-            input6 = input6.SetValue(Fill_Color_In, set2);
-            var input7 = __p_UBPORid78aTNIZI8AEzKUe;
+            fillColorIn = fillColorIn.SetValue(Fill_Color_In, set2);
+            var renderTexture = __p_UBPORid78aTNIZI8AEzKUe;
             global::Stride.Rendering.RenderView view = null;
             var depthStencilFormat = __v_DR84pAmz8eLQcHuipInDsu;
             bool hasTyped = false;
@@ -341,224 +341,224 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             global::Stride.Graphics.Texture Output3;
             // Renders the quad into a texture of TextureSize, cleared to `color`. There is no
             // mipmaps and no typed view. Only Output2 is used downstream.
-            input7 = input7.Update(v18, TextureSize_In, view, format, hasTyped, depthStencilFormat, Mipmaps, clearFlags, color, Depth, Stencil, renderColors, renderCenter, out WithRenderTargetAndViewPort2, out Output2, out Output3);
-            var input8 = __p_FL9srBNRFyzL6IhI9aAZdZ;
+            renderTexture = renderTexture.Update(dotLayer, TextureSize_In, view, format, hasTyped, depthStencilFormat, Mipmaps, clearFlags, color, Depth, Stencil, renderColors, renderCenter, out WithRenderTargetAndViewPort2, out Output2, out Output3);
+            var growth = __p_FL9srBNRFyzL6IhI9aAZdZ;
             // Growth distorts the rendered dot texture. Its other parameters are set further down,
             // once the noise map and the Liquish vector map exist.
-            input8 = input8.SetTexture_(Output2);
+            growth = growth.SetTexture_(Output2);
             float speed_Input = GrowSpeed_In;
-            var v38 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_MSs4KR2CWylMDrOFtwdynD, speed_Input);
+            var growthSpeedVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_MSs4KR2CWylMDrOFtwdynD, speed_Input);
             // Bubble noise runs from black background to white bubbles. Frequency and contrast
             // come from the inputs, and time comes from Phase.
-            var v39 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_Ct3v2VxIRLlLHKpQHEYzfB, noiseBackgroundColor);
-            var v40 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_RCKysrkBGJlNDtw5cIxPbf, bubbleColor);
-            var v41 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_HiKKWROL0StOKK8gcEnEdM, noiseTime);
+            var noiseBackgroundColorVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_Ct3v2VxIRLlLHKpQHEYzfB, noiseBackgroundColor);
+            var bubbleColorVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_RCKysrkBGJlNDtw5cIxPbf, bubbleColor);
+            var noiseTimeVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_HiKKWROL0StOKK8gcEnEdM, noiseTime);
             var frequency_Input = Frequency_In;
-            var v42 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_F2KvK42ljfFL52OE97YPXP, frequency_Input);
+            var frequencyVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_F2KvK42ljfFL52OE97YPXP, frequency_Input);
             var contrast_Input = SmokeContrast_In;
-            var v43 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_QsszOGDkHT8MovyjLWe4Dt, contrast_Input);
-            var input9 = __p_LoSy0wgBTUtNkXB4qm52Xk;
-            input9 = input9.SetParameters(v39, v40, v41, v42, v43);
-            input9 = input9.SetOutputSize_(TextureSize_In);
+            var contrastVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_QsszOGDkHT8MovyjLWe4Dt, contrast_Input);
+            var bubbleNoise = __p_LoSy0wgBTUtNkXB4qm52Xk;
+            bubbleNoise = bubbleNoise.SetParameters(noiseBackgroundColorVar, bubbleColorVar, noiseTimeVar, frequencyVar, contrastVar);
+            bubbleNoise = bubbleNoise.SetOutputSize_(TextureSize_In);
             // The noise texture is fetched here, before this frame's Update_ on the noise node
             // further down. Moving that call changes which of the two runs first.
-            input9 = input9.GetTexture_(out var v44);
-            var input10 = __p_AkPhUUinv4VMnDvTSh5JWG;
+            bubbleNoise = bubbleNoise.GetTexture_(out var noiseTexture);
+            var noiseValueMap = __p_AkPhUUinv4VMnDvTSh5JWG;
             var colorChannel_Input = __v_FbrwQezpuFyP5BzrpZdw65;
             global::VL.Stride.Shaders.ShaderFX.DeclSampler sampler = null;
             // Turns the noise into a scalar map using the default colour channel. With a null
             // sampler the map's own default sampling is used.
-            input10 = input10.Update(v44, colorChannel_Input, sampler, out var v45);
+            noiseValueMap = noiseValueMap.Update(noiseTexture, colorChannel_Input, sampler, out var noiseMap);
             float blurStrength_Input = Blur_In;
-            var v46 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_TbH1SrZ0fd6PAKA50kbYAu, blurStrength_Input);
-            var input11 = __p_SdkX74iikvHQAgRdEv0kml;
+            var blurStrengthVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_TbH1SrZ0fd6PAKA50kbYAu, blurStrength_Input);
+            var liquishVectorMap = __p_SdkX74iikvHQAgRdEv0kml;
             // Wraps the Liquish texture as a vector map for Growth.
-            input11 = input11.SetTexure(v36);
-            input11 = input11.Update(out var v47);
+            liquishVectorMap = liquishVectorMap.SetTexure(liquishTexture);
+            liquishVectorMap = liquishVectorMap.Update(out var liquishVector);
             // Growth parameters in order: speed, noise value map, blur strength, Liquish vector
             // map.
-            input8 = input8.SetParameters(v38, v45, v46, v47);
+            growth = growth.SetParameters(growthSpeedVar, noiseMap, blurStrengthVar, liquishVector);
             bool update = true;
-            input8 = input8.Update_(update);
-            input8 = input8.GetTexture_(out var v48);
+            growth = growth.Update_(update);
+            growth = growth.GetTexture_(out var grownTexture);
             bool update2 = true;
             // Updates the noise node after Growth has been updated with the noise map.
-            input9 = input9.Update_(update2);
-            var input12 = __p_TcnK1DanJL2PDw8U5QEJ1H;
-            var v49 = __v_VYAXNEB5kdsPmzZ006NNSq;
+            bubbleNoise = bubbleNoise.Update_(update2);
+            var blackBase = __p_TcnK1DanJL2PDw8U5QEJ1H;
+            var black = __v_VYAXNEB5kdsPmzZ006NNSq;
             // Solid opaque black (0, 0, 0, 1) at TextureSize. It is the base layer of the final
             // blend, so the background colour input does not reach the output directly.
-            global::VL.AppServices.CompilationHelper.WritePin(input12.Inputs[0], ref v49);
-            global::VL.AppServices.CompilationHelper.WritePin(input12.Inputs[1], ref TextureSize_In);
-            global::VL.AppServices.CompilationHelper.ReadPin(input12.Outputs[0], out global::Stride.Graphics.Texture v50);
+            global::VL.AppServices.CompilationHelper.WritePin(blackBase.Inputs[0], ref black);
+            global::VL.AppServices.CompilationHelper.WritePin(blackBase.Inputs[1], ref TextureSize_In);
+            global::VL.AppServices.CompilationHelper.ReadPin(blackBase.Outputs[0], out global::Stride.Graphics.Texture blackTexture);
             var lightColor_Input = Color3_In;
             float lightPower_Input = LightPower_In;
-            var input13 = __p_DIlptys3fuYOc0aOEbIUGr;
-            input13 = input13.SetTexture_(v48);
-            var input14 = __p_Hfqey9E9NcWNHRMTyXp4ad;
-            // NormalGlow and Bump both read the grown texture v48. Glow output then feeds Bump, so
+            var bump = __p_DIlptys3fuYOc0aOEbIUGr;
+            bump = bump.SetTexture_(grownTexture);
+            var normalGlow = __p_Hfqey9E9NcWNHRMTyXp4ad;
+            // NormalGlow and Bump both read the grown texture grownTexture. Glow output then feeds Bump, so
             // the glow runs first.
-            input14 = input14.SetTexture_(v48);
-            var v51 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_KKh5pBlPWOaOfyp8LYQlDV, glowDepth);
-            var v52 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_DcqF2VzDPKlOGLYcY886ZV, glowShape);
+            normalGlow = normalGlow.SetTexture_(grownTexture);
+            var glowDepthVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_KKh5pBlPWOaOfyp8LYQlDV, glowDepth);
+            var glowShapeVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_DcqF2VzDPKlOGLYcY886ZV, glowShape);
             var max_Radius = __v_RWwx9yjQyurLhbN9QN6r2K;
             // Glow depth is 1.26, shape is 0.07, max radius is 1.28. All of them come from shared
             // statics.
-            input14 = input14.SetParameters(v51, v52, max_Radius);
+            normalGlow = normalGlow.SetParameters(glowDepthVar, glowShapeVar, max_Radius);
             bool update_ = true;
-            input14 = input14.Update_(update_);
-            input14 = input14.GetTexture_(out var v53);
-            float v54 = 0;
-            float v55 = 0;
-            float v56 = (float)0.22;
+            normalGlow = normalGlow.Update_(update_);
+            normalGlow = normalGlow.GetTexture_(out var glowTexture);
+            float lightX = 0;
+            float lightY = 0;
+            float lightZ = (float)0.22;
             // Light position (0, 0, 0.22): centred and slightly in front of the texture plane.
-            global::_CoreLibBasics_._3D.Vector3._Operations_.Vector_Join(v54, v55, v56, out var v57);
-            var position_Input = v57;
-            var input15 = __p_QeYXaI4baVoLQZUf3gn3Wx;
-            // v58 is read here, before the light colour is set at the end of Update.
-            input15 = input15.Update(out var v58);
-            var v59 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_Ia0xX2yu8yRQcCOK0z0wcv, lightPower_Input);
-            var v60 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_P3aZodSbEx2NWlPFyOqJSR, lightRange);
-            var v61 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_G3PyVqfjJV7MSs0oTz6qJh, smoothSpot);
-            var v62 = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_NHPyBLjIHu3OwRj3cbkD8e, bumpAmount);
-            var v63 = __v_Hx2CXq8ZK4RNkCEdie3haN;
-            var v64 = __v_MDAK1QtNAGxPQK2WefYqBq;
-            var v65 = __v_BCajP2XCUQzPcyeMZTAFxh;
+            global::_CoreLibBasics_._3D.Vector3._Operations_.Vector_Join(lightX, lightY, lightZ, out var lightPosition);
+            var position_Input = lightPosition;
+            var lightColorIn = __p_QeYXaI4baVoLQZUf3gn3Wx;
+            // specularColor is read here, before the light colour is set at the end of Update.
+            lightColorIn = lightColorIn.Update(out var specularColor);
+            var lightPowerVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_Ia0xX2yu8yRQcCOK0z0wcv, lightPower_Input);
+            var lightRangeVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_P3aZodSbEx2NWlPFyOqJSR, lightRange);
+            var smoothSpotVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_G3PyVqfjJV7MSs0oTz6qJh, smoothSpot);
+            var bumpAmountVar = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_NHPyBLjIHu3OwRj3cbkD8e, bumpAmount);
+            var attenuation1 = __v_Hx2CXq8ZK4RNkCEdie3haN;
+            var attenuation2 = __v_MDAK1QtNAGxPQK2WefYqBq;
+            var attenuation3 = __v_BCajP2XCUQzPcyeMZTAFxh;
             // Bump: glow texture, directional type, light position, then background, fill and
             // light colours. Power comes from LightPower, range is 10, all three attenuations are
             // 0, smooth spot is 1.31, amount is 4.76.
-            input13 = input13.SetParameters(v53, bumpType, position_Input, v30, v37, v58, v59, v60, v63, v64, v65, v61, v62);
+            bump = bump.SetParameters(glowTexture, bumpType, position_Input, ambientColor, diffuseColor, specularColor, lightPowerVar, lightRangeVar, attenuation1, attenuation2, attenuation3, smoothSpotVar, bumpAmountVar);
             bool update_2 = true;
-            input13 = input13.Update_(update_2);
-            input13 = input13.GetTexture_(out var v66);
-            var input16 = __p_S1xZzuEyprHNr1jCxo0M1C;
+            bump = bump.Update_(update_2);
+            bump = bump.GetTexture_(out var litTexture);
+            var blend = __p_S1xZzuEyprHNr1jCxo0M1C;
             // The solid black base comes first and the lit smoke second. With Normal mode and
             // fader 1, the smoke is layered over black by its alpha.
-            input16 = input16.SetTexture_(v50, v66);
+            blend = blend.SetTexture_(blackTexture, litTexture);
             var mode_Input = __v_Ktqo8KngExrNDRTLmD0AVf;
             bool apply_Input = true;
-            input16 = input16.SetParameters(mode_Input, apply_Input);
+            blend = blend.SetParameters(mode_Input, apply_Input);
             var fader_Input = __v_TTHuoUWrKKlPfIYLYZiTRi;
-            input16 = input16.SetFader_(fader_Input);
+            blend = blend.SetFader_(fader_Input);
             bool update_3 = true;
-            input16 = input16.Update_(update_3);
-            input16 = input16.GetTexture_(out var v67);
+            blend = blend.Update_(update_3);
+            blend = blend.GetTexture_(out var blended);
             bool set3 = true;
-            // Sets the light colour after Bump has already taken v58 for this frame.
-            input15 = input15.SetValue(lightColor_Input, set3);
-            Smoke_AthhRmzRcI6O1KXeTsWds9 output = this;
+            // Sets the light colour after Bump has already taken specularColor for this frame.
+            lightColorIn = lightColorIn.SetValue(lightColor_Input, set3);
+            Smoke_AthhRmzRcI6O1KXeTsWds9 result = this;
             // Immutable contexts must not be changed in place. A new instance is made only when
             // some node, state or compared input differs.
             if (__GetContext__().IsImmutable)
             {
-                Smoke_AthhRmzRcI6O1KXeTsWds9 @this;
+                Smoke_AthhRmzRcI6O1KXeTsWds9 copy;
                 // Node fields compare by reference, so a child Update that returned a new node
                 // forces a copy. Phase is checked twice because it fills two slots.
-                if (object.Equals(input, __p_GoLlKsehrulLcDexkAWWPw)
-                    && object.Equals(input2, __p_EFucwEgLhfeMXIcCTrH187)
-                    && object.Equals(Spread_Input_, __pin_group_Input_In_OsHsRPUMf77QPf7fXr8Sr7)
+                if (object.Equals(flipFlop, __p_GoLlKsehrulLcDexkAWWPw)
+                    && object.Equals(circleSpread, __p_EFucwEgLhfeMXIcCTrH187)
+                    && object.Equals(points, __pin_group_Input_In_OsHsRPUMf77QPf7fXr8Sr7)
                     && Stateonoff == __slot_E5tdxHQmzcDP7dfsNWKoMo
                     && Phase_In == __slot_TPPZXBKUHtlMdC80BCAv8P
                     && Phase_In == __slot_GsP28ycScYaNuKisJRu9JA
-                    && object.Equals(input3, __p_LRR1SOFDqdcOlCzOgGCyLf)
-                    && object.Equals(input4, __p_PTXU1BkU40OPMEK1qm9x4o)
-                    && object.Equals(input5, __p_HmnaoovLxQPOdSHQ14YtUv)
-                    && object.Equals(node1, __p_FtaL9cB6UrOP1vt5aAGjQ1)
-                    && object.Equals(input6, __p_CIIttgtDmE9L5ZOG2gWk2K)
-                    && object.Equals(input7, __p_UBPORid78aTNIZI8AEzKUe)
-                    && object.Equals(input8, __p_FL9srBNRFyzL6IhI9aAZdZ)
+                    && object.Equals(circle, __p_LRR1SOFDqdcOlCzOgGCyLf)
+                    && object.Equals(quadRenderer, __p_PTXU1BkU40OPMEK1qm9x4o)
+                    && object.Equals(backgroundColorIn, __p_HmnaoovLxQPOdSHQ14YtUv)
+                    && object.Equals(liquish, __p_FtaL9cB6UrOP1vt5aAGjQ1)
+                    && object.Equals(fillColorIn, __p_CIIttgtDmE9L5ZOG2gWk2K)
+                    && object.Equals(renderTexture, __p_UBPORid78aTNIZI8AEzKUe)
+                    && object.Equals(growth, __p_FL9srBNRFyzL6IhI9aAZdZ)
                     && GrowSpeed_In == __slot_OZb13h3kmFGLsXsohDE35x
                     && Frequency_In == __slot_HU82VMmfYf9QYxQ8gVBqkc
                     && SmokeContrast_In == __slot_CKRBje3hU6KMvpfJmEclUY
-                    && object.Equals(input9, __p_LoSy0wgBTUtNkXB4qm52Xk)
-                    && object.Equals(input10, __p_AkPhUUinv4VMnDvTSh5JWG)
+                    && object.Equals(bubbleNoise, __p_LoSy0wgBTUtNkXB4qm52Xk)
+                    && object.Equals(noiseValueMap, __p_AkPhUUinv4VMnDvTSh5JWG)
                     && Blur_In == __slot_FglVzFLmeLMNHf13SepSsh
-                    && object.Equals(input11, __p_SdkX74iikvHQAgRdEv0kml)
-                    && object.Equals(input12, __p_TcnK1DanJL2PDw8U5QEJ1H)
+                    && object.Equals(liquishVectorMap, __p_SdkX74iikvHQAgRdEv0kml)
+                    && object.Equals(blackBase, __p_TcnK1DanJL2PDw8U5QEJ1H)
                     && Color3_In == __slot_TGJCT6c0PrIQMrQw3cK188
                     && LightPower_In == __slot_GljKfm42GzJNTkpOJrHL9Y
-                    && object.Equals(input13, __p_DIlptys3fuYOc0aOEbIUGr)
-                    && object.Equals(input14, __p_Hfqey9E9NcWNHRMTyXp4ad)
+                    && object.Equals(bump, __p_DIlptys3fuYOc0aOEbIUGr)
+                    && object.Equals(normalGlow, __p_Hfqey9E9NcWNHRMTyXp4ad)
                     && position_Input == __slot_P7iOnQwYgDTOHnUTqYupFw
-                    && object.Equals(input15, __p_QeYXaI4baVoLQZUf3gn3Wx)
-                    && object.Equals(input16, __p_S1xZzuEyprHNr1jCxo0M1C)
-                    && object.Equals(v66, __slot_Q4jMdcoTMB2QHO54kdmVbf))
+                    && object.Equals(lightColorIn, __p_QeYXaI4baVoLQZUf3gn3Wx)
+                    && object.Equals(blend, __p_S1xZzuEyprHNr1jCxo0M1C)
+                    && object.Equals(litTexture, __slot_Q4jMdcoTMB2QHO54kdmVbf))
                 {
-                    @this = output;
+                    copy = result;
                 }
                 else
                 {
                     // Copy constructor shares all child nodes and SetVar holders. Only the fields
                     // assigned below differ from this instance.
-                    @this = new Smoke_AthhRmzRcI6O1KXeTsWds9(this);
-                    @this.__p_GoLlKsehrulLcDexkAWWPw = input;
-                    @this.__p_EFucwEgLhfeMXIcCTrH187 = input2;
-                    @this.__pin_group_Input_In_OsHsRPUMf77QPf7fXr8Sr7 = Spread_Input_;
-                    @this.__slot_E5tdxHQmzcDP7dfsNWKoMo = Stateonoff;
-                    @this.__slot_TPPZXBKUHtlMdC80BCAv8P = Phase_In;
-                    @this.__slot_GsP28ycScYaNuKisJRu9JA = Phase_In;
-                    @this.__p_LRR1SOFDqdcOlCzOgGCyLf = input3;
-                    @this.__p_PTXU1BkU40OPMEK1qm9x4o = input4;
-                    @this.__p_HmnaoovLxQPOdSHQ14YtUv = input5;
-                    @this.__p_FtaL9cB6UrOP1vt5aAGjQ1 = node1;
-                    @this.__p_CIIttgtDmE9L5ZOG2gWk2K = input6;
-                    @this.__p_UBPORid78aTNIZI8AEzKUe = input7;
-                    @this.__p_FL9srBNRFyzL6IhI9aAZdZ = input8;
-                    @this.__slot_OZb13h3kmFGLsXsohDE35x = GrowSpeed_In;
-                    @this.__slot_HU82VMmfYf9QYxQ8gVBqkc = Frequency_In;
-                    @this.__slot_CKRBje3hU6KMvpfJmEclUY = SmokeContrast_In;
-                    @this.__p_LoSy0wgBTUtNkXB4qm52Xk = input9;
-                    @this.__p_AkPhUUinv4VMnDvTSh5JWG = input10;
-                    @this.__slot_FglVzFLmeLMNHf13SepSsh = Blur_In;
-                    @this.__p_SdkX74iikvHQAgRdEv0kml = input11;
-                    @this.__p_TcnK1DanJL2PDw8U5QEJ1H = input12;
-                    @this.__slot_TGJCT6c0PrIQMrQw3cK188 = Color3_In;
-                    @this.__slot_GljKfm42GzJNTkpOJrHL9Y = LightPower_In;
-                    @this.__p_DIlptys3fuYOc0aOEbIUGr = input13;
-                    @this.__p_Hfqey9E9NcWNHRMTyXp4ad = input14;
-                    @this.__slot_P7iOnQwYgDTOHnUTqYupFw = position_Input;
-                    @this.__p_QeYXaI4baVoLQZUf3gn3Wx = input15;
-                    @this.__p_S1xZzuEyprHNr1jCxo0M1C = input16;
-                    @this.__slot_Q4jMdcoTMB2QHO54kdmVbf = v66;
+                    copy = new Smoke_AthhRmzRcI6O1KXeTsWds9(this);
+                    copy.__p_GoLlKsehrulLcDexkAWWPw = flipFlop;
+                    copy.__p_EFucwEgLhfeMXIcCTrH187 = circleSpread;
+                    copy.__pin_group_Input_In_OsHsRPUMf77QPf7fXr8Sr7 = points;
+                    copy.__slot_E5tdxHQmzcDP7dfsNWKoMo = Stateonoff;
+                    copy.__slot_TPPZXBKUHtlMdC80BCAv8P = Phase_In;
+                    copy.__slot_GsP28ycScYaNuKisJRu9JA = Phase_In;
+                    copy.__p_LRR1SOFDqdcOlCzOgGCyLf = circle;
+                    copy.__p_PTXU1BkU40OPMEK1qm9x4o = quadRenderer;
+                    copy.__p_HmnaoovLxQPOdSHQ14YtUv = backgroundColorIn;
+                    copy.__p_FtaL9cB6UrOP1vt5aAGjQ1 = liquish;
+                    copy.__p_CIIttgtDmE9L5ZOG2gWk2K = fillColorIn;
+                    copy.__p_UBPORid78aTNIZI8AEzKUe = renderTexture;
+                    copy.__p_FL9srBNRFyzL6IhI9aAZdZ = growth;
+                    copy.__slot_OZb13h3kmFGLsXsohDE35x = GrowSpeed_In;
+                    copy.__slot_HU82VMmfYf9QYxQ8gVBqkc = Frequency_In;
+                    copy.__slot_CKRBje3hU6KMvpfJmEclUY = SmokeContrast_In;
+                    copy.__p_LoSy0wgBTUtNkXB4qm52Xk = bubbleNoise;
+                    copy.__p_AkPhUUinv4VMnDvTSh5JWG = noiseValueMap;
+                    copy.__slot_FglVzFLmeLMNHf13SepSsh = Blur_In;
+                    copy.__p_SdkX74iikvHQAgRdEv0kml = liquishVectorMap;
+                    copy.__p_TcnK1DanJL2PDw8U5QEJ1H = blackBase;
+                    copy.__slot_TGJCT6c0PrIQMrQw3cK188 = Color3_In;
+                    copy.__slot_GljKfm42GzJNTkpOJrHL9Y = LightPower_In;
+                    copy.__p_DIlptys3fuYOc0aOEbIUGr = bump;
+                    copy.__p_Hfqey9E9NcWNHRMTyXp4ad = normalGlow;
+                    copy.__slot_P7iOnQwYgDTOHnUTqYupFw = position_Input;
+                    copy.__p_QeYXaI4baVoLQZUf3gn3Wx = lightColorIn;
+                    copy.__p_S1xZzuEyprHNr1jCxo0M1C = blend;
+                    copy.__slot_Q4jMdcoTMB2QHO54kdmVbf = litTexture;
                 }
-                output = @this;
+                result = copy;
             }
             else
             {
                 // Mutable context: write the new state back into this instance.
-                __p_GoLlKsehrulLcDexkAWWPw = input;
-                __p_EFucwEgLhfeMXIcCTrH187 = input2;
-                __pin_group_Input_In_OsHsRPUMf77QPf7fXr8Sr7 = Spread_Input_;
+                __p_GoLlKsehrulLcDexkAWWPw = flipFlop;
+                __p_EFucwEgLhfeMXIcCTrH187 = circleSpread;
+                __pin_group_Input_In_OsHsRPUMf77QPf7fXr8Sr7 = points;
                 __slot_E5tdxHQmzcDP7dfsNWKoMo = Stateonoff;
                 __slot_TPPZXBKUHtlMdC80BCAv8P = Phase_In;
                 __slot_GsP28ycScYaNuKisJRu9JA = Phase_In;
-                __p_LRR1SOFDqdcOlCzOgGCyLf = input3;
-                __p_PTXU1BkU40OPMEK1qm9x4o = input4;
-                __p_HmnaoovLxQPOdSHQ14YtUv = input5;
-                __p_FtaL9cB6UrOP1vt5aAGjQ1 = node1;
-                __p_CIIttgtDmE9L5ZOG2gWk2K = input6;
-                __p_UBPORid78aTNIZI8AEzKUe = input7;
-                __p_FL9srBNRFyzL6IhI9aAZdZ = input8;
+                __p_LRR1SOFDqdcOlCzOgGCyLf = circle;
+                __p_PTXU1BkU40OPMEK1qm9x4o = quadRenderer;
+                __p_HmnaoovLxQPOdSHQ14YtUv = backgroundColorIn;
+                __p_FtaL9cB6UrOP1vt5aAGjQ1 = liquish;
+                __p_CIIttgtDmE9L5ZOG2gWk2K = fillColorIn;
+                __p_UBPORid78aTNIZI8AEzKUe = renderTexture;
+                __p_FL9srBNRFyzL6IhI9aAZdZ = growth;
                 __slot_OZb13h3kmFGLsXsohDE35x = GrowSpeed_In;
                 __slot_HU82VMmfYf9QYxQ8gVBqkc = Frequency_In;
                 __slot_CKRBje3hU6KMvpfJmEclUY = SmokeContrast_In;
-                __p_LoSy0wgBTUtNkXB4qm52Xk = input9;
-                __p_AkPhUUinv4VMnDvTSh5JWG = input10;
+                __p_LoSy0wgBTUtNkXB4qm52Xk = bubbleNoise;
+                __p_AkPhUUinv4VMnDvTSh5JWG = noiseValueMap;
                 __slot_FglVzFLmeLMNHf13SepSsh = Blur_In;
-                __p_SdkX74iikvHQAgRdEv0kml = input11;
-                __p_TcnK1DanJL2PDw8U5QEJ1H = input12;
+                __p_SdkX74iikvHQAgRdEv0kml = liquishVectorMap;
+                __p_TcnK1DanJL2PDw8U5QEJ1H = blackBase;
                 __slot_TGJCT6c0PrIQMrQw3cK188 = Color3_In;
                 __slot_GljKfm42GzJNTkpOJrHL9Y = LightPower_In;
-                __p_DIlptys3fuYOc0aOEbIUGr = input13;
-                __p_Hfqey9E9NcWNHRMTyXp4ad = input14;
+                __p_DIlptys3fuYOc0aOEbIUGr = bump;
+                __p_Hfqey9E9NcWNHRMTyXp4ad = normalGlow;
                 __slot_P7iOnQwYgDTOHnUTqYupFw = position_Input;
-                __p_QeYXaI4baVoLQZUf3gn3Wx = input15;
-                __p_S1xZzuEyprHNr1jCxo0M1C = input16;
-                __slot_Q4jMdcoTMB2QHO54kdmVbf = v66;
+                __p_QeYXaI4baVoLQZUf3gn3Wx = lightColorIn;
+                __p_S1xZzuEyprHNr1jCxo0M1C = blend;
+                __slot_Q4jMdcoTMB2QHO54kdmVbf = litTexture;
             }
             // The Blend output is returned, not the Bump texture stored in the slot.
-            Output_Out = v67;
-            return output;
+            Output_Out = blended;
+            return result;
         }
         
         /// <summary>
@@ -572,56 +572,56 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             // Throws InsufficientExecutionStackException before deeply nested creation could
             // overflow the stack.
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var input = __p_UBPORid78aTNIZI8AEzKUe;
-            input = global::_VL_Stride_Engine_.Stride.RenderTexture_IYQobGzVbWEQYcMFud8H4J.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "UBPORid78aTNIZI8AEzKUe"));
-            var input2 = __p_PTXU1BkU40OPMEK1qm9x4o;
-            input2 = global::_VL_Stride_Rendering_.Stride.Models.Meshes.QuadRenderer_THN6uQm7kG3OaRum91XHwL.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "PTXU1BkU40OPMEK1qm9x4o"));
-            var input3 = __p_GoLlKsehrulLcDexkAWWPw;
-            input3 = global::_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "GoLlKsehrulLcDexkAWWPw"));
-            var input4 = __p_EFucwEgLhfeMXIcCTrH187;
-            input4 = global::_VL_Collections_.Collections.Spread.CircleSpread_VtJNkGC54V8Ncx7LSXj8yA.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "EFucwEgLhfeMXIcCTrH187"));
-            var input5 = __p_LRR1SOFDqdcOlCzOgGCyLf;
-            input5 = global::_VL_Stride_Rendering_TextureFX_.Stride.Textures.Source.Circle_RSEO9V6PrgSQR7QssyMhJh.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "LRR1SOFDqdcOlCzOgGCyLf"));
-            var input6 = __p_FL9srBNRFyzL6IhI9aAZdZ;
-            input6 = global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Growth_C.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "FL9srBNRFyzL6IhI9aAZdZ"));
-            var input7 = __p_AkPhUUinv4VMnDvTSh5JWG;
-            input7 = global::_VL_Addons_Stride_.Stride.TextureFX.Inputs.ValueMap_GUehiHSdActPTNPUNnVyiq.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "AkPhUUinv4VMnDvTSh5JWG"));
-            var input8 = __p_LoSy0wgBTUtNkXB4qm52Xk;
-            input8 = global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.BubbleNoise_C.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "LoSy0wgBTUtNkXB4qm52Xk"));
-            var input9 = __p_SdkX74iikvHQAgRdEv0kml;
-            input9 = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.VectorMap_GQDiowGUcEaM7TqAN63Zks<global::Stride.Core.Mathematics.Vector4>.Create<global::_LorroZa4MTCMPlayerM1_5_2_.__AdaptiveImplementations__ClYyDiNdfmsMrSWWCJlKXf>(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "SdkX74iikvHQAgRdEv0kml"));
-            var node = __p_FtaL9cB6UrOP1vt5aAGjQ1;
+            var renderTexture = __p_UBPORid78aTNIZI8AEzKUe;
+            renderTexture = global::_VL_Stride_Engine_.Stride.RenderTexture_IYQobGzVbWEQYcMFud8H4J.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "UBPORid78aTNIZI8AEzKUe"));
+            var quadRenderer = __p_PTXU1BkU40OPMEK1qm9x4o;
+            quadRenderer = global::_VL_Stride_Rendering_.Stride.Models.Meshes.QuadRenderer_THN6uQm7kG3OaRum91XHwL.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "PTXU1BkU40OPMEK1qm9x4o"));
+            var flipFlop = __p_GoLlKsehrulLcDexkAWWPw;
+            flipFlop = global::_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "GoLlKsehrulLcDexkAWWPw"));
+            var circleSpread = __p_EFucwEgLhfeMXIcCTrH187;
+            circleSpread = global::_VL_Collections_.Collections.Spread.CircleSpread_VtJNkGC54V8Ncx7LSXj8yA.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "EFucwEgLhfeMXIcCTrH187"));
+            var circle = __p_LRR1SOFDqdcOlCzOgGCyLf;
+            circle = global::_VL_Stride_Rendering_TextureFX_.Stride.Textures.Source.Circle_RSEO9V6PrgSQR7QssyMhJh.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "LRR1SOFDqdcOlCzOgGCyLf"));
+            var growth = __p_FL9srBNRFyzL6IhI9aAZdZ;
+            growth = global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Growth_C.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "FL9srBNRFyzL6IhI9aAZdZ"));
+            var noiseValueMap = __p_AkPhUUinv4VMnDvTSh5JWG;
+            noiseValueMap = global::_VL_Addons_Stride_.Stride.TextureFX.Inputs.ValueMap_GUehiHSdActPTNPUNnVyiq.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "AkPhUUinv4VMnDvTSh5JWG"));
+            var bubbleNoise = __p_LoSy0wgBTUtNkXB4qm52Xk;
+            bubbleNoise = global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.BubbleNoise_C.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "LoSy0wgBTUtNkXB4qm52Xk"));
+            var liquishVectorMap = __p_SdkX74iikvHQAgRdEv0kml;
+            liquishVectorMap = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.VectorMap_GQDiowGUcEaM7TqAN63Zks<global::Stride.Core.Mathematics.Vector4>.Create<global::_LorroZa4MTCMPlayerM1_5_2_.__AdaptiveImplementations__ClYyDiNdfmsMrSWWCJlKXf>(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "SdkX74iikvHQAgRdEv0kml"));
+            var liquish = __p_FtaL9cB6UrOP1vt5aAGjQ1;
             // Liquish and Color are created by name and category at run time, so they appear as
             // IVLNode and are driven through indexed pins.
-            node = global::VL.AppServices.CompilationHelper.CreateNodeById(context, "Liquish", "Stride.Textures.Source");
-            var input10 = __p_Hfqey9E9NcWNHRMTyXp4ad;
-            input10 = global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.NormalGlow_C.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "Hfqey9E9NcWNHRMTyXp4ad"));
-            var input11 = __p_DIlptys3fuYOc0aOEbIUGr;
-            input11 = global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.Bump_C.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "DIlptys3fuYOc0aOEbIUGr"));
-            var input12 = __p_HmnaoovLxQPOdSHQ14YtUv;
+            liquish = global::VL.AppServices.CompilationHelper.CreateNodeById(context, "Liquish", "Stride.Textures.Source");
+            var normalGlow = __p_Hfqey9E9NcWNHRMTyXp4ad;
+            normalGlow = global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.NormalGlow_C.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "Hfqey9E9NcWNHRMTyXp4ad"));
+            var bump = __p_DIlptys3fuYOc0aOEbIUGr;
+            bump = global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.Bump_C.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "DIlptys3fuYOc0aOEbIUGr"));
+            var backgroundColorIn = __p_HmnaoovLxQPOdSHQ14YtUv;
             {
-                var context_ = context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "HmnaoovLxQPOdSHQ14YtUv");
+                var backgroundColorContext = context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "HmnaoovLxQPOdSHQ14YtUv");
                 // An empty editor property name is passed to each colour input.
                 string editorPropNameFromPersistentID = "";
-                input12 = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorIn_T2iy60yYGgPPEaHgTUxRyG.Create(context_, editorPropNameFromPersistentID);
+                backgroundColorIn = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorIn_T2iy60yYGgPPEaHgTUxRyG.Create(backgroundColorContext, editorPropNameFromPersistentID);
             }
-            var input13 = __p_CIIttgtDmE9L5ZOG2gWk2K;
+            var fillColorIn = __p_CIIttgtDmE9L5ZOG2gWk2K;
             {
-                var context_2 = context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "CIIttgtDmE9L5ZOG2gWk2K");
+                var fillColorContext = context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "CIIttgtDmE9L5ZOG2gWk2K");
                 string editorPropNameFromPersistentID = "";
-                input13 = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorIn_T2iy60yYGgPPEaHgTUxRyG.Create(context_2, editorPropNameFromPersistentID);
+                fillColorIn = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorIn_T2iy60yYGgPPEaHgTUxRyG.Create(fillColorContext, editorPropNameFromPersistentID);
             }
-            var input14 = __p_QeYXaI4baVoLQZUf3gn3Wx;
+            var lightColorIn = __p_QeYXaI4baVoLQZUf3gn3Wx;
             {
-                var context_3 = context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "QeYXaI4baVoLQZUf3gn3Wx");
+                var lightColorContext = context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "QeYXaI4baVoLQZUf3gn3Wx");
                 string editorPropNameFromPersistentID = "";
-                input14 = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorIn_T2iy60yYGgPPEaHgTUxRyG.Create(context_3, editorPropNameFromPersistentID);
+                lightColorIn = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorIn_T2iy60yYGgPPEaHgTUxRyG.Create(lightColorContext, editorPropNameFromPersistentID);
             }
-            var input15 = __p_S1xZzuEyprHNr1jCxo0M1C;
-            input15 = global::_VL_Addons_Stride_.Stride.TextureFX.Mixer.Blend_C.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "S1xZzuEyprHNr1jCxo0M1C"));
-            var node2 = __p_TcnK1DanJL2PDw8U5QEJ1H;
-            node2 = global::VL.AppServices.CompilationHelper.CreateNodeById(context, "Color", "Stride.Textures.Source");
-            var context__4 = this;
+            var blend = __p_S1xZzuEyprHNr1jCxo0M1C;
+            blend = global::_VL_Addons_Stride_.Stride.TextureFX.Mixer.Blend_C.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "S1xZzuEyprHNr1jCxo0M1C"));
+            var blackBase = __p_TcnK1DanJL2PDw8U5QEJ1H;
+            blackBase = global::VL.AppServices.CompilationHelper.CreateNodeById(context, "Color", "Stride.Textures.Source");
+            var result = this;
             // No spread yet. The first Update builds one from scratch.
             __pin_group_Input_In_OsHsRPUMf77QPf7fXr8Sr7 = null;
             // Each SetVar holder gets its own sub-context. Update writes per-frame values into
@@ -644,23 +644,23 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             __monadicValue_P3aZodSbEx2NWlPFyOqJSR = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "P3aZodSbEx2NWlPFyOqJSR"));
             __monadicValue_G3PyVqfjJV7MSs0oTz6qJh = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "G3PyVqfjJV7MSs0oTz6qJh"));
             __monadicValue_NHPyBLjIHu3OwRj3cbkD8e = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "NHPyBLjIHu3OwRj3cbkD8e"));
-            __p_UBPORid78aTNIZI8AEzKUe = input;
-            __p_PTXU1BkU40OPMEK1qm9x4o = input2;
-            __p_GoLlKsehrulLcDexkAWWPw = input3;
-            __p_EFucwEgLhfeMXIcCTrH187 = input4;
-            __p_LRR1SOFDqdcOlCzOgGCyLf = input5;
-            __p_FL9srBNRFyzL6IhI9aAZdZ = input6;
-            __p_AkPhUUinv4VMnDvTSh5JWG = input7;
-            __p_LoSy0wgBTUtNkXB4qm52Xk = input8;
-            __p_SdkX74iikvHQAgRdEv0kml = input9;
-            __p_FtaL9cB6UrOP1vt5aAGjQ1 = node;
-            __p_Hfqey9E9NcWNHRMTyXp4ad = input10;
-            __p_DIlptys3fuYOc0aOEbIUGr = input11;
-            __p_HmnaoovLxQPOdSHQ14YtUv = input12;
-            __p_CIIttgtDmE9L5ZOG2gWk2K = input13;
-            __p_QeYXaI4baVoLQZUf3gn3Wx = input14;
-            __p_S1xZzuEyprHNr1jCxo0M1C = input15;
-            __p_TcnK1DanJL2PDw8U5QEJ1H = node2;
+            __p_UBPORid78aTNIZI8AEzKUe = renderTexture;
+            __p_PTXU1BkU40OPMEK1qm9x4o = quadRenderer;
+            __p_GoLlKsehrulLcDexkAWWPw = flipFlop;
+            __p_EFucwEgLhfeMXIcCTrH187 = circleSpread;
+            __p_LRR1SOFDqdcOlCzOgGCyLf = circle;
+            __p_FL9srBNRFyzL6IhI9aAZdZ = growth;
+            __p_AkPhUUinv4VMnDvTSh5JWG = noiseValueMap;
+            __p_LoSy0wgBTUtNkXB4qm52Xk = bubbleNoise;
+            __p_SdkX74iikvHQAgRdEv0kml = liquishVectorMap;
+            __p_FtaL9cB6UrOP1vt5aAGjQ1 = liquish;
+            __p_Hfqey9E9NcWNHRMTyXp4ad = normalGlow;
+            __p_DIlptys3fuYOc0aOEbIUGr = bump;
+            __p_HmnaoovLxQPOdSHQ14YtUv = backgroundColorIn;
+            __p_CIIttgtDmE9L5ZOG2gWk2K = fillColorIn;
+            __p_QeYXaI4baVoLQZUf3gn3Wx = lightColorIn;
+            __p_S1xZzuEyprHNr1jCxo0M1C = blend;
+            __p_TcnK1DanJL2PDw8U5QEJ1H = blackBase;
             // The flip-flop state starts off, matching the parked dot position.
             __slot_E5tdxHQmzcDP7dfsNWKoMo = false;
             __slot_P7iOnQwYgDTOHnUTqYupFw = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
@@ -673,7 +673,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             __slot_GsP28ycScYaNuKisJRu9JA = default(float);
             __slot_TPPZXBKUHtlMdC80BCAv8P = default(float);
             __slot_Q4jMdcoTMB2QHO54kdmVbf = null;
-            return context__4;
+            return result;
         }
         
         /// <summary>
@@ -684,7 +684,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         public _LorroZa4MTCMPlayerM1_5_1_.Main.Smoke_AthhRmzRcI6O1KXeTsWds9 __CreateDefault__()
         {
             var context = global::VL.Core.NodeContext.CurrentRoot;
-            var context__ = this;
+            var result = this;
             __pin_group_Input_In_OsHsRPUMf77QPf7fXr8Sr7 = null;
             __monadicValue_KGQCsbY6KkSMhQimJdB35R = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "KGQCsbY6KkSMhQimJdB35R"));
             __monadicValue_EPczCH8HzLwNFnzt5kac7G = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "EPczCH8HzLwNFnzt5kac7G"));
@@ -732,7 +732,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             __p_Hfqey9E9NcWNHRMTyXp4ad = global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.NormalGlow_C.CreateDefault();
             __p_QeYXaI4baVoLQZUf3gn3Wx = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorIn_T2iy60yYGgPPEaHgTUxRyG.CreateDefault();
             __p_S1xZzuEyprHNr1jCxo0M1C = global::_VL_Addons_Stride_.Stride.TextureFX.Mixer.Blend_C.CreateDefault();
-            return context__;
+            return result;
         }
         
         /// <summary>
