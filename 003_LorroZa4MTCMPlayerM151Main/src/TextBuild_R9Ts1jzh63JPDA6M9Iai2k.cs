@@ -218,7 +218,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             p_QQ1AwvQXwEmO9sHwuGoPzm = _VL_Stride_Engine_.Stride.Lights.DirectionalLight_C.Create(node_Context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "QQ1AwvQXwEmO9sHwuGoPzm"));
             var p_K3M7BiPpDtpMBAP5YaulVV = __p_K3M7BiPpDtpMBAP5YaulVV;
             p_K3M7BiPpDtpMBAP5YaulVV = _VL_Stride_Engine_.Stride.SceneTexture_RGBu8fwahWlPxApKEZ7jTp.Create(node_Context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "K3M7BiPpDtpMBAP5YaulVV"));
-            var _this = this;
+            var result = this;
             // Clearing the pin group here means the first Update has nothing to reuse, and the
             // builder creates a fresh spread.
             __pin_group_Child_In_FhGf2eH1xvbLdyP9pA6txt = null;
@@ -245,13 +245,13 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             this.TextureOut = null;
             this.SelectedFontIndexSpread = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
             this.LiveTextSpread = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
-            return _this;
+            return result;
         }
 
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public TextBuild_R9Ts1jzh63JPDA6M9Iai2k __CreateDefault__()
         {
-            var _this = this;
+            var result = this;
             __pin_group_Child_In_FhGf2eH1xvbLdyP9pA6txt = null;
             __slot_UuQZ2fRcvFNQP0j64XVzgV = 0F;
             __slot_PrDg3su6XGgMsJlG4qOl1I = "";
@@ -278,7 +278,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             __p_QQ1AwvQXwEmO9sHwuGoPzm = _VL_Stride_Engine_.Stride.Lights.DirectionalLight_C.CreateDefault();
             __p_FhGf2eH1xvbLdyP9pA6txt = _VL_Stride_Engine_.Stride.RootScene_GcBzJdp7uHFN7DqiDqkHlb.CreateDefault();
             __p_K3M7BiPpDtpMBAP5YaulVV = _VL_Stride_Engine_.Stride.SceneTexture_RGBu8fwahWlPxApKEZ7jTp.CreateDefault();
-            return _this;
+            return result;
         }
 
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
@@ -301,65 +301,65 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             var local_TxtSize_In = TxtSize_In;
             var local_LineHeight_In = LineHeight_In;
             var local_Style_In = Style_In;
-            Stride.Core.Mathematics.Matrix mATRIXIN;
+            Stride.Core.Mathematics.Matrix textMatrix;
             // Scale, then rotation, then translation are applied onto the default matrix held in a
             // static field. This gives the 2D placement of the text entity.
-            _CoreLibBasics_._2D.Transform._Operations_.TransformSRT(__v_IQ4DvUXvIrEPKDKTrdoWSx, Scaling_In, Rotation_In, Translation_In, out mATRIXIN);
+            _CoreLibBasics_._2D.Transform._Operations_.TransformSRT(__v_IQ4DvUXvIrEPKDKTrdoWSx, Scaling_In, Rotation_In, Translation_In, out textMatrix);
             var local_TEXT = "";
-            string c2;
+            string selectedText;
             // Textselector picks the line of text. The empty string is passed as the fallback
             // value for GetSlice.
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice(local_LiveTextSpread, local_TEXT, local_Textselector_In, out c2);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice(local_LiveTextSpread, local_TEXT, local_Textselector_In, out selectedText);
             var local_indexbig = 0;
-            int c2_1;
+            int fontIndex;
             // The same Textselector indexes the font-index spread, so a text line and its font are
             // chosen together. Both spreads must be kept in matching order. The fallback is 0.
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice(local_SelectedFontIndexSpread, local_indexbig, local_Textselector_In, out c2_1);
-            var local_index = c2_1;
-            VL.Lib.Text.FontList c2_2; bool c2_3;
-            // The chosen number is an index into the dynamic font list. Its success flag (c2_3) is
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice(local_SelectedFontIndexSpread, local_indexbig, local_Textselector_In, out fontIndex);
+            var local_index = fontIndex;
+            VL.Lib.Text.FontList selectedFont; bool fontSelected;
+            // The chosen number is an index into the dynamic font list. Its success flag (fontSelected) is
             // used only for change detection, and the selected value is passed on either way.
-            _CoreLibBasics_.Primitive.DynamicEnum._Operations_.TrySelectIndex(local_OO0BWMhQoOwPWmaQLakOaF, local_index, out c2_3, out c2_2);
-            VL.Lib.Text.FontList local_FontList = c2_2;
-            SkiaSharp.SKTypefaceStyle c2_4;
+            _CoreLibBasics_.Primitive.DynamicEnum._Operations_.TrySelectIndex(local_OO0BWMhQoOwPWmaQLakOaF, local_index, out fontSelected, out selectedFont);
+            VL.Lib.Text.FontList local_FontList = selectedFont;
+            SkiaSharp.SKTypefaceStyle fontStyle;
             // Style is an ordinal converted to SKTypefaceStyle. For example, 0 gives the enum's
             // first member.
-            _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum(local_Style_In, out c2_4);
-            SkiaSharp.SKTypefaceStyle local_FontStyle = c2_4;
-            var intern_1 = __p_EBC3pJjqdy8OaPqeNCnGXe;
+            _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum(local_Style_In, out fontStyle);
+            SkiaSharp.SKTypefaceStyle local_FontStyle = fontStyle;
+            var fontAndParagraphNode = __p_EBC3pJjqdy8OaPqeNCnGXe;
             _VL_Skia_.Graphics.Skia.SkiaPaint_R local_Colour = __v_DEJtTTpoeruN5z3ZQpOBoo;
             VL.Skia.VerticalTextAlignment local_VerticalAlignment = __v_KeU4xmNgFUFNEWwnLliaDh;
             var local_ShowDebugLines = false;
-            _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN intern_2;
+            _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN fontAndParagraph;
             // SourceColor2 goes into the font and paragraph settings, together with size, line
             // height, left alignment and top vertical alignment. Debug lines are always off.
-            intern_2 = intern_1.Update(local_Colour, local_FontList, local_FontStyle, local_TxtSize_In, local_SourceColor2, local_LineHeight_In, local_GhzRLrG3U7sNoGdrTtErnS, local_VerticalAlignment, local_ShowDebugLines, out var local_Output);
+            fontAndParagraph = fontAndParagraphNode.Update(local_Colour, local_FontList, local_FontStyle, local_TxtSize_In, local_SourceColor2, local_LineHeight_In, local_GhzRLrG3U7sNoGdrTtErnS, local_VerticalAlignment, local_ShowDebugLines, out var local_Output);
             var local_Breakflag = false;
             var local_BreakCalculationFlag = true;
             string local_TEXT_OUT;
             VL.Lib.Collections.Spread<string> local__LINES_1;
             string local_Text_Output;
-            var intern_3 = __p_MRNB9BF72qyOOWDsszi1Am;
+            var breakAtWidth = __p_MRNB9BF72qyOOWDsszi1Am;
             // The chosen line is wrapped to ParagraphSize using the font from the step above, so
             // the font must be set up before wrapping. Only the wrapped text output is used, and
             // the line spread is ignored.
-            intern_3 = intern_3.Update(c2, local_ParagraphSize_In, local_Breakflag, local_BreakCalculationFlag, local_Output, out local_TEXT_OUT, out local__LINES_1, out local_Text_Output);
+            breakAtWidth = breakAtWidth.Update(selectedText, local_ParagraphSize_In, local_Breakflag, local_BreakCalculationFlag, local_Output, out local_TEXT_OUT, out local__LINES_1, out local_Text_Output);
             var _TEXT_OUT = local_TEXT_OUT;
-            var intern_4 = __p_KRWfg6gFTcgQE4IXOO27oG;
+            var textModel = __p_KRWfg6gFTcgQE4IXOO27oG;
             float local_Flatness = 3F;
             float local_Extrusion = 0F;
             Stride.Engine.Entity local_Text;
             // The wrapped text is built with centre anchoring, flatness 3 and extrusion 0. With
             // zero extrusion the glyphs have no depth.
-            intern_4 = intern_4.Update(_TEXT_OUT, mATRIXIN, local_FTm1mWjDy6cQNfMuHTlAmn, local_Output, local_Flatness, local_Extrusion, local_S9AohKxEkHZQXAA516iGfU, out local_Text);
-            var intern_5 = __p_QQ1AwvQXwEmO9sHwuGoPzm;
+            textModel = textModel.Update(_TEXT_OUT, textMatrix, local_FTm1mWjDy6cQNfMuHTlAmn, local_Output, local_Flatness, local_Extrusion, local_S9AohKxEkHZQXAA516iGfU, out local_Text);
+            var directionalLight = __p_QQ1AwvQXwEmO9sHwuGoPzm;
             var local_ENABLE = true;
             // The light is enabled and activated on every call, regardless of the Enable input.
-            intern_5 = intern_5.SetEnabled(local_ENABLE);
+            directionalLight = directionalLight.SetEnabled(local_ENABLE);
             var local_Activate = true;
             Stride.Engine.Entity local_Light;
-            intern_5 = intern_5.Update(local_Activate, out local_Light);
-            var intern_6 = __p_FhGf2eH1xvbLdyP9pA6txt;
+            directionalLight = directionalLight.Update(local_Activate, out local_Light);
+            var rootScene = __p_FhGf2eH1xvbLdyP9pA6txt;
             Stride.Engine.Entity local_Camera = default(Stride.Engine.Entity);
             Stride.Engine.Entity local_BG = default(Stride.Engine.Entity);
             VL.Lib.Collections.Spread<Stride.Engine.Scene> local_Children = __v_QDFTP5ZGyg5QXIIs0FvW82;
@@ -374,11 +374,11 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             builder_1.Add(local_Camera);
             builder_1.Add(local_BG);
             var local_Child = builder_1.Commit();
-            Stride.Engine.SceneInstance c6;
+            Stride.Engine.SceneInstance sceneInstance;
             // The root scene is rebuilt from the four children with an empty child-scene list and
             // is always visible.
-            intern_6 = intern_6.Update(local_Child, local_Children, local_Visibilityflag, out c6);
-            var intern_7 = __p_K3M7BiPpDtpMBAP5YaulVV;
+            rootScene = rootScene.Update(local_Child, local_Children, local_Visibilityflag, out sceneInstance);
+            var sceneTexture = __p_K3M7BiPpDtpMBAP5YaulVV;
             Stride.Engine.Entity local_Camera_1 = default(Stride.Engine.Entity);
             var local_IsAlreadyDirty = true;
             Stride.Rendering.Images.IPostProcessingEffects local_CustomPostEffect = default(Stride.Rendering.Images.IPostProcessingEffects);
@@ -389,62 +389,62 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             var local_RenderFormat = __v_L7dYLFOfC6nLY3PBDTrQbr;
             var local_DepthFormat = __v_Dnndl1B9gayOWJrK3vJQWw;
             var local_RenderGroupMask = __v_GhBKFIcyxpmOjHX0VoxCY2;
-            var c7 =
+            var editMode =
                         _VL_Stride_Engine_.Stride.Input.EditMode_C.CreateDefault();
             var local_ShaderName = "VLEffectMain";
             var local_Additionalrenderers = __v_Gpff5ZLaDfyNCVvIb7Nnwd;
             var local_Flatflag = true;
-            Stride.Graphics.Texture c8, local_RENDERTARGETOUT;
+            Stride.Graphics.Texture renderedTexture, local_RENDERTARGETOUT;
             // Size, background colour and the other colour are read from the stored fields
             // captured at the top of Update, not from the new inputs. A new outputsize or colour
             // therefore reaches the renderer only on the following call.
-            intern_7 = intern_7.Update(c6, local_outputsize, local_Camera_1, local_SourceColor1, local_IsAlreadyDirty, local_CustomPostEffect, local_Forwardflag, local_RenderFormat, local_DepthFormat, local_RenderGroupMask, c7, local_ShaderName, local_Additionalrenderers, local_Flatflag, out c8, out local_RENDERTARGETOUT);
+            sceneTexture = sceneTexture.Update(sceneInstance, local_outputsize, local_Camera_1, local_SourceColor1, local_IsAlreadyDirty, local_CustomPostEffect, local_Forwardflag, local_RenderFormat, local_DepthFormat, local_RenderGroupMask, editMode, local_ShaderName, local_Additionalrenderers, local_Flatflag, out renderedTexture, out local_RENDERTARGETOUT);
             // The texture handed out is the one stored by the previous call. The texture rendered
-            // now (c8) is stored below and is handed out next time, so the output trails the
+            // now (renderedTexture) is stored below and is handed out next time, so the output trails the
             // render by one Update.
             TextureOut_Out = local_TextureOut;
-            var _this = this;
+            var result = this;
             if (__GetContext__().IsImmutable)
             {
-                TextBuild_R9Ts1jzh63JPDA6M9Iai2k c1;
+                TextBuild_R9Ts1jzh63JPDA6M9Iai2k copy;
                 // In an immutable context this instance is reused only when every input and every
                 // stored sub-node result equals what is already held. Any single difference leads
                 // to a copy built through the copy constructor, with all fields then overwritten.
                 // A field added to Update must be added both to this test and to both assignment
                 // blocks, or changes to it would be lost.
-                if (Enable_In == Enable && !(outputsize_In != local_outputsize) && System.Collections.Generic.EqualityComparer<Stride.Core.Mathematics.Color4>.Default.Equals(SourceColor1_In, local_SourceColor1) && System.Collections.Generic.EqualityComparer<Stride.Core.Mathematics.Color4>.Default.Equals(SourceColor2_In, local_SourceColor2) && Adsr_In == Adsr && local_Textselector_In == __slot_F3aEZGZXDYTPOn4r8kYwri && local_ParagraphSize_In == __slot_R1SoIZmjW0rO42maVecnHO && local_TxtSize_In == __slot_UuQZ2fRcvFNQP0j64XVzgV && local_LineHeight_In == __slot_SYzIT4WOEzzQIltum10atw && local_Style_In == __slot_CqGyCZK2qmiOlX4pLjpTVA && c2_1 == __slot_NDlBmo7poiAQObinZA4TKL && System.Collections.Generic.EqualityComparer<SkiaSharp.SKTypefaceStyle>.Default.Equals(c2_4, __slot_TuSC7f7XHy7NNtIswuSuV7) && System.Collections.Generic.EqualityComparer<_VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN>.Default.Equals(intern_2, __p_EBC3pJjqdy8OaPqeNCnGXe) && System.Collections.Generic.EqualityComparer<_VL_Skia_.Graphics.Skia.Text.BreakAtWidth_O6BNnKOQUTEMxNdfgCRJ1w>.Default.Equals(intern_3, __p_MRNB9BF72qyOOWDsszi1Am) && !(_TEXT_OUT != __slot_PrDg3su6XGgMsJlG4qOl1I) && System.Collections.Generic.EqualityComparer<_VL_Stride_Windows_.Stride.Models.Text_PtYJpsdGYtkMRQF9qFLar4>.Default.Equals(intern_4, __p_KRWfg6gFTcgQE4IXOO27oG) && c2_3 == __slot_ViUmxxTjUPcQGlFDE28wnr && System.Collections.Generic.EqualityComparer<_VL_Stride_Engine_.Stride.Lights.DirectionalLight_C>.Default.Equals(intern_5, __p_QQ1AwvQXwEmO9sHwuGoPzm) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.Entity>>.Default.Equals(local_Child, __pin_group_Child_In_FhGf2eH1xvbLdyP9pA6txt) && System.Collections.Generic.EqualityComparer<_VL_Stride_Engine_.Stride.RootScene_GcBzJdp7uHFN7DqiDqkHlb>.Default.Equals(intern_6, __p_FhGf2eH1xvbLdyP9pA6txt) && System.Collections.Generic.EqualityComparer<_VL_Stride_Engine_.Stride.SceneTexture_RGBu8fwahWlPxApKEZ7jTp>.Default.Equals(intern_7, __p_K3M7BiPpDtpMBAP5YaulVV) && System.Collections.Generic.EqualityComparer<Stride.Graphics.Texture>.Default.Equals(c8, TextureOut) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(LiveTextSpread_In, LiveTextSpread) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<int>>.Default.Equals(SelectedFontIndexSpread_In, SelectedFontIndexSpread))
+                if (Enable_In == Enable && !(outputsize_In != local_outputsize) && System.Collections.Generic.EqualityComparer<Stride.Core.Mathematics.Color4>.Default.Equals(SourceColor1_In, local_SourceColor1) && System.Collections.Generic.EqualityComparer<Stride.Core.Mathematics.Color4>.Default.Equals(SourceColor2_In, local_SourceColor2) && Adsr_In == Adsr && local_Textselector_In == __slot_F3aEZGZXDYTPOn4r8kYwri && local_ParagraphSize_In == __slot_R1SoIZmjW0rO42maVecnHO && local_TxtSize_In == __slot_UuQZ2fRcvFNQP0j64XVzgV && local_LineHeight_In == __slot_SYzIT4WOEzzQIltum10atw && local_Style_In == __slot_CqGyCZK2qmiOlX4pLjpTVA && fontIndex == __slot_NDlBmo7poiAQObinZA4TKL && System.Collections.Generic.EqualityComparer<SkiaSharp.SKTypefaceStyle>.Default.Equals(fontStyle, __slot_TuSC7f7XHy7NNtIswuSuV7) && System.Collections.Generic.EqualityComparer<_VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN>.Default.Equals(fontAndParagraph, __p_EBC3pJjqdy8OaPqeNCnGXe) && System.Collections.Generic.EqualityComparer<_VL_Skia_.Graphics.Skia.Text.BreakAtWidth_O6BNnKOQUTEMxNdfgCRJ1w>.Default.Equals(breakAtWidth, __p_MRNB9BF72qyOOWDsszi1Am) && !(_TEXT_OUT != __slot_PrDg3su6XGgMsJlG4qOl1I) && System.Collections.Generic.EqualityComparer<_VL_Stride_Windows_.Stride.Models.Text_PtYJpsdGYtkMRQF9qFLar4>.Default.Equals(textModel, __p_KRWfg6gFTcgQE4IXOO27oG) && fontSelected == __slot_ViUmxxTjUPcQGlFDE28wnr && System.Collections.Generic.EqualityComparer<_VL_Stride_Engine_.Stride.Lights.DirectionalLight_C>.Default.Equals(directionalLight, __p_QQ1AwvQXwEmO9sHwuGoPzm) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.Entity>>.Default.Equals(local_Child, __pin_group_Child_In_FhGf2eH1xvbLdyP9pA6txt) && System.Collections.Generic.EqualityComparer<_VL_Stride_Engine_.Stride.RootScene_GcBzJdp7uHFN7DqiDqkHlb>.Default.Equals(rootScene, __p_FhGf2eH1xvbLdyP9pA6txt) && System.Collections.Generic.EqualityComparer<_VL_Stride_Engine_.Stride.SceneTexture_RGBu8fwahWlPxApKEZ7jTp>.Default.Equals(sceneTexture, __p_K3M7BiPpDtpMBAP5YaulVV) && System.Collections.Generic.EqualityComparer<Stride.Graphics.Texture>.Default.Equals(renderedTexture, TextureOut) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(LiveTextSpread_In, LiveTextSpread) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<int>>.Default.Equals(SelectedFontIndexSpread_In, SelectedFontIndexSpread))
                 {
-                    c1 = _this;
+                    copy = result;
                 }
                 else
                 {
-                    c1 = new TextBuild_R9Ts1jzh63JPDA6M9Iai2k(this);
-                    c1.Enable = Enable_In;
-                    c1.outputsize = outputsize_In;
-                    c1.SourceColor1 = SourceColor1_In;
-                    c1.SourceColor2 = SourceColor2_In;
-                    c1.Adsr = Adsr_In;
-                    c1.__slot_F3aEZGZXDYTPOn4r8kYwri = local_Textselector_In;
-                    c1.__slot_R1SoIZmjW0rO42maVecnHO = local_ParagraphSize_In;
-                    c1.__slot_UuQZ2fRcvFNQP0j64XVzgV = local_TxtSize_In;
-                    c1.__slot_SYzIT4WOEzzQIltum10atw = local_LineHeight_In;
-                    c1.__slot_CqGyCZK2qmiOlX4pLjpTVA = local_Style_In;
-                    c1.__slot_NDlBmo7poiAQObinZA4TKL = c2_1;
-                    c1.__slot_TuSC7f7XHy7NNtIswuSuV7 = c2_4;
-                    c1.__p_EBC3pJjqdy8OaPqeNCnGXe = intern_2;
-                    c1.__p_MRNB9BF72qyOOWDsszi1Am = intern_3;
-                    c1.__slot_PrDg3su6XGgMsJlG4qOl1I = _TEXT_OUT;
-                    c1.__p_KRWfg6gFTcgQE4IXOO27oG = intern_4;
-                    c1.__slot_ViUmxxTjUPcQGlFDE28wnr = c2_3;
-                    c1.__p_QQ1AwvQXwEmO9sHwuGoPzm = intern_5;
-                    c1.__pin_group_Child_In_FhGf2eH1xvbLdyP9pA6txt = local_Child;
-                    c1.__p_FhGf2eH1xvbLdyP9pA6txt = intern_6;
-                    c1.__p_K3M7BiPpDtpMBAP5YaulVV = intern_7;
-                    c1.TextureOut = c8;
-                    c1.LiveTextSpread = LiveTextSpread_In;
-                    c1.SelectedFontIndexSpread = SelectedFontIndexSpread_In;
+                    copy = new TextBuild_R9Ts1jzh63JPDA6M9Iai2k(this);
+                    copy.Enable = Enable_In;
+                    copy.outputsize = outputsize_In;
+                    copy.SourceColor1 = SourceColor1_In;
+                    copy.SourceColor2 = SourceColor2_In;
+                    copy.Adsr = Adsr_In;
+                    copy.__slot_F3aEZGZXDYTPOn4r8kYwri = local_Textselector_In;
+                    copy.__slot_R1SoIZmjW0rO42maVecnHO = local_ParagraphSize_In;
+                    copy.__slot_UuQZ2fRcvFNQP0j64XVzgV = local_TxtSize_In;
+                    copy.__slot_SYzIT4WOEzzQIltum10atw = local_LineHeight_In;
+                    copy.__slot_CqGyCZK2qmiOlX4pLjpTVA = local_Style_In;
+                    copy.__slot_NDlBmo7poiAQObinZA4TKL = fontIndex;
+                    copy.__slot_TuSC7f7XHy7NNtIswuSuV7 = fontStyle;
+                    copy.__p_EBC3pJjqdy8OaPqeNCnGXe = fontAndParagraph;
+                    copy.__p_MRNB9BF72qyOOWDsszi1Am = breakAtWidth;
+                    copy.__slot_PrDg3su6XGgMsJlG4qOl1I = _TEXT_OUT;
+                    copy.__p_KRWfg6gFTcgQE4IXOO27oG = textModel;
+                    copy.__slot_ViUmxxTjUPcQGlFDE28wnr = fontSelected;
+                    copy.__p_QQ1AwvQXwEmO9sHwuGoPzm = directionalLight;
+                    copy.__pin_group_Child_In_FhGf2eH1xvbLdyP9pA6txt = local_Child;
+                    copy.__p_FhGf2eH1xvbLdyP9pA6txt = rootScene;
+                    copy.__p_K3M7BiPpDtpMBAP5YaulVV = sceneTexture;
+                    copy.TextureOut = renderedTexture;
+                    copy.LiveTextSpread = LiveTextSpread_In;
+                    copy.SelectedFontIndexSpread = SelectedFontIndexSpread_In;
                 }
-                _this = c1;
+                result = copy;
             }
             else
             {
@@ -458,22 +458,22 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                 this.__slot_UuQZ2fRcvFNQP0j64XVzgV = local_TxtSize_In;
                 this.__slot_SYzIT4WOEzzQIltum10atw = local_LineHeight_In;
                 this.__slot_CqGyCZK2qmiOlX4pLjpTVA = local_Style_In;
-                this.__slot_NDlBmo7poiAQObinZA4TKL = c2_1;
-                this.__slot_TuSC7f7XHy7NNtIswuSuV7 = c2_4;
-                this.__p_EBC3pJjqdy8OaPqeNCnGXe = intern_2;
-                this.__p_MRNB9BF72qyOOWDsszi1Am = intern_3;
+                this.__slot_NDlBmo7poiAQObinZA4TKL = fontIndex;
+                this.__slot_TuSC7f7XHy7NNtIswuSuV7 = fontStyle;
+                this.__p_EBC3pJjqdy8OaPqeNCnGXe = fontAndParagraph;
+                this.__p_MRNB9BF72qyOOWDsszi1Am = breakAtWidth;
                 this.__slot_PrDg3su6XGgMsJlG4qOl1I = _TEXT_OUT;
-                this.__p_KRWfg6gFTcgQE4IXOO27oG = intern_4;
-                this.__slot_ViUmxxTjUPcQGlFDE28wnr = c2_3;
-                this.__p_QQ1AwvQXwEmO9sHwuGoPzm = intern_5;
+                this.__p_KRWfg6gFTcgQE4IXOO27oG = textModel;
+                this.__slot_ViUmxxTjUPcQGlFDE28wnr = fontSelected;
+                this.__p_QQ1AwvQXwEmO9sHwuGoPzm = directionalLight;
                 this.__pin_group_Child_In_FhGf2eH1xvbLdyP9pA6txt = local_Child;
-                this.__p_FhGf2eH1xvbLdyP9pA6txt = intern_6;
-                this.__p_K3M7BiPpDtpMBAP5YaulVV = intern_7;
-                this.TextureOut = c8;
+                this.__p_FhGf2eH1xvbLdyP9pA6txt = rootScene;
+                this.__p_K3M7BiPpDtpMBAP5YaulVV = sceneTexture;
+                this.TextureOut = renderedTexture;
                 this.LiveTextSpread = LiveTextSpread_In;
                 this.SelectedFontIndexSpread = SelectedFontIndexSpread_In;
             }
-            return _this;
+            return result;
         }
 
         public void Dispose()
@@ -556,7 +556,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         
         internal TextBuild_R9Ts1jzh63JPDA6M9Iai2k __WITH__(float __slot_UuQZ2fRcvFNQP0j64XVzgV, string __slot_PrDg3su6XGgMsJlG4qOl1I, float __slot_SYzIT4WOEzzQIltum10atw, float __slot_R1SoIZmjW0rO42maVecnHO, int __slot_F3aEZGZXDYTPOn4r8kYwri, int __slot_NDlBmo7poiAQObinZA4TKL, bool __slot_ViUmxxTjUPcQGlFDE28wnr, SkiaSharp.SKTypefaceStyle __slot_TuSC7f7XHy7NNtIswuSuV7, int __slot_CqGyCZK2qmiOlX4pLjpTVA, Stride.Core.Mathematics.Int2 outputsize, Stride.Core.Mathematics.Color4 SourceColor1, Stride.Core.Mathematics.Color4 SourceColor2, bool Enable, float Adsr, Stride.Graphics.Texture TextureOut, VL.Lib.Collections.Spread<int> SelectedFontIndexSpread, VL.Lib.Collections.Spread<string> LiveTextSpread, _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN __p_EBC3pJjqdy8OaPqeNCnGXe, _VL_Skia_.Graphics.Skia.Text.BreakAtWidth_O6BNnKOQUTEMxNdfgCRJ1w __p_MRNB9BF72qyOOWDsszi1Am, _VL_Stride_Windows_.Stride.Models.Text_PtYJpsdGYtkMRQF9qFLar4 __p_KRWfg6gFTcgQE4IXOO27oG, _VL_Stride_Engine_.Stride.Lights.DirectionalLight_C __p_QQ1AwvQXwEmO9sHwuGoPzm, _VL_Stride_Engine_.Stride.RootScene_GcBzJdp7uHFN7DqiDqkHlb __p_FhGf2eH1xvbLdyP9pA6txt, VL.Lib.Collections.Spread<Stride.Engine.Entity> __pin_group_Child_In_FhGf2eH1xvbLdyP9pA6txt, _VL_Stride_Engine_.Stride.SceneTexture_RGBu8fwahWlPxApKEZ7jTp __p_K3M7BiPpDtpMBAP5YaulVV)
         {
-            var _this = this;
+            var result = this;
             if (__GetContext__().IsImmutable)
             {
                 TextBuild_R9Ts1jzh63JPDA6M9Iai2k copy;
@@ -564,7 +564,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                 // matches, and otherwise a copy is returned in an immutable context.
                 if (__slot_UuQZ2fRcvFNQP0j64XVzgV == this.__slot_UuQZ2fRcvFNQP0j64XVzgV && !(__slot_PrDg3su6XGgMsJlG4qOl1I != this.__slot_PrDg3su6XGgMsJlG4qOl1I) && __slot_SYzIT4WOEzzQIltum10atw == this.__slot_SYzIT4WOEzzQIltum10atw && __slot_R1SoIZmjW0rO42maVecnHO == this.__slot_R1SoIZmjW0rO42maVecnHO && __slot_F3aEZGZXDYTPOn4r8kYwri == this.__slot_F3aEZGZXDYTPOn4r8kYwri && __slot_NDlBmo7poiAQObinZA4TKL == this.__slot_NDlBmo7poiAQObinZA4TKL && __slot_ViUmxxTjUPcQGlFDE28wnr == this.__slot_ViUmxxTjUPcQGlFDE28wnr && System.Collections.Generic.EqualityComparer<SkiaSharp.SKTypefaceStyle>.Default.Equals(__slot_TuSC7f7XHy7NNtIswuSuV7, this.__slot_TuSC7f7XHy7NNtIswuSuV7) && __slot_CqGyCZK2qmiOlX4pLjpTVA == this.__slot_CqGyCZK2qmiOlX4pLjpTVA && !(outputsize != this.outputsize) && System.Collections.Generic.EqualityComparer<Stride.Core.Mathematics.Color4>.Default.Equals(SourceColor1, this.SourceColor1) && System.Collections.Generic.EqualityComparer<Stride.Core.Mathematics.Color4>.Default.Equals(SourceColor2, this.SourceColor2) && Enable == this.Enable && Adsr == this.Adsr && System.Collections.Generic.EqualityComparer<Stride.Graphics.Texture>.Default.Equals(TextureOut, this.TextureOut) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<int>>.Default.Equals(SelectedFontIndexSpread, this.SelectedFontIndexSpread) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(LiveTextSpread, this.LiveTextSpread) && System.Collections.Generic.EqualityComparer<_VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN>.Default.Equals(__p_EBC3pJjqdy8OaPqeNCnGXe, this.__p_EBC3pJjqdy8OaPqeNCnGXe) && System.Collections.Generic.EqualityComparer<_VL_Skia_.Graphics.Skia.Text.BreakAtWidth_O6BNnKOQUTEMxNdfgCRJ1w>.Default.Equals(__p_MRNB9BF72qyOOWDsszi1Am, this.__p_MRNB9BF72qyOOWDsszi1Am) && System.Collections.Generic.EqualityComparer<_VL_Stride_Windows_.Stride.Models.Text_PtYJpsdGYtkMRQF9qFLar4>.Default.Equals(__p_KRWfg6gFTcgQE4IXOO27oG, this.__p_KRWfg6gFTcgQE4IXOO27oG) && System.Collections.Generic.EqualityComparer<_VL_Stride_Engine_.Stride.Lights.DirectionalLight_C>.Default.Equals(__p_QQ1AwvQXwEmO9sHwuGoPzm, this.__p_QQ1AwvQXwEmO9sHwuGoPzm) && System.Collections.Generic.EqualityComparer<_VL_Stride_Engine_.Stride.RootScene_GcBzJdp7uHFN7DqiDqkHlb>.Default.Equals(__p_FhGf2eH1xvbLdyP9pA6txt, this.__p_FhGf2eH1xvbLdyP9pA6txt) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.Entity>>.Default.Equals(__pin_group_Child_In_FhGf2eH1xvbLdyP9pA6txt, this.__pin_group_Child_In_FhGf2eH1xvbLdyP9pA6txt) && System.Collections.Generic.EqualityComparer<_VL_Stride_Engine_.Stride.SceneTexture_RGBu8fwahWlPxApKEZ7jTp>.Default.Equals(__p_K3M7BiPpDtpMBAP5YaulVV, this.__p_K3M7BiPpDtpMBAP5YaulVV))
                 {
-                    copy = _this;
+                    copy = result;
                 }
                 else
                 {
@@ -594,7 +594,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                     copy.__pin_group_Child_In_FhGf2eH1xvbLdyP9pA6txt = __pin_group_Child_In_FhGf2eH1xvbLdyP9pA6txt;
                     copy.__p_K3M7BiPpDtpMBAP5YaulVV = __p_K3M7BiPpDtpMBAP5YaulVV;
                 }
-                _this = copy;
+                result = copy;
             }
             else
             {
@@ -623,7 +623,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                 this.__pin_group_Child_In_FhGf2eH1xvbLdyP9pA6txt = __pin_group_Child_In_FhGf2eH1xvbLdyP9pA6txt;
                 this.__p_K3M7BiPpDtpMBAP5YaulVV = __p_K3M7BiPpDtpMBAP5YaulVV;
             }
-            return _this;
+            return result;
         }
         
         /// <summary>
