@@ -52,8 +52,8 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         public static viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw Create(VL.Core.NodeContext Node_Context)
         {
             Node_Context = Node_Context.WithDefinitionId("ClYyDiNdfmsMrSWWCJlKXf", "OSj9YzuOQrPP4dy7WMKEPw");
-            viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw c = new viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw(Node_Context, VL.Core.PatchedObject.NewIdentity());
-            return c.__Create__(Node_Context);
+            viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw instance = new viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw(Node_Context, VL.Core.PatchedObject.NewIdentity());
+            return instance.__Create__(Node_Context);
         }
         
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
@@ -87,26 +87,26 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         {
             // The output is read before the staged pose is stored, so ViewPosition_Out is always
             // the view from before this call; a pose staged here only shows after SetnewPose runs.
-            Stride.Core.Mathematics.Vector2 c = ViewPosition;
-            ViewPosition_Out = c;
-            viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw s = this;
+            Stride.Core.Mathematics.Vector2 viewPosition = ViewPosition;
+            ViewPosition_Out = viewPosition;
+            viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw result = this;
             // In an immutable context the caller must keep the returned instance: an unchanged
             // pose returns this, a changed one returns a copy and leaves this untouched.
             if (base.__GetContext__().IsImmutable)
             {
-                viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw _this;
+                viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw copy;
                 // Vector2 equality is exact per component, so even a tiny float difference makes a
                 // new copy.
                 if ((selectedpose_In != selectedpose))
                 {
-                    _this = new viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw(this);
-                    _this.selectedpose = selectedpose_In;
+                    copy = new viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw(this);
+                    copy.selectedpose = selectedpose_In;
                 }
                 else
                 {
-                    _this = s;
+                    copy = result;
                 }
-                s = _this;
+                result = copy;
             }
             else
             {
@@ -114,7 +114,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                 // value is unchanged.
                 selectedpose = selectedpose_In;
             }
-            return s;
+            return result;
         }
         
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
@@ -124,27 +124,27 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         {
             // Copies the staged pose into the view; selectedpose itself stays as it was, so
             // calling this again gives the same result.
-            Stride.Core.Mathematics.Vector2 c = selectedpose;
-            viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw s = this;
+            Stride.Core.Mathematics.Vector2 pose = selectedpose;
+            viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw result = this;
             if (base.__GetContext__().IsImmutable)
             {
-                viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw _this;
-                if ((c != ViewPosition))
+                viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw copy;
+                if ((pose != ViewPosition))
                 {
-                    _this = new viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw(this);
-                    _this.ViewPosition = c;
+                    copy = new viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw(this);
+                    copy.ViewPosition = pose;
                 }
                 else
                 {
-                    _this = s;
+                    copy = result;
                 }
-                s = _this;
+                result = copy;
             }
             else
             {
-                ViewPosition = c;
+                ViewPosition = pose;
             }
-            return s;
+            return result;
         }
         
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
@@ -154,29 +154,29 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         {
             // This slot is deserialized from "0, 0", so a reset always puts the view at (0, 0)
             // whatever pose is staged.
-            Stride.Core.Mathematics.Vector2 c = __slot_QG78GVEB7eHQAEB8HfSns3;
-            viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw s = this;
+            Stride.Core.Mathematics.Vector2 pose = __slot_QG78GVEB7eHQAEB8HfSns3;
+            viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw result = this;
             if (base.__GetContext__().IsImmutable)
             {
-                viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw _this;
+                viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw copy;
                 // A reset when the view is already at (0, 0) returns this unchanged in an
                 // immutable context.
-                if ((c != ViewPosition))
+                if ((pose != ViewPosition))
                 {
-                    _this = new viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw(this);
-                    _this.ViewPosition = c;
+                    copy = new viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw(this);
+                    copy.ViewPosition = pose;
                 }
                 else
                 {
-                    _this = s;
+                    copy = result;
                 }
-                s = _this;
+                result = copy;
             }
             else
             {
-                ViewPosition = c;
+                ViewPosition = pose;
             }
-            return s;
+            return result;
         }
         
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
@@ -186,20 +186,20 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             // the stack.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             // Starts the view from a slot deserialized as "0, 0"; both fields begin at the origin.
-            Stride.Core.Mathematics.Vector2 c = __slot_Fg25ytOnmfqQXyEYW6XpmL;
-            viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw s = this;
-            ViewPosition = c;
+            Stride.Core.Mathematics.Vector2 pose = __slot_Fg25ytOnmfqQXyEYW6XpmL;
+            viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw result = this;
+            ViewPosition = pose;
             selectedpose = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            return s;
+            return result;
         }
         
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw __CreateDefault__()
         {
-            viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw c = this;
+            viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw result = this;
             ViewPosition = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
             selectedpose = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            return c;
+            return result;
         }
         
         public void Dispose()
@@ -245,30 +245,30 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         
         internal viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw __WITH__(Stride.Core.Mathematics.Vector2 ViewPosition, Stride.Core.Mathematics.Vector2 selectedpose)
         {
-            viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw s = this;
+            viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw result = this;
             if (base.__GetContext__().IsImmutable)
             {
-                viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw _this;
+                viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw copy;
                 // A copy is made if either field differs; when both match, this is returned as is.
                 if ((((ViewPosition != this.ViewPosition) 
                             || (selectedpose != this.selectedpose))))
                 {
-                    _this = new viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw(this);
-                    _this.ViewPosition = ViewPosition;
-                    _this.selectedpose = selectedpose;
+                    copy = new viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw(this);
+                    copy.ViewPosition = ViewPosition;
+                    copy.selectedpose = selectedpose;
                 }
                 else
                 {
-                    _this = s;
+                    copy = result;
                 }
-                s = _this;
+                result = copy;
             }
             else
             {
                 this.ViewPosition = ViewPosition;
                 this.selectedpose = selectedpose;
             }
-            return s;
+            return result;
         }
         
         protected override object __ReadProperty__(string key)
