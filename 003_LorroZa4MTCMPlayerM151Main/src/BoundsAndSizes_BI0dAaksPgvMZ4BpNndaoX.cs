@@ -465,15 +465,15 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         
         internal BoundsAndSizes_BI0dAaksPgvMZ4BpNndaoX __WITH__(Stride.Core.Mathematics.Vector2 ClientBounds, Stride.Core.Mathematics.Vector2 TierSize, Stride.Core.Mathematics.Vector2 QuarterSize, float ColumnSize, Stride.Core.Mathematics.Vector2 Vector3Size, float TXTSize, float txtsize2, Stride.Core.Mathematics.Vector2 ValueSize, VL.Lib.Collections.Spread<float> RawPosition, VL.Lib.Collections.Spread<float> ColumnPosition, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> CellPositions, _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt __p_Gnd0B3HNGwtMZZGbiQPPhe, VL.Lib.Collections.Spread<float> __cp_FU3gMLyLbByN9KZwoOsQy2, _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt __p_Omm2JNQ2VIbK9utn0qvRDy, VL.Lib.Collections.Spread<float> __cp_LT3422kWRC0OOj9CTtKGqS, _VL_Collections_.Collections.Spread.GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 __p_EqRed9cjwuZMVCBbj1oEQq)
         {
-            var c = this;
+            var result = this;
             // Same rule as in Update: the instance is returned unchanged when nothing differs, a
             // copy is made when a value differs in an immutable context, and the fields are
             // mutated in place otherwise.
             if ( base.__GetContext__().IsImmutable )
             {
-                c = 
+                result = 
                 (ClientBounds == this.ClientBounds && TierSize == this.TierSize && QuarterSize == this.QuarterSize && ColumnSize == this.ColumnSize && Vector3Size == this.Vector3Size && TXTSize == this.TXTSize && txtsize2 == this.txtsize2 && ValueSize == this.ValueSize && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(RawPosition, this.RawPosition) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(ColumnPosition, this.ColumnPosition) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>.Default.Equals(CellPositions, this.CellPositions) && System.Collections.Generic.EqualityComparer<_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>.Default.Equals(__p_Gnd0B3HNGwtMZZGbiQPPhe, this.__p_Gnd0B3HNGwtMZZGbiQPPhe) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(__cp_FU3gMLyLbByN9KZwoOsQy2, this.__cp_FU3gMLyLbByN9KZwoOsQy2) && System.Collections.Generic.EqualityComparer<_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>.Default.Equals(__p_Omm2JNQ2VIbK9utn0qvRDy, this.__p_Omm2JNQ2VIbK9utn0qvRDy) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(__cp_LT3422kWRC0OOj9CTtKGqS, this.__cp_LT3422kWRC0OOj9CTtKGqS) && System.Collections.Generic.EqualityComparer<_VL_Collections_.Collections.Spread.GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1>.Default.Equals(__p_EqRed9cjwuZMVCBbj1oEQq, this.__p_EqRed9cjwuZMVCBbj1oEQq)) 
-                ? c 
+                ? result 
                 : 
                 new BoundsAndSizes_BI0dAaksPgvMZ4BpNndaoX(this)
                 {
@@ -514,7 +514,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                 this.__cp_LT3422kWRC0OOj9CTtKGqS = __cp_LT3422kWRC0OOj9CTtKGqS;
                 this.__p_EqRed9cjwuZMVCBbj1oEQq = __p_EqRed9cjwuZMVCBbj1oEQq;
             }
-            return c;
+            return result;
         }
 
         /// <summary>

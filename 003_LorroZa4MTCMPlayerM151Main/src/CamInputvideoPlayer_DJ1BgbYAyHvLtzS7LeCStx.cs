@@ -615,7 +615,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         /// </summary>
         internal CamInputvideoPlayer_DJ1BgbYAyHvLtzS7LeCStx __WITH__(VideoCaptureDeviceEnumEntry __slot_OyXoVoGEz9wPjnJhvVFLLk, Int2 outputsize, Color4 SourceColor1, Color4 SourceColor2, bool Enable, float Adsr, Spread<Path> VideoPathsListprocessed, int VideoSelector, float Volume, bool Bang, Color4 SourceColor3, IVLNode __p_QGJIxeCckhBNRBKiglrIJu, _VL_Video_.Video.VideoIn_OXR8XFJVvWvNN9UoFBWora __p_Vvaegl8O38uPEl3z42JWeZ, _VL_Stride_Video_.Stride.Video.VideoSourceToTexture_RqIBEg7VhqLPxGUJx8qQeO __p_SitXgMVh1drLyEfopjUvQr, _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.Colorize_C __p_TCffBAyRK4yNUgeJ8gLLsK, SetVar<Color4> __monadicValue_MzggUhfLA01M4eRWuDWZTq, SetVar<Color4> __monadicValue_OJQvO4rMRLNPoicKasjSXV, _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.Cartoon_C __p_CSNABVoxjp7OfkC2hyZ3iU, SetVar<float> __monadicValue_JwzmSKeS45CL0FqbbyVcao, SetVar<float> __monadicValue_SA7W6ma6kl1NmJ1faxPH4t, SetVar<float> __monadicValue_TNRVgnC6v4LLIbTKOWadfV, SetVar<float> __monadicValue_P0hWBJUVgQ2PIedapm6rUm)
         {
-            var c = this;
+            var result = this;
             
             if (__GetContext__().IsImmutable)
             {
@@ -644,7 +644,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                     next.__monadicValue_SA7W6ma6kl1NmJ1faxPH4t = __monadicValue_SA7W6ma6kl1NmJ1faxPH4t;
                     next.__monadicValue_TNRVgnC6v4LLIbTKOWadfV = __monadicValue_TNRVgnC6v4LLIbTKOWadfV;
                     next.__monadicValue_P0hWBJUVgQ2PIedapm6rUm = __monadicValue_P0hWBJUVgQ2PIedapm6rUm;
-                    c = next;
+                    result = next;
                 }
             }
             else
@@ -673,7 +673,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                 this.__monadicValue_P0hWBJUVgQ2PIedapm6rUm = __monadicValue_P0hWBJUVgQ2PIedapm6rUm;
             }
 
-            return c;
+            return result;
         }
 
         /// <summary>

@@ -32,13 +32,13 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             // The result starts out as this instance. Only the immutable branch with a detected
             // change replaces it, so in every other case callers get back the same reference they
             // called on.
-            var _ = this;
+            var result = this;
             // The context decides the update style. Immutable instances may be shared, so they
             // must not be written to. Mutable ones are updated in place to avoid allocating a copy
             // on every call.
             if (this.__GetContext__().IsImmutable)
             {
-                GlobalUI_UyEw7Q5AU0VLwptsg69ghd s;
+                GlobalUI_UyEw7Q5AU0VLwptsg69ghd copy;
                 // Returning this when all inputs match keeps reference identity, so callers can
                 // tell "no change" by comparing references. Bools, strings, the pose and the clock
                 // position use ==, and strings compare by value. Every other field uses its type's
@@ -135,117 +135,117 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                     && global::System.Collections.Generic.EqualityComparer<_VL_Skia_.Graphics.Skia.Paint.Shaders.LinearGradient_V3CJqBhcxesM3sTgreJOlz>.Default.Equals(__p_UVTL3BXfGS9L8VKjOkJ2kg, this.__p_UVTL3BXfGS9L8VKjOkJ2kg)
                     && global::System.Collections.Generic.EqualityComparer<_VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh>.Default.Equals(__p_P8tFIxPOhxAOVi20HgJNVd, this.__p_P8tFIxPOhxAOVi20HgJNVd)
                     && global::System.Collections.Generic.EqualityComparer<_VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC>.Default.Equals(__p_BjXXdkdn0r4OqRhGNSDCdi, this.__p_BjXXdkdn0r4OqRhGNSDCdi)
-                ) s = _;
+                ) copy = result;
                 else
                 {
                     // The copy constructor builds the new instance from this one. Every field in
                     // the parameter list is then overwritten, so only state outside that list
                     // comes from the copy. The assignments leave this instance untouched, which
                     // anyone else holding it relies on.
-                    s = new GlobalUI_UyEw7Q5AU0VLwptsg69ghd(this);
+                    copy = new GlobalUI_UyEw7Q5AU0VLwptsg69ghd(this);
                     // The slot fields are copied first, but the order carries no meaning: each
                     // assignment is independent, and nothing reads the new instance until the
                     // block ends.
-                    s.__slot_L30qwKqDqBbMTae3iROSYL = __slot_L30qwKqDqBbMTae3iROSYL;
-                    s.__slot_N3Ah0IGCwf1ON2fiqk74af = __slot_N3Ah0IGCwf1ON2fiqk74af;
-                    s.__slot_M4r5FVZrU4MQd9D2SysVhw = __slot_M4r5FVZrU4MQd9D2SysVhw;
-                    s.__slot_FA9BnRDourUPZSG3oxzakM = __slot_FA9BnRDourUPZSG3oxzakM;
-                    s.__slot_EATI6BnBuT0NcM06jkzqKG = __slot_EATI6BnBuT0NcM06jkzqKG;
-                    s.__slot_O0jUDjor5geMpMJNUsBRyJ = __slot_O0jUDjor5geMpMJNUsBRyJ;
-                    s.__slot_SNnaocZK1sNQTnRl5G2p7v = __slot_SNnaocZK1sNQTnRl5G2p7v;
-                    s.__slot_F5GCB6klWHqMbquybd037w = __slot_F5GCB6klWHqMbquybd037w;
-                    s.__slot_C3i9KC018xiQcx9dUvAGiw = __slot_C3i9KC018xiQcx9dUvAGiw;
-                    s.__slot_C8LFmUxqq7PPilfCoDGhrU = __slot_C8LFmUxqq7PPilfCoDGhrU;
-                    s.__slot_BQDsNCW4xotP9P9tOz5gMj = __slot_BQDsNCW4xotP9P9tOz5gMj;
-                    s.__slot_NmA1KnnQd45QAio6W2iB2J = __slot_NmA1KnnQd45QAio6W2iB2J;
-                    s.__slot_SuakAH3TDmUPwxsRtOk0o9 = __slot_SuakAH3TDmUPwxsRtOk0o9;
-                    s.__slot_Rn5X7Y7oAfWMrLzcUyclrU = __slot_Rn5X7Y7oAfWMrLzcUyclrU;
-                    s.__slot_QAvG68N2ND8PUiWMrU0m9V = __slot_QAvG68N2ND8PUiWMrU0m9V;
+                    copy.__slot_L30qwKqDqBbMTae3iROSYL = __slot_L30qwKqDqBbMTae3iROSYL;
+                    copy.__slot_N3Ah0IGCwf1ON2fiqk74af = __slot_N3Ah0IGCwf1ON2fiqk74af;
+                    copy.__slot_M4r5FVZrU4MQd9D2SysVhw = __slot_M4r5FVZrU4MQd9D2SysVhw;
+                    copy.__slot_FA9BnRDourUPZSG3oxzakM = __slot_FA9BnRDourUPZSG3oxzakM;
+                    copy.__slot_EATI6BnBuT0NcM06jkzqKG = __slot_EATI6BnBuT0NcM06jkzqKG;
+                    copy.__slot_O0jUDjor5geMpMJNUsBRyJ = __slot_O0jUDjor5geMpMJNUsBRyJ;
+                    copy.__slot_SNnaocZK1sNQTnRl5G2p7v = __slot_SNnaocZK1sNQTnRl5G2p7v;
+                    copy.__slot_F5GCB6klWHqMbquybd037w = __slot_F5GCB6klWHqMbquybd037w;
+                    copy.__slot_C3i9KC018xiQcx9dUvAGiw = __slot_C3i9KC018xiQcx9dUvAGiw;
+                    copy.__slot_C8LFmUxqq7PPilfCoDGhrU = __slot_C8LFmUxqq7PPilfCoDGhrU;
+                    copy.__slot_BQDsNCW4xotP9P9tOz5gMj = __slot_BQDsNCW4xotP9P9tOz5gMj;
+                    copy.__slot_NmA1KnnQd45QAio6W2iB2J = __slot_NmA1KnnQd45QAio6W2iB2J;
+                    copy.__slot_SuakAH3TDmUPwxsRtOk0o9 = __slot_SuakAH3TDmUPwxsRtOk0o9;
+                    copy.__slot_Rn5X7Y7oAfWMrLzcUyclrU = __slot_Rn5X7Y7oAfWMrLzcUyclrU;
+                    copy.__slot_QAvG68N2ND8PUiWMrU0m9V = __slot_QAvG68N2ND8PUiWMrU0m9V;
                     // Project path, name, exit and refresh flags, colours, gradient, pose, clock
                     // position and textures are carried over by reference or value exactly as
                     // passed. Spreads and the shader are not cloned, so the old and new instances
                     // share them.
-                    s.Projectpath = Projectpath;
-                    s.Exit = Exit;
-                    s.Refresh = Refresh;
-                    s.ProjectName = ProjectName;
-                    s.NewProjectnameedit = NewProjectnameedit;
-                    s.BakgroundGradient = BakgroundGradient;
-                    s.GlobalColors = GlobalColors;
-                    s.GradientColors = GradientColors;
-                    s.GlobalUIPose = GlobalUIPose;
-                    s.ClockPosition = ClockPosition;
-                    s.TexturesSpread = TexturesSpread;
+                    copy.Projectpath = Projectpath;
+                    copy.Exit = Exit;
+                    copy.Refresh = Refresh;
+                    copy.ProjectName = ProjectName;
+                    copy.NewProjectnameedit = NewProjectnameedit;
+                    copy.BakgroundGradient = BakgroundGradient;
+                    copy.GlobalColors = GlobalColors;
+                    copy.GradientColors = GradientColors;
+                    copy.GlobalUIPose = GlobalUIPose;
+                    copy.ClockPosition = ClockPosition;
+                    copy.TexturesSpread = TexturesSpread;
                     // The node and pin group fields are also assigned as passed, so both instances
                     // refer to the same widget, layer and scene objects. Disposing them through
                     // one instance affects the other.
-                    s.__p_RUs99MasUOWP7tNyWm40eY = __p_RUs99MasUOWP7tNyWm40eY;
-                    s.__p_Sn8jSTcTqw5PgSxHlaCknQ = __p_Sn8jSTcTqw5PgSxHlaCknQ;
-                    s.__p_PhzTJNtMfVfMSsezcxy7uT = __p_PhzTJNtMfVfMSsezcxy7uT;
-                    s.__p_GGiG7JIg47AQBnKG4O5xxW = __p_GGiG7JIg47AQBnKG4O5xxW;
-                    s.__pin_group_Component_In_RUs99MasUOWP7tNyWm40eY = __pin_group_Component_In_RUs99MasUOWP7tNyWm40eY;
-                    s.__p_M3HNXRCWdReNvOhQ5pUiaM = __p_M3HNXRCWdReNvOhQ5pUiaM;
-                    s.__p_N5B0KNPLzlNPLmNiqKELLX = __p_N5B0KNPLzlNPLmNiqKELLX;
-                    s.__pin_group_Input_In_F8penil3RgqNWA0RzXOi2Y = __pin_group_Input_In_F8penil3RgqNWA0RzXOi2Y;
-                    s.__p_G28K8iGf4yjPKsQ2D9uS1x = __p_G28K8iGf4yjPKsQ2D9uS1x;
-                    s.__p_DWBXskumXmHLoFsLdimizP = __p_DWBXskumXmHLoFsLdimizP;
-                    s.__p_NhrP5xgPnrUQKTb0koXvnE = __p_NhrP5xgPnrUQKTb0koXvnE;
-                    s.__p_DDm1iD01recMSXEDqqVnWZ = __p_DDm1iD01recMSXEDqqVnWZ;
-                    s.__p_SvPf887LbWsLsSBX7PsBkn = __p_SvPf887LbWsLsSBX7PsBkn;
-                    s.__p_VYvBKgZBxMNOHWc3Xpuxtr = __p_VYvBKgZBxMNOHWc3Xpuxtr;
-                    s.__pin_group_Input_In_JkzBlOxXrZ3PCvFFX8VqM8 = __pin_group_Input_In_JkzBlOxXrZ3PCvFFX8VqM8;
-                    s.__p_IFwvxB7NM6iL3ARweOKqyl = __p_IFwvxB7NM6iL3ARweOKqyl;
-                    s.__pin_group_Input_In_JmfCHRwvI1uL4TUVFFffOq = __pin_group_Input_In_JmfCHRwvI1uL4TUVFFffOq;
-                    s.__pin_group_Input_In_AkfHSqPajHkLroOK5mkJNw = __pin_group_Input_In_AkfHSqPajHkLroOK5mkJNw;
-                    s.__p_PEJYCxAn362MqesC1g3KkS = __p_PEJYCxAn362MqesC1g3KkS;
-                    s.__p_B5qrJ52kFiQOIrQPYbJpaL = __p_B5qrJ52kFiQOIrQPYbJpaL;
-                    s.__p_Ig4s9ifVrFgPP7dYERuu7w = __p_Ig4s9ifVrFgPP7dYERuu7w;
-                    s.__p_IBJ83xXL3XeQNP7YvNAPij = __p_IBJ83xXL3XeQNP7YvNAPij;
-                    s.__pin_group_Input_In_IBJ83xXL3XeQNP7YvNAPij = __pin_group_Input_In_IBJ83xXL3XeQNP7YvNAPij;
-                    s.__p_CnI7gpVsoy0P3pq8oDPv5W = __p_CnI7gpVsoy0P3pq8oDPv5W;
-                    s.__p_M7atiyHXKCqPSR0fhkPfDV = __p_M7atiyHXKCqPSR0fhkPfDV;
-                    s.__loop_S1NUEMHFkchMa7RgWvGJyK = __loop_S1NUEMHFkchMa7RgWvGJyK;
-                    s.__cp_MYaYjCci7AtM8zDx7Tej7Y = __cp_MYaYjCci7AtM8zDx7Tej7Y;
-                    s.__p_F612f145FBZLprI7vzJmQA = __p_F612f145FBZLprI7vzJmQA;
-                    s.__p_LGxMZaXP5zKLZMhI04FVTB = __p_LGxMZaXP5zKLZMhI04FVTB;
-                    s.__pin_group_Child_In_LGxMZaXP5zKLZMhI04FVTB = __pin_group_Child_In_LGxMZaXP5zKLZMhI04FVTB;
-                    s.__p_PdPA4r6ZfBTLB4ryeiFwna = __p_PdPA4r6ZfBTLB4ryeiFwna;
-                    s.__p_VyGN7F6O38aP3zD7XlB32g = __p_VyGN7F6O38aP3zD7XlB32g;
-                    s.__pin_group_Component_Processor_Settings_In_B5qrJ52kFiQOIrQPYbJpaL = __pin_group_Component_Processor_Settings_In_B5qrJ52kFiQOIrQPYbJpaL;
-                    s.__p_MeW9N4GDxeyMsVZZlDTO0J = __p_MeW9N4GDxeyMsVZZlDTO0J;
-                    s.__p_TRbE2f7g9QmP19AKDiQJnO = __p_TRbE2f7g9QmP19AKDiQJnO;
-                    s.__p_A1drOlIUGo8Qa1i8J8wUZI = __p_A1drOlIUGo8Qa1i8J8wUZI;
-                    s.__p_MhtNIet7PNnOtczGkgEq4K = __p_MhtNIet7PNnOtczGkgEq4K;
-                    s.__p_Q72c4AMUUcRMjyFGV9WjpY = __p_Q72c4AMUUcRMjyFGV9WjpY;
-                    s.__p_HiySyUoZpDrOOyyC0ksNWp = __p_HiySyUoZpDrOOyyC0ksNWp;
-                    s.__p_A83m5OtzTNdOHHDe9LF4kV = __p_A83m5OtzTNdOHHDe9LF4kV;
-                    s.__pin_group_Input_In_Tg6vFEpbDmRPbA4UfGviyY = __pin_group_Input_In_Tg6vFEpbDmRPbA4UfGviyY;
-                    s.__p_KijaUMIVXfQPDJODUmOloc = __p_KijaUMIVXfQPDJODUmOloc;
-                    s.__p_JHyIanm0iu9P6iklekEk0K = __p_JHyIanm0iu9P6iklekEk0K;
-                    s.__p_H2igMkGTuiQP8uUhcFrPNa = __p_H2igMkGTuiQP8uUhcFrPNa;
-                    s.__p_IX7JGZ1lI2EP3uL73DxQ88 = __p_IX7JGZ1lI2EP3uL73DxQ88;
-                    s.__p_GTK5c7fAeDKLS6epIXAngI = __p_GTK5c7fAeDKLS6epIXAngI;
-                    s.__cp_Ow31tigwAynNjbs174XyTd = __cp_Ow31tigwAynNjbs174XyTd;
-                    s.__cp_I4iDva61OldMKw9GbAWulu = __cp_I4iDva61OldMKw9GbAWulu;
-                    s.__cp_FoVE5cY7GTxMKCgYq3bawI = __cp_FoVE5cY7GTxMKCgYq3bawI;
-                    s.__pin_group_Input_In_UlHa5IsZMcfMRCDFT0AdRg = __pin_group_Input_In_UlHa5IsZMcfMRCDFT0AdRg;
-                    s.__pin_group_Input_In_BfyGPkgZDDKOvVePj0ePjF = __pin_group_Input_In_BfyGPkgZDDKOvVePj0ePjF;
-                    s.__p_AtGeJt3mCBhNVhGxyy37uD = __p_AtGeJt3mCBhNVhGxyy37uD;
-                    s.__p_Arw0edyJw1APk0FLNmQeig = __p_Arw0edyJw1APk0FLNmQeig;
-                    s.__p_DFWpYUGtqXWQZMevnyVO4o = __p_DFWpYUGtqXWQZMevnyVO4o;
-                    s.__p_I9TQRiEf5hlOScYCGuh5rj = __p_I9TQRiEf5hlOScYCGuh5rj;
-                    s.__p_RWzKktcD1J2PVlQu3hpfXD = __p_RWzKktcD1J2PVlQu3hpfXD;
-                    s.__p_HkvifMYpemeNrX49qbqZGt = __p_HkvifMYpemeNrX49qbqZGt;
-                    s.__p_OuIQQDiM5MVPizQsbLyO73 = __p_OuIQQDiM5MVPizQsbLyO73;
-                    s.__p_KR1VpriEruQPser4ISlR4r = __p_KR1VpriEruQPser4ISlR4r;
-                    s.__pin_group_Rule_In_AtGeJt3mCBhNVhGxyy37uD = __pin_group_Rule_In_AtGeJt3mCBhNVhGxyy37uD;
-                    s.__p_UVTL3BXfGS9L8VKjOkJ2kg = __p_UVTL3BXfGS9L8VKjOkJ2kg;
-                    s.__p_P8tFIxPOhxAOVi20HgJNVd = __p_P8tFIxPOhxAOVi20HgJNVd;
-                    s.__p_BjXXdkdn0r4OqRhGNSDCdi = __p_BjXXdkdn0r4OqRhGNSDCdi;
+                    copy.__p_RUs99MasUOWP7tNyWm40eY = __p_RUs99MasUOWP7tNyWm40eY;
+                    copy.__p_Sn8jSTcTqw5PgSxHlaCknQ = __p_Sn8jSTcTqw5PgSxHlaCknQ;
+                    copy.__p_PhzTJNtMfVfMSsezcxy7uT = __p_PhzTJNtMfVfMSsezcxy7uT;
+                    copy.__p_GGiG7JIg47AQBnKG4O5xxW = __p_GGiG7JIg47AQBnKG4O5xxW;
+                    copy.__pin_group_Component_In_RUs99MasUOWP7tNyWm40eY = __pin_group_Component_In_RUs99MasUOWP7tNyWm40eY;
+                    copy.__p_M3HNXRCWdReNvOhQ5pUiaM = __p_M3HNXRCWdReNvOhQ5pUiaM;
+                    copy.__p_N5B0KNPLzlNPLmNiqKELLX = __p_N5B0KNPLzlNPLmNiqKELLX;
+                    copy.__pin_group_Input_In_F8penil3RgqNWA0RzXOi2Y = __pin_group_Input_In_F8penil3RgqNWA0RzXOi2Y;
+                    copy.__p_G28K8iGf4yjPKsQ2D9uS1x = __p_G28K8iGf4yjPKsQ2D9uS1x;
+                    copy.__p_DWBXskumXmHLoFsLdimizP = __p_DWBXskumXmHLoFsLdimizP;
+                    copy.__p_NhrP5xgPnrUQKTb0koXvnE = __p_NhrP5xgPnrUQKTb0koXvnE;
+                    copy.__p_DDm1iD01recMSXEDqqVnWZ = __p_DDm1iD01recMSXEDqqVnWZ;
+                    copy.__p_SvPf887LbWsLsSBX7PsBkn = __p_SvPf887LbWsLsSBX7PsBkn;
+                    copy.__p_VYvBKgZBxMNOHWc3Xpuxtr = __p_VYvBKgZBxMNOHWc3Xpuxtr;
+                    copy.__pin_group_Input_In_JkzBlOxXrZ3PCvFFX8VqM8 = __pin_group_Input_In_JkzBlOxXrZ3PCvFFX8VqM8;
+                    copy.__p_IFwvxB7NM6iL3ARweOKqyl = __p_IFwvxB7NM6iL3ARweOKqyl;
+                    copy.__pin_group_Input_In_JmfCHRwvI1uL4TUVFFffOq = __pin_group_Input_In_JmfCHRwvI1uL4TUVFFffOq;
+                    copy.__pin_group_Input_In_AkfHSqPajHkLroOK5mkJNw = __pin_group_Input_In_AkfHSqPajHkLroOK5mkJNw;
+                    copy.__p_PEJYCxAn362MqesC1g3KkS = __p_PEJYCxAn362MqesC1g3KkS;
+                    copy.__p_B5qrJ52kFiQOIrQPYbJpaL = __p_B5qrJ52kFiQOIrQPYbJpaL;
+                    copy.__p_Ig4s9ifVrFgPP7dYERuu7w = __p_Ig4s9ifVrFgPP7dYERuu7w;
+                    copy.__p_IBJ83xXL3XeQNP7YvNAPij = __p_IBJ83xXL3XeQNP7YvNAPij;
+                    copy.__pin_group_Input_In_IBJ83xXL3XeQNP7YvNAPij = __pin_group_Input_In_IBJ83xXL3XeQNP7YvNAPij;
+                    copy.__p_CnI7gpVsoy0P3pq8oDPv5W = __p_CnI7gpVsoy0P3pq8oDPv5W;
+                    copy.__p_M7atiyHXKCqPSR0fhkPfDV = __p_M7atiyHXKCqPSR0fhkPfDV;
+                    copy.__loop_S1NUEMHFkchMa7RgWvGJyK = __loop_S1NUEMHFkchMa7RgWvGJyK;
+                    copy.__cp_MYaYjCci7AtM8zDx7Tej7Y = __cp_MYaYjCci7AtM8zDx7Tej7Y;
+                    copy.__p_F612f145FBZLprI7vzJmQA = __p_F612f145FBZLprI7vzJmQA;
+                    copy.__p_LGxMZaXP5zKLZMhI04FVTB = __p_LGxMZaXP5zKLZMhI04FVTB;
+                    copy.__pin_group_Child_In_LGxMZaXP5zKLZMhI04FVTB = __pin_group_Child_In_LGxMZaXP5zKLZMhI04FVTB;
+                    copy.__p_PdPA4r6ZfBTLB4ryeiFwna = __p_PdPA4r6ZfBTLB4ryeiFwna;
+                    copy.__p_VyGN7F6O38aP3zD7XlB32g = __p_VyGN7F6O38aP3zD7XlB32g;
+                    copy.__pin_group_Component_Processor_Settings_In_B5qrJ52kFiQOIrQPYbJpaL = __pin_group_Component_Processor_Settings_In_B5qrJ52kFiQOIrQPYbJpaL;
+                    copy.__p_MeW9N4GDxeyMsVZZlDTO0J = __p_MeW9N4GDxeyMsVZZlDTO0J;
+                    copy.__p_TRbE2f7g9QmP19AKDiQJnO = __p_TRbE2f7g9QmP19AKDiQJnO;
+                    copy.__p_A1drOlIUGo8Qa1i8J8wUZI = __p_A1drOlIUGo8Qa1i8J8wUZI;
+                    copy.__p_MhtNIet7PNnOtczGkgEq4K = __p_MhtNIet7PNnOtczGkgEq4K;
+                    copy.__p_Q72c4AMUUcRMjyFGV9WjpY = __p_Q72c4AMUUcRMjyFGV9WjpY;
+                    copy.__p_HiySyUoZpDrOOyyC0ksNWp = __p_HiySyUoZpDrOOyyC0ksNWp;
+                    copy.__p_A83m5OtzTNdOHHDe9LF4kV = __p_A83m5OtzTNdOHHDe9LF4kV;
+                    copy.__pin_group_Input_In_Tg6vFEpbDmRPbA4UfGviyY = __pin_group_Input_In_Tg6vFEpbDmRPbA4UfGviyY;
+                    copy.__p_KijaUMIVXfQPDJODUmOloc = __p_KijaUMIVXfQPDJODUmOloc;
+                    copy.__p_JHyIanm0iu9P6iklekEk0K = __p_JHyIanm0iu9P6iklekEk0K;
+                    copy.__p_H2igMkGTuiQP8uUhcFrPNa = __p_H2igMkGTuiQP8uUhcFrPNa;
+                    copy.__p_IX7JGZ1lI2EP3uL73DxQ88 = __p_IX7JGZ1lI2EP3uL73DxQ88;
+                    copy.__p_GTK5c7fAeDKLS6epIXAngI = __p_GTK5c7fAeDKLS6epIXAngI;
+                    copy.__cp_Ow31tigwAynNjbs174XyTd = __cp_Ow31tigwAynNjbs174XyTd;
+                    copy.__cp_I4iDva61OldMKw9GbAWulu = __cp_I4iDva61OldMKw9GbAWulu;
+                    copy.__cp_FoVE5cY7GTxMKCgYq3bawI = __cp_FoVE5cY7GTxMKCgYq3bawI;
+                    copy.__pin_group_Input_In_UlHa5IsZMcfMRCDFT0AdRg = __pin_group_Input_In_UlHa5IsZMcfMRCDFT0AdRg;
+                    copy.__pin_group_Input_In_BfyGPkgZDDKOvVePj0ePjF = __pin_group_Input_In_BfyGPkgZDDKOvVePj0ePjF;
+                    copy.__p_AtGeJt3mCBhNVhGxyy37uD = __p_AtGeJt3mCBhNVhGxyy37uD;
+                    copy.__p_Arw0edyJw1APk0FLNmQeig = __p_Arw0edyJw1APk0FLNmQeig;
+                    copy.__p_DFWpYUGtqXWQZMevnyVO4o = __p_DFWpYUGtqXWQZMevnyVO4o;
+                    copy.__p_I9TQRiEf5hlOScYCGuh5rj = __p_I9TQRiEf5hlOScYCGuh5rj;
+                    copy.__p_RWzKktcD1J2PVlQu3hpfXD = __p_RWzKktcD1J2PVlQu3hpfXD;
+                    copy.__p_HkvifMYpemeNrX49qbqZGt = __p_HkvifMYpemeNrX49qbqZGt;
+                    copy.__p_OuIQQDiM5MVPizQsbLyO73 = __p_OuIQQDiM5MVPizQsbLyO73;
+                    copy.__p_KR1VpriEruQPser4ISlR4r = __p_KR1VpriEruQPser4ISlR4r;
+                    copy.__pin_group_Rule_In_AtGeJt3mCBhNVhGxyy37uD = __pin_group_Rule_In_AtGeJt3mCBhNVhGxyy37uD;
+                    copy.__p_UVTL3BXfGS9L8VKjOkJ2kg = __p_UVTL3BXfGS9L8VKjOkJ2kg;
+                    copy.__p_P8tFIxPOhxAOVi20HgJNVd = __p_P8tFIxPOhxAOVi20HgJNVd;
+                    copy.__p_BjXXdkdn0r4OqRhGNSDCdi = __p_BjXXdkdn0r4OqRhGNSDCdi;
                 }
                 // The result becomes either this instance, when nothing changed, or the fresh
                 // copy.
-                _ = s;
+                result = copy;
             }
             else
             {
@@ -346,7 +346,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             }
             // In the mutable branch this is always the original instance. In the immutable branch
             // it is the original only when every input matched.
-            return _;
+            return result;
         }
     }
 }

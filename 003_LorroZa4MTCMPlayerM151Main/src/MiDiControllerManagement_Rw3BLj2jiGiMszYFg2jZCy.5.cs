@@ -12,7 +12,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         public MiDiControllerManagement_Rw3BLj2jiGiMszYFg2jZCy __CreateDefault__()
         {
             // The method returns this alias, so chaining after the reset acts on the same object.
-            var c = this;
+            var result = this;
             // All ten pin groups start as null; code reading them has to allow for null until a
             // value is assigned.
             this.__pin_group_Input_In_TIU9UojfAGWPvssYitt5Bq = null;
@@ -133,7 +133,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             // sees is compared against that default.
             this.__p_RoWNIq6jmgpNn9mx6H6d96 = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.CreateDefault<global::_LorroZa4MTCMPlayerM1_5_2_.__AdaptiveImplementations__ClYyDiNdfmsMrSWWCJlKXf>();
             this.__p_V3HZ5NtYTLhPFGk8MP97Pv = global::_LorroZa4MTCMPlayerM1_5_1_.Main.MidiParamSender_DTv2TByff57NxJU502zGm5.CreateDefault();
-            return c;
+            return result;
         }
 
         /// <summary>

@@ -19,12 +19,12 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
 	    /// </summary>
 	    internal MidiControllerParser_JESzShHXD8jOxSGKL4Nb8X __WITH__(bool __slot_CCDhKL6gWfuQX9tRtTKj9V, bool __slot_N7j6ySRu9zWOf3anrIk57B, Spread<Spread<string>> SavedParameters, Spread<string> DevicesList, Spread<Spread<Spread<Spread<float>>>> MainSpreadMidiControls, Spread<Spread<Spread<Spread<float>>>> EditorSpreadMidiControl, int SelectorDevNr, Spread<Spread<float>> SourceType, Spread<Spread<float>> SourceTransform, Spread<Spread<float>> StepManager, Spread<Spread<float>> Colors, Spread<Spread<float>> CustomsParams, Spread<Spread<float>> FXParams, int SelectormainDevNr, Spread<Spread<float>> TrackVolumes, Spread<Spread<float>> TrackBangSelector, Spread<Spread<float>> TrackTransMode, bool asread, VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager __loop_OZJKd7ZiezXLE6HylGFNgz, Spread<bool> __cp_FT2OEofk8zrNN82XxDGDie, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Spread<Spread<bool>>, Spread<Spread<Spread<float>>>, Spread<Spread<bool>>, Spread<Spread<Spread<float>>>, Spread<Spread<bool>>, Spread<Spread<Spread<float>>>, Spread<Spread<bool>>, System.ValueTuple<Spread<Spread<Spread<float>>>, Spread<Spread<bool>>, Spread<Spread<Spread<float>>>, Spread<Spread<bool>>, Spread<Spread<Spread<float>>>>>> __cache_VUAMqPt3n1YMNxNogreFCK, Spread<bool> __cp_IvLcmjvbXC8NVqIeYA8xWP, Spread<bool> __cp_QVWeH7HBDm6MsOIlDmWAyM, Spread<bool> __cp_GwmckVXUO1FOeSRdcCtESy, Spread<bool> __cp_Ib4Vqv6eyC5McWQbTXz15b, Spread<bool> __cp_ED66a6lTE2mNLzfoUIzm6Y, Spread<bool> __cp_S93rdFK46JxPzZ0RopyTqU, Spread<bool> __cp_QU6pxdMlZhsLTdMdOx4O59, VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager __loop_KhdUn9PfOUYL2ybjIJrlui, Spread<bool> __cp_OvAetdN2DOQQO79cF5uTes, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Spread<Spread<bool>>, Spread<Spread<Spread<float>>>, Spread<Spread<bool>>, Spread<Spread<Spread<float>>>, Spread<Spread<bool>>, Spread<Spread<Spread<float>>>>> __cache_JJmeqcjwV2sL9ZupkvCByf, Spread<bool> __cp_Ds627C82JfQLr4tFnnVyMQ, Spread<bool> __cp_DY654y9PnZGPIgFrY7vCRG, Spread<bool> __cp_EqICOsLIlVrNj8pmkV6SKI, Spread<bool> __cp_KhaeO7cxB5YM6BeN6oqhq1)
 	    {
-	    	MidiControllerParser_JESzShHXD8jOxSGKL4Nb8X c = this;
+	    	MidiControllerParser_JESzShHXD8jOxSGKL4Nb8X result = this;
 	    	// The context decides the update style. When it is immutable, this instance is never
 	    	// changed. Otherwise every field is written in place and this instance is returned.
 	    	if (base.__GetContext__().IsImmutable)
 	    	{
-	    		MidiControllerParser_JESzShHXD8jOxSGKL4Nb8X s;
+	    		MidiControllerParser_JESzShHXD8jOxSGKL4Nb8X copy;
 	    		// Each field is compared using EqualityComparer<T>.Default, so "unchanged" means
 	    		// whatever Equals means for that type. If every value matches, the current
 	    		// instance is reused, and a caller can compare references to see that nothing
@@ -32,55 +32,55 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
 	    		if (__slot_CCDhKL6gWfuQX9tRtTKj9V == this.__slot_CCDhKL6gWfuQX9tRtTKj9V && __slot_N7j6ySRu9zWOf3anrIk57B == this.__slot_N7j6ySRu9zWOf3anrIk57B && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>.Default.Equals(SavedParameters, this.SavedParameters) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(DevicesList, this.DevicesList) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>>.Default.Equals(MainSpreadMidiControls, this.MainSpreadMidiControls) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>>.Default.Equals(EditorSpreadMidiControl, this.EditorSpreadMidiControl) && SelectorDevNr == this.SelectorDevNr && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>.Default.Equals(SourceType, this.SourceType) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>.Default.Equals(SourceTransform, this.SourceTransform) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>.Default.Equals(StepManager, this.StepManager) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>.Default.Equals(Colors, this.Colors) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>.Default.Equals(CustomsParams, this.CustomsParams) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>.Default.Equals(FXParams, this.FXParams) && SelectormainDevNr == this.SelectormainDevNr && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>.Default.Equals(TrackVolumes, this.TrackVolumes) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>.Default.Equals(TrackBangSelector, this.TrackBangSelector) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>.Default.Equals(TrackTransMode, this.TrackTransMode) && asread == this.asread && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(__loop_OZJKd7ZiezXLE6HylGFNgz, this.__loop_OZJKd7ZiezXLE6HylGFNgz) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(__cp_FT2OEofk8zrNN82XxDGDie, this.__cp_FT2OEofk8zrNN82XxDGDie) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>>, System.ValueTuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>>>>.Default.Equals(__cache_VUAMqPt3n1YMNxNogreFCK, this.__cache_VUAMqPt3n1YMNxNogreFCK) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(__cp_IvLcmjvbXC8NVqIeYA8xWP, this.__cp_IvLcmjvbXC8NVqIeYA8xWP) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(__cp_QVWeH7HBDm6MsOIlDmWAyM, this.__cp_QVWeH7HBDm6MsOIlDmWAyM) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(__cp_GwmckVXUO1FOeSRdcCtESy, this.__cp_GwmckVXUO1FOeSRdcCtESy) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(__cp_Ib4Vqv6eyC5McWQbTXz15b, this.__cp_Ib4Vqv6eyC5McWQbTXz15b) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(__cp_ED66a6lTE2mNLzfoUIzm6Y, this.__cp_ED66a6lTE2mNLzfoUIzm6Y) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(__cp_S93rdFK46JxPzZ0RopyTqU, this.__cp_S93rdFK46JxPzZ0RopyTqU) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(__cp_QU6pxdMlZhsLTdMdOx4O59, this.__cp_QU6pxdMlZhsLTdMdOx4O59) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(__loop_KhdUn9PfOUYL2ybjIJrlui, this.__loop_KhdUn9PfOUYL2ybjIJrlui) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(__cp_OvAetdN2DOQQO79cF5uTes, this.__cp_OvAetdN2DOQQO79cF5uTes) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>>>.Default.Equals(__cache_JJmeqcjwV2sL9ZupkvCByf, this.__cache_JJmeqcjwV2sL9ZupkvCByf) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(__cp_Ds627C82JfQLr4tFnnVyMQ, this.__cp_Ds627C82JfQLr4tFnnVyMQ) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(__cp_DY654y9PnZGPIgFrY7vCRG, this.__cp_DY654y9PnZGPIgFrY7vCRG) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(__cp_EqICOsLIlVrNj8pmkV6SKI, this.__cp_EqICOsLIlVrNj8pmkV6SKI) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(__cp_KhaeO7cxB5YM6BeN6oqhq1, this.__cp_KhaeO7cxB5YM6BeN6oqhq1)) {
 	    			// No copy is made, so identical input gives the same object back and no extra
 	    			// allocation.
-	    			s = c;
+	    			copy = result;
 	    		} else {
 	    			// The copy starts from this instance, and then every field is overwritten
 	    			// below. A field added to the class must be added here, to the comparison
 	    			// above, to the in-place branch and to the property reader. If one is missed,
 	    			// a copy would carry a stale value.
-	    			s = new MidiControllerParser_JESzShHXD8jOxSGKL4Nb8X(this);
-	    			s.__slot_CCDhKL6gWfuQX9tRtTKj9V = __slot_CCDhKL6gWfuQX9tRtTKj9V;
-	    			s.__slot_N7j6ySRu9zWOf3anrIk57B = __slot_N7j6ySRu9zWOf3anrIk57B;
-	    			s.SavedParameters = SavedParameters;
-	    			s.DevicesList = DevicesList;
-	    			s.MainSpreadMidiControls = MainSpreadMidiControls;
-	    			s.EditorSpreadMidiControl = EditorSpreadMidiControl;
-	    			s.SelectorDevNr = SelectorDevNr;
-	    			s.SourceType = SourceType;
-	    			s.SourceTransform = SourceTransform;
-	    			s.StepManager = StepManager;
-	    			s.Colors = Colors;
-	    			s.CustomsParams = CustomsParams;
-	    			s.FXParams = FXParams;
-	    			s.SelectormainDevNr = SelectormainDevNr;
-	    			s.TrackVolumes = TrackVolumes;
-	    			s.TrackBangSelector = TrackBangSelector;
-	    			s.TrackTransMode = TrackTransMode;
-	    			s.asread = asread;
+	    			copy = new MidiControllerParser_JESzShHXD8jOxSGKL4Nb8X(this);
+	    			copy.__slot_CCDhKL6gWfuQX9tRtTKj9V = __slot_CCDhKL6gWfuQX9tRtTKj9V;
+	    			copy.__slot_N7j6ySRu9zWOf3anrIk57B = __slot_N7j6ySRu9zWOf3anrIk57B;
+	    			copy.SavedParameters = SavedParameters;
+	    			copy.DevicesList = DevicesList;
+	    			copy.MainSpreadMidiControls = MainSpreadMidiControls;
+	    			copy.EditorSpreadMidiControl = EditorSpreadMidiControl;
+	    			copy.SelectorDevNr = SelectorDevNr;
+	    			copy.SourceType = SourceType;
+	    			copy.SourceTransform = SourceTransform;
+	    			copy.StepManager = StepManager;
+	    			copy.Colors = Colors;
+	    			copy.CustomsParams = CustomsParams;
+	    			copy.FXParams = FXParams;
+	    			copy.SelectormainDevNr = SelectormainDevNr;
+	    			copy.TrackVolumes = TrackVolumes;
+	    			copy.TrackBangSelector = TrackBangSelector;
+	    			copy.TrackTransMode = TrackTransMode;
+	    			copy.asread = asread;
 	    			// The loop lifetime managers and caches are passed along by reference, the
 	    			// same as the data spreads. The new instance shares them with the old one
 	    			// rather than getting its own.
-	    			s.__loop_OZJKd7ZiezXLE6HylGFNgz = __loop_OZJKd7ZiezXLE6HylGFNgz;
-	    			s.__cp_FT2OEofk8zrNN82XxDGDie = __cp_FT2OEofk8zrNN82XxDGDie;
-	    			s.__cache_VUAMqPt3n1YMNxNogreFCK = __cache_VUAMqPt3n1YMNxNogreFCK;
-	    			s.__cp_IvLcmjvbXC8NVqIeYA8xWP = __cp_IvLcmjvbXC8NVqIeYA8xWP;
-	    			s.__cp_QVWeH7HBDm6MsOIlDmWAyM = __cp_QVWeH7HBDm6MsOIlDmWAyM;
-	    			s.__cp_GwmckVXUO1FOeSRdcCtESy = __cp_GwmckVXUO1FOeSRdcCtESy;
-	    			s.__cp_Ib4Vqv6eyC5McWQbTXz15b = __cp_Ib4Vqv6eyC5McWQbTXz15b;
-	    			s.__cp_ED66a6lTE2mNLzfoUIzm6Y = __cp_ED66a6lTE2mNLzfoUIzm6Y;
-	    			s.__cp_S93rdFK46JxPzZ0RopyTqU = __cp_S93rdFK46JxPzZ0RopyTqU;
-	    			s.__cp_QU6pxdMlZhsLTdMdOx4O59 = __cp_QU6pxdMlZhsLTdMdOx4O59;
-	    			s.__loop_KhdUn9PfOUYL2ybjIJrlui = __loop_KhdUn9PfOUYL2ybjIJrlui;
-	    			s.__cp_OvAetdN2DOQQO79cF5uTes = __cp_OvAetdN2DOQQO79cF5uTes;
-	    			s.__cache_JJmeqcjwV2sL9ZupkvCByf = __cache_JJmeqcjwV2sL9ZupkvCByf;
-	    			s.__cp_Ds627C82JfQLr4tFnnVyMQ = __cp_Ds627C82JfQLr4tFnnVyMQ;
-	    			s.__cp_DY654y9PnZGPIgFrY7vCRG = __cp_DY654y9PnZGPIgFrY7vCRG;
-	    			s.__cp_EqICOsLIlVrNj8pmkV6SKI = __cp_EqICOsLIlVrNj8pmkV6SKI;
-	    			s.__cp_KhaeO7cxB5YM6BeN6oqhq1 = __cp_KhaeO7cxB5YM6BeN6oqhq1;
+	    			copy.__loop_OZJKd7ZiezXLE6HylGFNgz = __loop_OZJKd7ZiezXLE6HylGFNgz;
+	    			copy.__cp_FT2OEofk8zrNN82XxDGDie = __cp_FT2OEofk8zrNN82XxDGDie;
+	    			copy.__cache_VUAMqPt3n1YMNxNogreFCK = __cache_VUAMqPt3n1YMNxNogreFCK;
+	    			copy.__cp_IvLcmjvbXC8NVqIeYA8xWP = __cp_IvLcmjvbXC8NVqIeYA8xWP;
+	    			copy.__cp_QVWeH7HBDm6MsOIlDmWAyM = __cp_QVWeH7HBDm6MsOIlDmWAyM;
+	    			copy.__cp_GwmckVXUO1FOeSRdcCtESy = __cp_GwmckVXUO1FOeSRdcCtESy;
+	    			copy.__cp_Ib4Vqv6eyC5McWQbTXz15b = __cp_Ib4Vqv6eyC5McWQbTXz15b;
+	    			copy.__cp_ED66a6lTE2mNLzfoUIzm6Y = __cp_ED66a6lTE2mNLzfoUIzm6Y;
+	    			copy.__cp_S93rdFK46JxPzZ0RopyTqU = __cp_S93rdFK46JxPzZ0RopyTqU;
+	    			copy.__cp_QU6pxdMlZhsLTdMdOx4O59 = __cp_QU6pxdMlZhsLTdMdOx4O59;
+	    			copy.__loop_KhdUn9PfOUYL2ybjIJrlui = __loop_KhdUn9PfOUYL2ybjIJrlui;
+	    			copy.__cp_OvAetdN2DOQQO79cF5uTes = __cp_OvAetdN2DOQQO79cF5uTes;
+	    			copy.__cache_JJmeqcjwV2sL9ZupkvCByf = __cache_JJmeqcjwV2sL9ZupkvCByf;
+	    			copy.__cp_Ds627C82JfQLr4tFnnVyMQ = __cp_Ds627C82JfQLr4tFnnVyMQ;
+	    			copy.__cp_DY654y9PnZGPIgFrY7vCRG = __cp_DY654y9PnZGPIgFrY7vCRG;
+	    			copy.__cp_EqICOsLIlVrNj8pmkV6SKI = __cp_EqICOsLIlVrNj8pmkV6SKI;
+	    			copy.__cp_KhaeO7cxB5YM6BeN6oqhq1 = __cp_KhaeO7cxB5YM6BeN6oqhq1;
 	    		}
 	    		// c now points either to the reused instance or to the fresh copy. Both branches
 	    		// meet at the single return below.
-	    		c = s;
+	    		result = copy;
 	    	}
 	    	else
 	    	{
@@ -125,7 +125,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
 	    	}
 	    	// In the mutable branch this is always this instance. In the immutable branch it is
 	    	// this instance only when every value matched.
-	    	return c;
+	    	return result;
 	    }
 	    
 	    /// <summary>

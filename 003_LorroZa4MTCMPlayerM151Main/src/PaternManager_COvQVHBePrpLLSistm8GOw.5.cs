@@ -9,7 +9,6 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden)]
         public PaternManager_COvQVHBePrpLLSistm8GOw __CreateDefault__()
         {
-            PaternManager_COvQVHBePrpLLSistm8GOw c = this;
             __pin_group_Input_In_JrE1qfGvyCCQYYZBIMQFmI = null;
             __slot_NBH3Wd7GXIhP9l03dbKOfS = false;
             __slot_Fes1y0MZqp8ONw8F0Y8wDf = false;

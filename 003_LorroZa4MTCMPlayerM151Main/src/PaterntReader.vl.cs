@@ -373,7 +373,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             this.__WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__slot_KEdCTm11UiNO2ZK8DmKopZ", ref this.__slot_KEdCTm11UiNO2ZK8DmKopZ), VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__slot_FqJ20G2VCqePSaFdLeMCpT", ref this.__slot_FqJ20G2VCqePSaFdLeMCpT), VL.AppServices.CompilationHelper.GetValueOrExisting(values, "PaterValues", ref this.PaterValues), VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__cache_Ekx8JAyIQcfNnkdGSVy2uR", ref this.__cache_Ekx8JAyIQcfNnkdGSVy2uR), VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__cache_JeigUUMpUQbOFLE2RBfoi7", ref this.__cache_JeigUUMpUQbOFLE2RBfoi7), VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__cache_SWpZ5hrLr0RNDniEKZ8bIG", ref this.__cache_SWpZ5hrLr0RNDniEKZ8bIG), VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_SZ1oP3WJYQVMeBNLpUHN7H", ref this.__p_SZ1oP3WJYQVMeBNLpUHN7H));
         
         internal PaterntReader_UsLXy4M70W4MFkJUBRcuDC __WITH__(VL.Lib.IO.Path __slot_KEdCTm11UiNO2ZK8DmKopZ, bool __slot_FqJ20G2VCqePSaFdLeMCpT, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>> PaterValues, VL.AppServices.CompilerServices.Intrinsics.CacheManager<ValueTuple<VL.Lib.IO.Path>, ValueTuple<bool>> __cache_Ekx8JAyIQcfNnkdGSVy2uR, VL.AppServices.CompilerServices.Intrinsics.CacheManager<ValueTuple, ValueTuple<bool>> __cache_JeigUUMpUQbOFLE2RBfoi7, VL.AppServices.CompilerServices.Intrinsics.CacheManager<ValueTuple<bool, VL.Lib.IO.Path, bool>, ValueTuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>> __cache_SWpZ5hrLr0RNDniEKZ8bIG, _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.IO.Path> __p_SZ1oP3WJYQVMeBNLpUHN7H) {
-            var c = this;
+            var result = this;
             if (this.__GetContext__().IsImmutable)
             {
                 // A copy is made only when a replacement differs from the current value, so a With
@@ -386,7 +386,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                     && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<ValueTuple<bool, VL.Lib.IO.Path, bool>, ValueTuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>>>.Default.Equals(__cache_SWpZ5hrLr0RNDniEKZ8bIG, this.__cache_SWpZ5hrLr0RNDniEKZ8bIG)
                     && EqualityComparer<_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.IO.Path>>.Default.Equals(__p_SZ1oP3WJYQVMeBNLpUHN7H, this.__p_SZ1oP3WJYQVMeBNLpUHN7H)))
                 {
-                    c = new PaterntReader_UsLXy4M70W4MFkJUBRcuDC(this)
+                    result = new PaterntReader_UsLXy4M70W4MFkJUBRcuDC(this)
                     {
                         __slot_KEdCTm11UiNO2ZK8DmKopZ = __slot_KEdCTm11UiNO2ZK8DmKopZ,
                         __slot_FqJ20G2VCqePSaFdLeMCpT = __slot_FqJ20G2VCqePSaFdLeMCpT,
@@ -408,7 +408,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                 this.__cache_SWpZ5hrLr0RNDniEKZ8bIG = __cache_SWpZ5hrLr0RNDniEKZ8bIG;
                 this.__p_SZ1oP3WJYQVMeBNLpUHN7H = __p_SZ1oP3WJYQVMeBNLpUHN7H;
             }
-            return c;
+            return result;
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
         internal SourceSelector_CBOIBDKV1S9LM2Bq4DZWiO __WITH__(Stride.Graphics.Texture __slot_UACfx1ur4kLPz8zFX84lI7, int Selector, VL.Lib.Collections.@Spread<bool> Activated, VL.Lib.Collections.@Spread<float> textureSize, Stride.Graphics.Texture TextureOutput, Stride.Core.Mathematics.Int2 SizeTextIbnt, VL.Lib.Collections.@Spread<float> sourceData, Stride.Core.Mathematics.Vector2 TextureScale, Stride.Core.Mathematics.Vector2 TexturePose, float TextureRot, Stride.Core.Mathematics.Color4 SourceColor1, Stride.Core.Mathematics.Color4 SourceColor2, float param1, float param2, float Param3, float param4, float param5, float param6, float param7, float param8, float param9, float param10, string SelectedSourceName, Stride.Graphics.SamplerState Samplerstate, Stride.Core.Mathematics.Color4 SourceColor3, VL.Lib.Collections.@Spread<string> ParameterNames, bool Bang, float Adsr, VL.Lib.Collections.@Spread<bool> SelectedSpread, VL.Lib.Collections.@Spread<int> SelectedFontIndexSpread, VL.Lib.Collections.@Spread<string> LiveTextSpread, VL.Lib.Collections.@Spread<VL.Lib.IO.Path> VideoPathsListprocessed, VL.Lib.Collections.@Spread<VL.Lib.IO.Path> ImagePathListProcessed, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_PUWSxR64SQiQHEgGR7rIoV, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_MJKDUTci9reP64bbjCTuKZ, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_MqocVxi5JfoObC7WZDuaMv, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_NANh3NB7YtiO9471Vacw1K, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_GXeUllzMSjaOUTA2HKIJdZ, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_TfQkVxrMtVQLQxPTAMVQgi, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_SvVnKyL75cLQcGqRBRHnDj, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_VIwzJEWzxvcMSlTJKytuRj, VL.Stride.Shaders.ShaderFX.SetVar<float> __monadicValue_LJDXpvm5gFbPG7ifwLPl2F, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_AxNJHU22Tz3LKWEPFREYNp, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_OCbMxIeZleQMENNRLh5pMB, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_Ov3WCtamVwGN2TFbZL1sqv, VL.Stride.Shaders.ShaderFX.SetVar<float> __monadicValue_MELdj80CnPYLhzA9VoJSlu, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_BRpFVSfGPcJOoHggU5kkzl, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_VgDfcqwY2tFPzR4bbwk8OI, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_Q3z1APPUp4oOyNIg313SMy, VL.Stride.Shaders.ShaderFX.SetVar<float> __monadicValue_PREtGMsRWl9LpvtKmRRakY, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_OrnXiBe5RAPM9zfFwrAwOS, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_IotsTOpNkS2NFLsqqwQqY2, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_NLrTfNg3w4XQNzLcpGXKM5, VL.Stride.Shaders.ShaderFX.SetVar<float> __monadicValue_BkVz4L78NIxPcH8C236NAJ, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_K1hSlCzk923QBHiYdA2hp8, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_GktS14KpSN8L2GsBQ6vGst, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_SU8nVGfnipUPcc5tMp9QLQ, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_Deva1MXR4TrQIH31P0vqzl, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_DYWj9YveVuNMFJg6RewAFw, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_BHEjo1SxaehNgXCjRRR4GB, VL.Stride.Shaders.ShaderFX.SetVar<float> __monadicValue_TnBcNeLzPi6MyHV9GcrASZ, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_EP11rW5fR1WO9nHWMagDoA, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_FUJ6aL9INF1QL2dpkxwu85, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_NlZaGhpkP2tQTGbkBWA7o9, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_KbIbeGXVNhQNVYAv30Z4XL, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_QKNvRjARBzLNXfIXr8WK0k, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_MKV2g25BMJmLmvhQPlQ95X, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_BLfzrpsy1yJQWg48PKZlWY, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_MWj77VI7EtEP60C7C2FXk7, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_Nn09wLPhDyfPML3a0yQAqa, VL.Lib.Collections.@Spread<float> __pin_group_Input_In_HK8wZFZVsARPWLUfq5Z1Pp, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_JFnF2M686yKMfDGwVi3YHM, VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> __monadicValue_DYFg69UKsb4MdEA1UvVKFT, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_L0hHVA0zv6ZPHV2eKpIegX, VL.Stride.Shaders.ShaderFX.SetVar<float> __monadicValue_KrhtCr3aL9UL1LBTfs7YQf, VL.Stride.Shaders.ShaderFX.SetVar<float> __monadicValue_NB3AkxFeoacNNO1a7FFZ9p, VL.Stride.Shaders.ShaderFX.SetVar<float> __monadicValue_InmBdLDpIYVONqmS32Nuke, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_VOkdaB3Jc9MMiER5joMSsk, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_NxQzTkycFFANS9DXMzwQt4, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_F4yq7rFS1iSQMCF5IB47KM, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_Pa1fRuV8IoKQOyrVQQWp8c, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_FYuSVWMPImqQYwYou0NERi, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_P3AQUvhWSziPSDFinryuDT, VL.Stride.Shaders.ShaderFX.SetVar<float> __monadicValue_InLSxw0w0zZL7An9sW0Rrq, VL.Stride.Shaders.ShaderFX.SetVar<float> __monadicValue_MMYb7mP1pUELdLJBuCdtdv, VL.Stride.Shaders.ShaderFX.SetVar<float> __monadicValue_G4TmCXsdUOYMmDjVLnRBNu, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> __cache_IHUG4ftN5gVNwiRJWvl2MT, VL.Lib.Collections.@Spread<Stride.Graphics.Texture> __pin_group_Input_In_DOPsOEPvJjqOYq6AINU7HX, VL.Core.IVLNode __p_CkWoy2a9SzmMUG2B1Hn24S, VL.Lib.Collections.@Spread<VL.Lib.Collections.@Spread<string>> __pin_group_Input_In_OSwh1oSUmWbNzHIFRI7U1S, _CoreLibBasics_.System.ProcessPriority_Om29IyNNEW3QBPyy2uEaA4 __p_A442C3goaGNP9m5Jsf6QCa) {
             // c starts out as this, so the mutable branch below can return it without a further
             // assignment.
-            _LorroZa4MTCMPlayerM1_5_1_.Main.SourceSelector_CBOIBDKV1S9LM2Bq4DZWiO c = this;
+            _LorroZa4MTCMPlayerM1_5_1_.Main.SourceSelector_CBOIBDKV1S9LM2Bq4DZWiO result = this;
             // An immutable instance may be held by other readers at the same time. Writing into
             // its fields would change what they see, so that branch only ever builds a new object.
             if (this.__GetContext__().IsImmutable)
@@ -25,7 +25,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
                     // "nothing changed" by a plain reference comparison, with no new allocation.
                     // For example, calling this twice in a row with Selector 2 and the same other
                     // arguments gives back the very same object both times.
-                    c = this;
+                    result = this;
                 }
                 else
                 {
@@ -33,111 +33,111 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
                     // parameter list overwritten. Because of that, what the copy constructor
                     // copies only matters for state outside this list. The original instance is
                     // left untouched for anyone still holding it.
-                    c = new SourceSelector_CBOIBDKV1S9LM2Bq4DZWiO(this);
+                    result = new SourceSelector_CBOIBDKV1S9LM2Bq4DZWiO(this);
                     // Every parameter is written here, in the same set as the test above. If one
                     // is missing from this list, the copy keeps the old value even though the test
                     // counted the call as a change. That mismatch would stay until the next call
                     // that changes some other field.
-                    c.__slot_UACfx1ur4kLPz8zFX84lI7 = __slot_UACfx1ur4kLPz8zFX84lI7;
+                    result.__slot_UACfx1ur4kLPz8zFX84lI7 = __slot_UACfx1ur4kLPz8zFX84lI7;
                     // If only Selector differs, for example 2 before and 3 now, the call still
                     // produces a whole new instance. All the other fields are simply copied over
                     // unchanged.
-                    c.Selector = Selector;
-                    c.Activated = Activated;
-                    c.textureSize = textureSize;
-                    c.TextureOutput = TextureOutput;
-                    c.SizeTextIbnt = SizeTextIbnt;
-                    c.sourceData = sourceData;
-                    c.TextureScale = TextureScale;
-                    c.TexturePose = TexturePose;
-                    c.TextureRot = TextureRot;
-                    c.SourceColor1 = SourceColor1;
-                    c.SourceColor2 = SourceColor2;
-                    c.param1 = param1;
-                    c.param2 = param2;
-                    c.Param3 = Param3;
-                    c.param4 = param4;
-                    c.param5 = param5;
-                    c.param6 = param6;
-                    c.param7 = param7;
-                    c.param8 = param8;
-                    c.param9 = param9;
-                    c.param10 = param10;
-                    c.SelectedSourceName = SelectedSourceName;
-                    c.Samplerstate = Samplerstate;
-                    c.SourceColor3 = SourceColor3;
-                    c.ParameterNames = ParameterNames;
+                    result.Selector = Selector;
+                    result.Activated = Activated;
+                    result.textureSize = textureSize;
+                    result.TextureOutput = TextureOutput;
+                    result.SizeTextIbnt = SizeTextIbnt;
+                    result.sourceData = sourceData;
+                    result.TextureScale = TextureScale;
+                    result.TexturePose = TexturePose;
+                    result.TextureRot = TextureRot;
+                    result.SourceColor1 = SourceColor1;
+                    result.SourceColor2 = SourceColor2;
+                    result.param1 = param1;
+                    result.param2 = param2;
+                    result.Param3 = Param3;
+                    result.param4 = param4;
+                    result.param5 = param5;
+                    result.param6 = param6;
+                    result.param7 = param7;
+                    result.param8 = param8;
+                    result.param9 = param9;
+                    result.param10 = param10;
+                    result.SelectedSourceName = SelectedSourceName;
+                    result.Samplerstate = Samplerstate;
+                    result.SourceColor3 = SourceColor3;
+                    result.ParameterNames = ParameterNames;
                     // Bang takes part in the equality test like every other value. So a Bang that
                     // flips from false to true and back yields a new instance on each of those two
                     // calls.
-                    c.Bang = Bang;
-                    c.Adsr = Adsr;
-                    c.SelectedSpread = SelectedSpread;
-                    c.SelectedFontIndexSpread = SelectedFontIndexSpread;
-                    c.LiveTextSpread = LiveTextSpread;
-                    c.VideoPathsListprocessed = VideoPathsListprocessed;
-                    c.ImagePathListProcessed = ImagePathListProcessed;
+                    result.Bang = Bang;
+                    result.Adsr = Adsr;
+                    result.SelectedSpread = SelectedSpread;
+                    result.SelectedFontIndexSpread = SelectedFontIndexSpread;
+                    result.LiveTextSpread = LiveTextSpread;
+                    result.VideoPathsListprocessed = VideoPathsListprocessed;
+                    result.ImagePathListProcessed = ImagePathListProcessed;
                     // The SetVar, CacheManager, pin group and node references are stored the same
                     // way as the plain inputs. When the test finds them equal, the existing
                     // instance keeps the ones it already holds.
-                    c.__monadicValue_PUWSxR64SQiQHEgGR7rIoV = __monadicValue_PUWSxR64SQiQHEgGR7rIoV;
-                    c.__monadicValue_MJKDUTci9reP64bbjCTuKZ = __monadicValue_MJKDUTci9reP64bbjCTuKZ;
-                    c.__monadicValue_MqocVxi5JfoObC7WZDuaMv = __monadicValue_MqocVxi5JfoObC7WZDuaMv;
-                    c.__cache_NANh3NB7YtiO9471Vacw1K = __cache_NANh3NB7YtiO9471Vacw1K;
-                    c.__monadicValue_GXeUllzMSjaOUTA2HKIJdZ = __monadicValue_GXeUllzMSjaOUTA2HKIJdZ;
-                    c.__monadicValue_TfQkVxrMtVQLQxPTAMVQgi = __monadicValue_TfQkVxrMtVQLQxPTAMVQgi;
-                    c.__cache_SvVnKyL75cLQcGqRBRHnDj = __cache_SvVnKyL75cLQcGqRBRHnDj;
-                    c.__cache_VIwzJEWzxvcMSlTJKytuRj = __cache_VIwzJEWzxvcMSlTJKytuRj;
-                    c.__monadicValue_LJDXpvm5gFbPG7ifwLPl2F = __monadicValue_LJDXpvm5gFbPG7ifwLPl2F;
-                    c.__cache_AxNJHU22Tz3LKWEPFREYNp = __cache_AxNJHU22Tz3LKWEPFREYNp;
-                    c.__monadicValue_OCbMxIeZleQMENNRLh5pMB = __monadicValue_OCbMxIeZleQMENNRLh5pMB;
-                    c.__monadicValue_Ov3WCtamVwGN2TFbZL1sqv = __monadicValue_Ov3WCtamVwGN2TFbZL1sqv;
-                    c.__monadicValue_MELdj80CnPYLhzA9VoJSlu = __monadicValue_MELdj80CnPYLhzA9VoJSlu;
-                    c.__cache_BRpFVSfGPcJOoHggU5kkzl = __cache_BRpFVSfGPcJOoHggU5kkzl;
-                    c.__monadicValue_VgDfcqwY2tFPzR4bbwk8OI = __monadicValue_VgDfcqwY2tFPzR4bbwk8OI;
-                    c.__monadicValue_Q3z1APPUp4oOyNIg313SMy = __monadicValue_Q3z1APPUp4oOyNIg313SMy;
-                    c.__monadicValue_PREtGMsRWl9LpvtKmRRakY = __monadicValue_PREtGMsRWl9LpvtKmRRakY;
-                    c.__cache_OrnXiBe5RAPM9zfFwrAwOS = __cache_OrnXiBe5RAPM9zfFwrAwOS;
-                    c.__monadicValue_IotsTOpNkS2NFLsqqwQqY2 = __monadicValue_IotsTOpNkS2NFLsqqwQqY2;
-                    c.__monadicValue_NLrTfNg3w4XQNzLcpGXKM5 = __monadicValue_NLrTfNg3w4XQNzLcpGXKM5;
-                    c.__monadicValue_BkVz4L78NIxPcH8C236NAJ = __monadicValue_BkVz4L78NIxPcH8C236NAJ;
-                    c.__monadicValue_K1hSlCzk923QBHiYdA2hp8 = __monadicValue_K1hSlCzk923QBHiYdA2hp8;
-                    c.__monadicValue_GktS14KpSN8L2GsBQ6vGst = __monadicValue_GktS14KpSN8L2GsBQ6vGst;
-                    c.__cache_SU8nVGfnipUPcc5tMp9QLQ = __cache_SU8nVGfnipUPcc5tMp9QLQ;
-                    c.__cache_Deva1MXR4TrQIH31P0vqzl = __cache_Deva1MXR4TrQIH31P0vqzl;
-                    c.__monadicValue_DYWj9YveVuNMFJg6RewAFw = __monadicValue_DYWj9YveVuNMFJg6RewAFw;
-                    c.__monadicValue_BHEjo1SxaehNgXCjRRR4GB = __monadicValue_BHEjo1SxaehNgXCjRRR4GB;
-                    c.__monadicValue_TnBcNeLzPi6MyHV9GcrASZ = __monadicValue_TnBcNeLzPi6MyHV9GcrASZ;
-                    c.__cache_EP11rW5fR1WO9nHWMagDoA = __cache_EP11rW5fR1WO9nHWMagDoA;
-                    c.__monadicValue_FUJ6aL9INF1QL2dpkxwu85 = __monadicValue_FUJ6aL9INF1QL2dpkxwu85;
-                    c.__monadicValue_NlZaGhpkP2tQTGbkBWA7o9 = __monadicValue_NlZaGhpkP2tQTGbkBWA7o9;
-                    c.__cache_KbIbeGXVNhQNVYAv30Z4XL = __cache_KbIbeGXVNhQNVYAv30Z4XL;
-                    c.__monadicValue_QKNvRjARBzLNXfIXr8WK0k = __monadicValue_QKNvRjARBzLNXfIXr8WK0k;
-                    c.__monadicValue_MKV2g25BMJmLmvhQPlQ95X = __monadicValue_MKV2g25BMJmLmvhQPlQ95X;
-                    c.__cache_BLfzrpsy1yJQWg48PKZlWY = __cache_BLfzrpsy1yJQWg48PKZlWY;
-                    c.__cache_MWj77VI7EtEP60C7C2FXk7 = __cache_MWj77VI7EtEP60C7C2FXk7;
-                    c.__cache_Nn09wLPhDyfPML3a0yQAqa = __cache_Nn09wLPhDyfPML3a0yQAqa;
-                    c.__pin_group_Input_In_HK8wZFZVsARPWLUfq5Z1Pp = __pin_group_Input_In_HK8wZFZVsARPWLUfq5Z1Pp;
-                    c.__monadicValue_JFnF2M686yKMfDGwVi3YHM = __monadicValue_JFnF2M686yKMfDGwVi3YHM;
-                    c.__monadicValue_DYFg69UKsb4MdEA1UvVKFT = __monadicValue_DYFg69UKsb4MdEA1UvVKFT;
-                    c.__cache_L0hHVA0zv6ZPHV2eKpIegX = __cache_L0hHVA0zv6ZPHV2eKpIegX;
-                    c.__monadicValue_KrhtCr3aL9UL1LBTfs7YQf = __monadicValue_KrhtCr3aL9UL1LBTfs7YQf;
-                    c.__monadicValue_NB3AkxFeoacNNO1a7FFZ9p = __monadicValue_NB3AkxFeoacNNO1a7FFZ9p;
-                    c.__monadicValue_InmBdLDpIYVONqmS32Nuke = __monadicValue_InmBdLDpIYVONqmS32Nuke;
-                    c.__cache_VOkdaB3Jc9MMiER5joMSsk = __cache_VOkdaB3Jc9MMiER5joMSsk;
-                    c.__cache_NxQzTkycFFANS9DXMzwQt4 = __cache_NxQzTkycFFANS9DXMzwQt4;
-                    c.__cache_F4yq7rFS1iSQMCF5IB47KM = __cache_F4yq7rFS1iSQMCF5IB47KM;
-                    c.__cache_Pa1fRuV8IoKQOyrVQQWp8c = __cache_Pa1fRuV8IoKQOyrVQQWp8c;
-                    c.__cache_FYuSVWMPImqQYwYou0NERi = __cache_FYuSVWMPImqQYwYou0NERi;
-                    c.__cache_P3AQUvhWSziPSDFinryuDT = __cache_P3AQUvhWSziPSDFinryuDT;
-                    c.__monadicValue_InLSxw0w0zZL7An9sW0Rrq = __monadicValue_InLSxw0w0zZL7An9sW0Rrq;
-                    c.__monadicValue_MMYb7mP1pUELdLJBuCdtdv = __monadicValue_MMYb7mP1pUELdLJBuCdtdv;
-                    c.__monadicValue_G4TmCXsdUOYMmDjVLnRBNu = __monadicValue_G4TmCXsdUOYMmDjVLnRBNu;
-                    c.__cache_IHUG4ftN5gVNwiRJWvl2MT = __cache_IHUG4ftN5gVNwiRJWvl2MT;
-                    c.__pin_group_Input_In_DOPsOEPvJjqOYq6AINU7HX = __pin_group_Input_In_DOPsOEPvJjqOYq6AINU7HX;
-                    c.__p_CkWoy2a9SzmMUG2B1Hn24S = __p_CkWoy2a9SzmMUG2B1Hn24S;
-                    c.__pin_group_Input_In_OSwh1oSUmWbNzHIFRI7U1S = __pin_group_Input_In_OSwh1oSUmWbNzHIFRI7U1S;
-                    c.__p_A442C3goaGNP9m5Jsf6QCa = __p_A442C3goaGNP9m5Jsf6QCa;
+                    result.__monadicValue_PUWSxR64SQiQHEgGR7rIoV = __monadicValue_PUWSxR64SQiQHEgGR7rIoV;
+                    result.__monadicValue_MJKDUTci9reP64bbjCTuKZ = __monadicValue_MJKDUTci9reP64bbjCTuKZ;
+                    result.__monadicValue_MqocVxi5JfoObC7WZDuaMv = __monadicValue_MqocVxi5JfoObC7WZDuaMv;
+                    result.__cache_NANh3NB7YtiO9471Vacw1K = __cache_NANh3NB7YtiO9471Vacw1K;
+                    result.__monadicValue_GXeUllzMSjaOUTA2HKIJdZ = __monadicValue_GXeUllzMSjaOUTA2HKIJdZ;
+                    result.__monadicValue_TfQkVxrMtVQLQxPTAMVQgi = __monadicValue_TfQkVxrMtVQLQxPTAMVQgi;
+                    result.__cache_SvVnKyL75cLQcGqRBRHnDj = __cache_SvVnKyL75cLQcGqRBRHnDj;
+                    result.__cache_VIwzJEWzxvcMSlTJKytuRj = __cache_VIwzJEWzxvcMSlTJKytuRj;
+                    result.__monadicValue_LJDXpvm5gFbPG7ifwLPl2F = __monadicValue_LJDXpvm5gFbPG7ifwLPl2F;
+                    result.__cache_AxNJHU22Tz3LKWEPFREYNp = __cache_AxNJHU22Tz3LKWEPFREYNp;
+                    result.__monadicValue_OCbMxIeZleQMENNRLh5pMB = __monadicValue_OCbMxIeZleQMENNRLh5pMB;
+                    result.__monadicValue_Ov3WCtamVwGN2TFbZL1sqv = __monadicValue_Ov3WCtamVwGN2TFbZL1sqv;
+                    result.__monadicValue_MELdj80CnPYLhzA9VoJSlu = __monadicValue_MELdj80CnPYLhzA9VoJSlu;
+                    result.__cache_BRpFVSfGPcJOoHggU5kkzl = __cache_BRpFVSfGPcJOoHggU5kkzl;
+                    result.__monadicValue_VgDfcqwY2tFPzR4bbwk8OI = __monadicValue_VgDfcqwY2tFPzR4bbwk8OI;
+                    result.__monadicValue_Q3z1APPUp4oOyNIg313SMy = __monadicValue_Q3z1APPUp4oOyNIg313SMy;
+                    result.__monadicValue_PREtGMsRWl9LpvtKmRRakY = __monadicValue_PREtGMsRWl9LpvtKmRRakY;
+                    result.__cache_OrnXiBe5RAPM9zfFwrAwOS = __cache_OrnXiBe5RAPM9zfFwrAwOS;
+                    result.__monadicValue_IotsTOpNkS2NFLsqqwQqY2 = __monadicValue_IotsTOpNkS2NFLsqqwQqY2;
+                    result.__monadicValue_NLrTfNg3w4XQNzLcpGXKM5 = __monadicValue_NLrTfNg3w4XQNzLcpGXKM5;
+                    result.__monadicValue_BkVz4L78NIxPcH8C236NAJ = __monadicValue_BkVz4L78NIxPcH8C236NAJ;
+                    result.__monadicValue_K1hSlCzk923QBHiYdA2hp8 = __monadicValue_K1hSlCzk923QBHiYdA2hp8;
+                    result.__monadicValue_GktS14KpSN8L2GsBQ6vGst = __monadicValue_GktS14KpSN8L2GsBQ6vGst;
+                    result.__cache_SU8nVGfnipUPcc5tMp9QLQ = __cache_SU8nVGfnipUPcc5tMp9QLQ;
+                    result.__cache_Deva1MXR4TrQIH31P0vqzl = __cache_Deva1MXR4TrQIH31P0vqzl;
+                    result.__monadicValue_DYWj9YveVuNMFJg6RewAFw = __monadicValue_DYWj9YveVuNMFJg6RewAFw;
+                    result.__monadicValue_BHEjo1SxaehNgXCjRRR4GB = __monadicValue_BHEjo1SxaehNgXCjRRR4GB;
+                    result.__monadicValue_TnBcNeLzPi6MyHV9GcrASZ = __monadicValue_TnBcNeLzPi6MyHV9GcrASZ;
+                    result.__cache_EP11rW5fR1WO9nHWMagDoA = __cache_EP11rW5fR1WO9nHWMagDoA;
+                    result.__monadicValue_FUJ6aL9INF1QL2dpkxwu85 = __monadicValue_FUJ6aL9INF1QL2dpkxwu85;
+                    result.__monadicValue_NlZaGhpkP2tQTGbkBWA7o9 = __monadicValue_NlZaGhpkP2tQTGbkBWA7o9;
+                    result.__cache_KbIbeGXVNhQNVYAv30Z4XL = __cache_KbIbeGXVNhQNVYAv30Z4XL;
+                    result.__monadicValue_QKNvRjARBzLNXfIXr8WK0k = __monadicValue_QKNvRjARBzLNXfIXr8WK0k;
+                    result.__monadicValue_MKV2g25BMJmLmvhQPlQ95X = __monadicValue_MKV2g25BMJmLmvhQPlQ95X;
+                    result.__cache_BLfzrpsy1yJQWg48PKZlWY = __cache_BLfzrpsy1yJQWg48PKZlWY;
+                    result.__cache_MWj77VI7EtEP60C7C2FXk7 = __cache_MWj77VI7EtEP60C7C2FXk7;
+                    result.__cache_Nn09wLPhDyfPML3a0yQAqa = __cache_Nn09wLPhDyfPML3a0yQAqa;
+                    result.__pin_group_Input_In_HK8wZFZVsARPWLUfq5Z1Pp = __pin_group_Input_In_HK8wZFZVsARPWLUfq5Z1Pp;
+                    result.__monadicValue_JFnF2M686yKMfDGwVi3YHM = __monadicValue_JFnF2M686yKMfDGwVi3YHM;
+                    result.__monadicValue_DYFg69UKsb4MdEA1UvVKFT = __monadicValue_DYFg69UKsb4MdEA1UvVKFT;
+                    result.__cache_L0hHVA0zv6ZPHV2eKpIegX = __cache_L0hHVA0zv6ZPHV2eKpIegX;
+                    result.__monadicValue_KrhtCr3aL9UL1LBTfs7YQf = __monadicValue_KrhtCr3aL9UL1LBTfs7YQf;
+                    result.__monadicValue_NB3AkxFeoacNNO1a7FFZ9p = __monadicValue_NB3AkxFeoacNNO1a7FFZ9p;
+                    result.__monadicValue_InmBdLDpIYVONqmS32Nuke = __monadicValue_InmBdLDpIYVONqmS32Nuke;
+                    result.__cache_VOkdaB3Jc9MMiER5joMSsk = __cache_VOkdaB3Jc9MMiER5joMSsk;
+                    result.__cache_NxQzTkycFFANS9DXMzwQt4 = __cache_NxQzTkycFFANS9DXMzwQt4;
+                    result.__cache_F4yq7rFS1iSQMCF5IB47KM = __cache_F4yq7rFS1iSQMCF5IB47KM;
+                    result.__cache_Pa1fRuV8IoKQOyrVQQWp8c = __cache_Pa1fRuV8IoKQOyrVQQWp8c;
+                    result.__cache_FYuSVWMPImqQYwYou0NERi = __cache_FYuSVWMPImqQYwYou0NERi;
+                    result.__cache_P3AQUvhWSziPSDFinryuDT = __cache_P3AQUvhWSziPSDFinryuDT;
+                    result.__monadicValue_InLSxw0w0zZL7An9sW0Rrq = __monadicValue_InLSxw0w0zZL7An9sW0Rrq;
+                    result.__monadicValue_MMYb7mP1pUELdLJBuCdtdv = __monadicValue_MMYb7mP1pUELdLJBuCdtdv;
+                    result.__monadicValue_G4TmCXsdUOYMmDjVLnRBNu = __monadicValue_G4TmCXsdUOYMmDjVLnRBNu;
+                    result.__cache_IHUG4ftN5gVNwiRJWvl2MT = __cache_IHUG4ftN5gVNwiRJWvl2MT;
+                    result.__pin_group_Input_In_DOPsOEPvJjqOYq6AINU7HX = __pin_group_Input_In_DOPsOEPvJjqOYq6AINU7HX;
+                    result.__p_CkWoy2a9SzmMUG2B1Hn24S = __p_CkWoy2a9SzmMUG2B1Hn24S;
+                    result.__pin_group_Input_In_OSwh1oSUmWbNzHIFRI7U1S = __pin_group_Input_In_OSwh1oSUmWbNzHIFRI7U1S;
+                    result.__p_A442C3goaGNP9m5Jsf6QCa = __p_A442C3goaGNP9m5Jsf6QCa;
                 }
             }
             else
@@ -242,7 +242,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main {
             }
             // c refers to this instance unless the immutable branch found a difference and created
             // a copy. Only in that case is a different object returned.
-            return c;
+            return result;
         }
     }
 }

@@ -1731,45 +1731,45 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
         /// </summary>
         internal midifx_DX0zmESCTF8QHwatdxihmb __WITH__(Spread<Spread<float>> __slot_AeE47uEgPYCMcUh66xN0g5, Spread<Spread<bool>> __slot_RCWwfUaxxp2OPI6NCbH2hJ, Spread<Spread<bool>> __slot_NiqdpBRHlNdLQYeOFd9MtU, Spread<Spread<float>> RawLiveMidiControls, Spread<Spread<bool>> RawLiveMidiNotes, Spread<Spread<Spread<string>>> ControllersParams, Spread<Spread<Spread<string>>> NotesParams, Spread<Spread<float>> ProcessedMidiControls, Spread<Spread<bool>> ProcessedMidiNotes, Spread<Spread<bool>> RawOnData, bool reset, VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager __loop_TIj69KY8VBZLresBK8KYZM, Spread<Spread<float>> __cp_Az82Y5pFxh2OYUTDGdtouc, Spread<Spread<float>> __cp_SUwV25CMt5oPbAgOQZ8jzN, Spread<Spread<bool>> __cp_EsEiU4FtdxTO1XEu8EHIRQ, Spread<Spread<bool>> __cp_VgtIX1WLnCNQMmQscL1t1V, Spread<Spread<float>> __cp_OVvXIPLtqsRM7OZ9O09Jbn, VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager __loop_MQd1Nj2tDYNOewHX4xb1WM, Spread<Spread<float>> __cp_MQodqPMktgQPWkLTQIwgHt, VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager __loop_GGF1f1k8sfWM7esFHsiwY2, Spread<Spread<float>> __cp_RYzf1VzZBoNLMJMO2U96zC, Spread<Spread<float>> __cp_EUzDlECoijnQKrJei4nWRN, Spread<Spread<bool>> __cp_Ll4zej84b61QItQ35Sj14x, Spread<Spread<float>> __cp_PFWmh7aphjWLkA7TVKuGLi, VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager __loop_GwZ5NRPgkAgLmz71PZP863, Spread<Spread<bool>> __cp_QnmL6XaRULRLLTEYTJT3Vh)
         {
-            var c = this;
+            var result = this;
             if (this.__GetContext__().IsImmutable)
             {
-                midifx_DX0zmESCTF8QHwatdxihmb s;
+                midifx_DX0zmESCTF8QHwatdxihmb copy;
                 if (EqualityComparer<Spread<Spread<float>>>.Default.Equals(__slot_AeE47uEgPYCMcUh66xN0g5, this.__slot_AeE47uEgPYCMcUh66xN0g5) && EqualityComparer<Spread<Spread<bool>>>.Default.Equals(__slot_RCWwfUaxxp2OPI6NCbH2hJ, this.__slot_RCWwfUaxxp2OPI6NCbH2hJ) && EqualityComparer<Spread<Spread<bool>>>.Default.Equals(__slot_NiqdpBRHlNdLQYeOFd9MtU, this.__slot_NiqdpBRHlNdLQYeOFd9MtU) && EqualityComparer<Spread<Spread<float>>>.Default.Equals(RawLiveMidiControls, this.RawLiveMidiControls) && EqualityComparer<Spread<Spread<bool>>>.Default.Equals(RawLiveMidiNotes, this.RawLiveMidiNotes) && EqualityComparer<Spread<Spread<Spread<string>>>>.Default.Equals(ControllersParams, this.ControllersParams) && EqualityComparer<Spread<Spread<Spread<string>>>>.Default.Equals(NotesParams, this.NotesParams) && EqualityComparer<Spread<Spread<float>>>.Default.Equals(ProcessedMidiControls, this.ProcessedMidiControls) && EqualityComparer<Spread<Spread<bool>>>.Default.Equals(ProcessedMidiNotes, this.ProcessedMidiNotes) && EqualityComparer<Spread<Spread<bool>>>.Default.Equals(RawOnData, this.RawOnData) && reset == this.reset && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(__loop_TIj69KY8VBZLresBK8KYZM, this.__loop_TIj69KY8VBZLresBK8KYZM) && EqualityComparer<Spread<Spread<float>>>.Default.Equals(__cp_Az82Y5pFxh2OYUTDGdtouc, this.__cp_Az82Y5pFxh2OYUTDGdtouc) && EqualityComparer<Spread<Spread<float>>>.Default.Equals(__cp_SUwV25CMt5oPbAgOQZ8jzN, this.__cp_SUwV25CMt5oPbAgOQZ8jzN) && EqualityComparer<Spread<Spread<bool>>>.Default.Equals(__cp_EsEiU4FtdxTO1XEu8EHIRQ, this.__cp_EsEiU4FtdxTO1XEu8EHIRQ) && EqualityComparer<Spread<Spread<bool>>>.Default.Equals(__cp_VgtIX1WLnCNQMmQscL1t1V, this.__cp_VgtIX1WLnCNQMmQscL1t1V) && EqualityComparer<Spread<Spread<float>>>.Default.Equals(__cp_OVvXIPLtqsRM7OZ9O09Jbn, this.__cp_OVvXIPLtqsRM7OZ9O09Jbn) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(__loop_MQd1Nj2tDYNOewHX4xb1WM, this.__loop_MQd1Nj2tDYNOewHX4xb1WM) && EqualityComparer<Spread<Spread<float>>>.Default.Equals(__cp_MQodqPMktgQPWkLTQIwgHt, this.__cp_MQodqPMktgQPWkLTQIwgHt) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(__loop_GGF1f1k8sfWM7esFHsiwY2, this.__loop_GGF1f1k8sfWM7esFHsiwY2) && EqualityComparer<Spread<Spread<float>>>.Default.Equals(__cp_RYzf1VzZBoNLMJMO2U96zC, this.__cp_RYzf1VzZBoNLMJMO2U96zC) && EqualityComparer<Spread<Spread<float>>>.Default.Equals(__cp_EUzDlECoijnQKrJei4nWRN, this.__cp_EUzDlECoijnQKrJei4nWRN) && EqualityComparer<Spread<Spread<bool>>>.Default.Equals(__cp_Ll4zej84b61QItQ35Sj14x, this.__cp_Ll4zej84b61QItQ35Sj14x) && EqualityComparer<Spread<Spread<float>>>.Default.Equals(__cp_PFWmh7aphjWLkA7TVKuGLi, this.__cp_PFWmh7aphjWLkA7TVKuGLi) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(__loop_GwZ5NRPgkAgLmz71PZP863, this.__loop_GwZ5NRPgkAgLmz71PZP863) && EqualityComparer<Spread<Spread<bool>>>.Default.Equals(__cp_QnmL6XaRULRLLTEYTJT3Vh, this.__cp_QnmL6XaRULRLLTEYTJT3Vh))
                 {
-                    s = c;
+                    copy = result;
                 }
                 else
                 {
-                    s = new(this);
-                    s.__slot_AeE47uEgPYCMcUh66xN0g5 = __slot_AeE47uEgPYCMcUh66xN0g5;
-                    s.__slot_RCWwfUaxxp2OPI6NCbH2hJ = __slot_RCWwfUaxxp2OPI6NCbH2hJ;
-                    s.__slot_NiqdpBRHlNdLQYeOFd9MtU = __slot_NiqdpBRHlNdLQYeOFd9MtU;
-                    s.RawLiveMidiControls = RawLiveMidiControls;
-                    s.RawLiveMidiNotes = RawLiveMidiNotes;
-                    s.ControllersParams = ControllersParams;
-                    s.NotesParams = NotesParams;
-                    s.ProcessedMidiControls = ProcessedMidiControls;
-                    s.ProcessedMidiNotes = ProcessedMidiNotes;
-                    s.RawOnData = RawOnData;
-                    s.reset = reset;
-                    s.__loop_TIj69KY8VBZLresBK8KYZM = __loop_TIj69KY8VBZLresBK8KYZM;
-                    s.__cp_Az82Y5pFxh2OYUTDGdtouc = __cp_Az82Y5pFxh2OYUTDGdtouc;
-                    s.__cp_SUwV25CMt5oPbAgOQZ8jzN = __cp_SUwV25CMt5oPbAgOQZ8jzN;
-                    s.__cp_EsEiU4FtdxTO1XEu8EHIRQ = __cp_EsEiU4FtdxTO1XEu8EHIRQ;
-                    s.__cp_VgtIX1WLnCNQMmQscL1t1V = __cp_VgtIX1WLnCNQMmQscL1t1V;
-                    s.__cp_OVvXIPLtqsRM7OZ9O09Jbn = __cp_OVvXIPLtqsRM7OZ9O09Jbn;
-                    s.__loop_MQd1Nj2tDYNOewHX4xb1WM = __loop_MQd1Nj2tDYNOewHX4xb1WM;
-                    s.__cp_MQodqPMktgQPWkLTQIwgHt = __cp_MQodqPMktgQPWkLTQIwgHt;
-                    s.__loop_GGF1f1k8sfWM7esFHsiwY2 = __loop_GGF1f1k8sfWM7esFHsiwY2;
-                    s.__cp_RYzf1VzZBoNLMJMO2U96zC = __cp_RYzf1VzZBoNLMJMO2U96zC;
-                    s.__cp_EUzDlECoijnQKrJei4nWRN = __cp_EUzDlECoijnQKrJei4nWRN;
-                    s.__cp_Ll4zej84b61QItQ35Sj14x = __cp_Ll4zej84b61QItQ35Sj14x;
-                    s.__cp_PFWmh7aphjWLkA7TVKuGLi = __cp_PFWmh7aphjWLkA7TVKuGLi;
-                    s.__loop_GwZ5NRPgkAgLmz71PZP863 = __loop_GwZ5NRPgkAgLmz71PZP863;
-                    s.__cp_QnmL6XaRULRLLTEYTJT3Vh = __cp_QnmL6XaRULRLLTEYTJT3Vh;
+                    copy = new(this);
+                    copy.__slot_AeE47uEgPYCMcUh66xN0g5 = __slot_AeE47uEgPYCMcUh66xN0g5;
+                    copy.__slot_RCWwfUaxxp2OPI6NCbH2hJ = __slot_RCWwfUaxxp2OPI6NCbH2hJ;
+                    copy.__slot_NiqdpBRHlNdLQYeOFd9MtU = __slot_NiqdpBRHlNdLQYeOFd9MtU;
+                    copy.RawLiveMidiControls = RawLiveMidiControls;
+                    copy.RawLiveMidiNotes = RawLiveMidiNotes;
+                    copy.ControllersParams = ControllersParams;
+                    copy.NotesParams = NotesParams;
+                    copy.ProcessedMidiControls = ProcessedMidiControls;
+                    copy.ProcessedMidiNotes = ProcessedMidiNotes;
+                    copy.RawOnData = RawOnData;
+                    copy.reset = reset;
+                    copy.__loop_TIj69KY8VBZLresBK8KYZM = __loop_TIj69KY8VBZLresBK8KYZM;
+                    copy.__cp_Az82Y5pFxh2OYUTDGdtouc = __cp_Az82Y5pFxh2OYUTDGdtouc;
+                    copy.__cp_SUwV25CMt5oPbAgOQZ8jzN = __cp_SUwV25CMt5oPbAgOQZ8jzN;
+                    copy.__cp_EsEiU4FtdxTO1XEu8EHIRQ = __cp_EsEiU4FtdxTO1XEu8EHIRQ;
+                    copy.__cp_VgtIX1WLnCNQMmQscL1t1V = __cp_VgtIX1WLnCNQMmQscL1t1V;
+                    copy.__cp_OVvXIPLtqsRM7OZ9O09Jbn = __cp_OVvXIPLtqsRM7OZ9O09Jbn;
+                    copy.__loop_MQd1Nj2tDYNOewHX4xb1WM = __loop_MQd1Nj2tDYNOewHX4xb1WM;
+                    copy.__cp_MQodqPMktgQPWkLTQIwgHt = __cp_MQodqPMktgQPWkLTQIwgHt;
+                    copy.__loop_GGF1f1k8sfWM7esFHsiwY2 = __loop_GGF1f1k8sfWM7esFHsiwY2;
+                    copy.__cp_RYzf1VzZBoNLMJMO2U96zC = __cp_RYzf1VzZBoNLMJMO2U96zC;
+                    copy.__cp_EUzDlECoijnQKrJei4nWRN = __cp_EUzDlECoijnQKrJei4nWRN;
+                    copy.__cp_Ll4zej84b61QItQ35Sj14x = __cp_Ll4zej84b61QItQ35Sj14x;
+                    copy.__cp_PFWmh7aphjWLkA7TVKuGLi = __cp_PFWmh7aphjWLkA7TVKuGLi;
+                    copy.__loop_GwZ5NRPgkAgLmz71PZP863 = __loop_GwZ5NRPgkAgLmz71PZP863;
+                    copy.__cp_QnmL6XaRULRLLTEYTJT3Vh = __cp_QnmL6XaRULRLLTEYTJT3Vh;
                 }
-                c = s;
+                result = copy;
             }
             else
             {
@@ -1800,7 +1800,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
                 this.__loop_GwZ5NRPgkAgLmz71PZP863 = __loop_GwZ5NRPgkAgLmz71PZP863;
                 this.__cp_QnmL6XaRULRLLTEYTJT3Vh = __cp_QnmL6XaRULRLLTEYTJT3Vh;
             }
-            return c;
+            return result;
         }
         
         /// <summary>

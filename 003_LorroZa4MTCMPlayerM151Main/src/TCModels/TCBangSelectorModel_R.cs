@@ -107,7 +107,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main.TCModels
         public TCBangSelectorModel_R Split(out float BangSelector0_Out,out float BangSelector1_Out,out float BangSelector2_Out,out float BangSelector3_Out,out float BangSelector4_Out,out float BangSelector5_Out,out float BangSelector6_Out,out float BangSelector7_Out)
         {
             var @this = this;
-            var __ = this;
+            var result = this;
             
             var BangSelector0 = @this.BangSelector0;
             var BangSelector1 = @this.BangSelector1;
@@ -127,7 +127,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main.TCModels
             BangSelector6_Out = BangSelector6;
             BangSelector7_Out = BangSelector7;
             
-            return __;
+            return result;
         }
         
         public TCBangSelectorModel_R __Create__(VL.Core.NodeContext Node_Context, float BangSelector0_In, float BangSelector1_In, float BangSelector2_In, float BangSelector3_In, float BangSelector4_In, float BangSelector5_In, float BangSelector6_In, float BangSelector7_In)

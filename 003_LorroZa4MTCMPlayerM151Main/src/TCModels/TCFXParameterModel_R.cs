@@ -358,7 +358,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main.TCModels
             // overflow.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 
-            var c = this;
+            var result = this;
 
             this.FXParameter0 = FXParameter0_In;
             this.FXParameter1 = FXParameter1_In;
@@ -384,13 +384,13 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main.TCModels
             this.FXParameter21 = FXParameter21_In;
             this.FXParameter22 = FXParameter22_In;
             this.FXParameter23 = FXParameter23_In;
-            return c;
+            return result;
         }
 
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.HideWithNewFeatureFlag)]
         public TCFXParameterModel_R __CreateDefault__()
         {
-            var c = this;
+            var result = this;
             
             this.FXParameter0 = 0f;
             this.FXParameter2 = 0f;
@@ -416,7 +416,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main.TCModels
             this.FXParameter21 = 0f;
             this.FXParameter22 = 0f;
             this.FXParameter23 = 0f;
-            return c;
+            return result;
         }
         #endregion
         #region IDisposable Support
@@ -589,7 +589,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main.TCModels
         /// </summary>
         internal TCFXParameterModel_R __WITH__(float FXParameter0, float FXParameter2, float FXParameter3, float FXParameter4, float FXParameter5, float FXParameter1, float FXParameter6, float FXParameter7, float FXParameter8, float FXParameter9, float FXParameter10, float FXParameter11, float FXParameter12, float FXParameter13, float FXParameter14, float FXParameter15, float FXParameter16, float FXParameter17, float FXParameter18, float FXParameter19, float FXParameter20, float FXParameter21, float FXParameter22, float FXParameter23)
         {
-            var c = this;
+            var instance = this;
             // When every incoming value equals the current one, the same instance is returned with
             // no copy. Callers can rely on reference equality to detect that nothing changed.
             // Float == treats NaN as unequal to itself, so a NaN setting always yields a new copy
@@ -597,7 +597,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main.TCModels
             // between them returns the old instance unchanged.
             if (FXParameter0 == this.FXParameter0 && FXParameter2 == this.FXParameter2 && FXParameter3 == this.FXParameter3 && FXParameter4 == this.FXParameter4 && FXParameter5 == this.FXParameter5 && FXParameter1 == this.FXParameter1 && FXParameter6 == this.FXParameter6 && FXParameter7 == this.FXParameter7 && FXParameter8 == this.FXParameter8 && FXParameter9 == this.FXParameter9 && FXParameter10 == this.FXParameter10 && FXParameter11 == this.FXParameter11 && FXParameter12 == this.FXParameter12 && FXParameter13 == this.FXParameter13 && FXParameter14 == this.FXParameter14 && FXParameter15 == this.FXParameter15 && FXParameter16 == this.FXParameter16 && FXParameter17 == this.FXParameter17 && FXParameter18 == this.FXParameter18 && FXParameter19 == this.FXParameter19 && FXParameter20 == this.FXParameter20 && FXParameter21 == this.FXParameter21 && FXParameter22 == this.FXParameter22 && FXParameter23 == this.FXParameter23)
             {
-                return c;
+                return instance;
             }
             else
             {

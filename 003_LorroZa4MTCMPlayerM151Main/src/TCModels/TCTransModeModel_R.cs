@@ -101,7 +101,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main.TCModels
         public TCTransModeModel_R Split(out float TransMode0_Out,out float TransMode1_Out,out float TransMode2_Out,out float TransMode3_Out,out float TransMode4_Out,out float TransMode5_Out,out float TransMode6_Out,out float TransMode7_Out)
         {
             var @this = this;
-            var __ = this;
+            var result = this;
             
             var TransMode0 = @this.TransMode0;
             var TransMode1 = @this.TransMode1;
@@ -121,7 +121,7 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main.TCModels
             TransMode6_Out = TransMode6;
             TransMode7_Out = TransMode7;
             
-            return __;
+            return result;
         }
         
         public TCTransModeModel_R __Create__(VL.Core.NodeContext Node_Context, float TransMode0_In, float TransMode1_In, float TransMode2_In, float TransMode3_In, float TransMode4_In, float TransMode5_In, float TransMode6_In, float TransMode7_In)
