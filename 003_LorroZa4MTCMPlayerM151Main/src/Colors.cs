@@ -472,7 +472,6 @@ namespace _LorroZa4MTCMPlayerM1_5_1_.Main
             this.Gradient2 = Shader_Out2;
             // The hue generator is created here but only updated in SetGloBalColors.
             this.__p_TCWoIiFIMRxOIMS2w9moR4 = _VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.Create(context.CreateSubContext("ClYyDiNdfmsMrSWWCJlKXf", "TCWoIiFIMRxOIMS2w9moR4"));
-            this.__slot_UF7QvHLb0DBLzrc5Zs3F1H = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Color4>();
             // Starts empty; GlobalColors is only filled by SetGloBalColors.
             this.GlobalColors = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Color4>();
             this.GradientChoosen = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Color4>();
